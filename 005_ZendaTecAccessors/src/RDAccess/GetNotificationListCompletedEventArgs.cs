@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace ZendaTec.Accessors.RDAccess
+{
+    [GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    public class GetNotificationListCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetNotificationListCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+        
+        public ServerResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ServerResponse)(this.results[0]));
+            }
+        }
+    }
+}

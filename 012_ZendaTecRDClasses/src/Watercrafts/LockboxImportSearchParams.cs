@@ -1,0 +1,17 @@
+using System;
+using ZendaTec.RDClasses.Enums;
+
+namespace ZendaTec.RDClasses.Watercrafts
+{
+	[Serializable]
+	public class LockboxImportSearchParams
+	{
+		/// <summary>
+		/// Null status means every import status is included.
+		/// </summary>
+		public string UserName { get; set; }
+
+		public LockboxImportOperationStatuses? OperationStatus { get; set; }
+
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using ZendaTec.LanmeBex.Enums;
+
+namespace ZendaTec.LanmeBex.Watercrafts
+{
+    [Serializable]
+    public class WatercraftRegistrationHistorySearchParams
+    {
+        public int CustomerRegistrationId { get; set; }
+
+        public int PageNumber { get; set; }
+
+        public WatercraftCustomerRegistrationOperations? OperationType { get; set; }
+
+        public long DecalNumber { get; set; }
+
+        /// <summary>
+        /// StartDate and EndDate are fields rather than properties. Null leaves that end of the
+        /// range open.
+        /// </summary>
+        public DateTime? StartDate;
+
+        public DateTime? EndDate;
+    }
+}

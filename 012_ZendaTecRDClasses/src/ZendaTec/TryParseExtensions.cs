@@ -1,0 +1,63 @@
+using System;
+using System.Globalization;
+using System.Runtime.CompilerServices;
+
+namespace ZendaTec
+{
+    public static class TryParseExtensions
+    {
+        /// <summary>
+        /// The value is formatted in the current culture but read back as en-US, so success depends
+        /// on the two cultures agreeing on field order.
+        /// </summary>
+        public static bool TryParsebool(this DateTime value)
+        {
+            var result1 = DateTime.UtcNow;
+            CultureInfo MyCultureInfo = CultureInfo.GetCultureInfo("en-US");
+
+            if (DateTime.TryParse(value.ToString(), MyCultureInfo, DateTimeStyles.None, out result1))
+            {
+                return true;
+
+            }
+            return false;
+        }
+
+        private static T TryParse<T>(this string value, ParseDelegate<T> parse) where T : struct
+        {
+            T result;
+            parse(value, out result);
+            return result;
+        }
+        private delegate bool ParseDelegate<T>(string s, out T result);
+
+        public static bool TryParseDatetime(string value, out DateTime date)
+        {
+            CultureInfo MyCultureInfo = CultureInfo.GetCultureInfo("en-US");
+            // A null value throws here instead of returning false; on failure date becomes
+            // DateTime.MinValue.
+            if (DateTime.TryParse(value.ToString(), MyCultureInfo, DateTimeStyles.None, out date))
+            {
+                return true;
+
+            }
+            return false;
+        }
+
+
+        public static bool TryParseDateWithtime(string value, out DateTime date)
+        {
+            CultureInfo MyCultureInfo = CultureInfo.GetCultureInfo("en-US");
+
+            // This behaves the same as TryParseDatetime, including when value is null.
+            if (DateTime.TryParse(value.ToString(), MyCultureInfo, DateTimeStyles.None, out date))
+            {
+                return true;
+
+            }
+            return false;
+        }
+      
+    }
+
+}
