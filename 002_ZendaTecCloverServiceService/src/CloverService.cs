@@ -128,7 +128,6 @@ namespace ZendaTec.CloverService.Service
         public void SetCloverStatus(int paymentstatus, string PaymentId = "", string OrderId = "", string EmployeeId = "", string cardType = "", string maskPan = "", string authCode="", string referenceId="", string cardholderName = "")
         {
             
-            objPaymentDetails.PaymentStatus = paymentstatus;
             objPaymentDetails.PaymentId = PaymentId;
             objPaymentDetails.OrderID = OrderId;
             objPaymentDetails.EmployeeId = EmployeeId;
@@ -137,6 +136,7 @@ namespace ZendaTec.CloverService.Service
             objPaymentDetails.authCode = authCode;
             objPaymentDetails.cardholderName = cardholderName;
             objPaymentDetails.RefrenceId = referenceId;
+            objPaymentDetails.PaymentStatus = paymentstatus;
 
         }
 
@@ -309,6 +309,7 @@ namespace ZendaTec.CloverService.Service
 
             for (int i = 0; i < lstPaymentId.Count; i++)
             {
+                flag = false;
                 InitializeObject();
                 try
                 {
@@ -406,6 +407,7 @@ namespace ZendaTec.CloverService.Service
 
             for (int i = 0; i < lstPaymentId.Count; i++)
             {
+                flag = false;
                 InitializeObject();
                 try
                 {
@@ -467,7 +469,6 @@ namespace ZendaTec.CloverService.Service
 
         public void SetRefundPaymentStatus(int RefundPaymentStatus, string PaymentId = "", string OrderId = "", string RefundId = "")
         {
-            objRefundPaymentStatus.PaymentStatus = RefundPaymentStatus;
             if (string.IsNullOrEmpty(objRefundPaymentStatus.PaymentId))
             {
                 objRefundPaymentStatus.PaymentId = PaymentId;
@@ -482,6 +483,7 @@ namespace ZendaTec.CloverService.Service
             {
                 objRefundPaymentStatus.RefundId = RefundId;
             }
+            objRefundPaymentStatus.PaymentStatus = RefundPaymentStatus;
 
 
         }
