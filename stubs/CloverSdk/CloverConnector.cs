@@ -19,12 +19,13 @@ namespace com.clover.remotepay.sdk
     }
 
     /// <summary>
-    /// Answers on its own thread, as a device does. A sale or manual refund waits CardWaitMilliseconds for the card,
+    /// Answers on its own thread, as a device does, after AnswerMilliseconds at the least. A sale or manual refund waits CardWaitMilliseconds for the card,
     /// then reads the one test card below; Cancel in that time ends the request as canceled. Printed lines go to
     /// standard output.
     /// </summary>
     public class CloverConnector : ICloverConnector
     {
+        public static int AnswerMilliseconds = 100;
         public static int CardWaitMilliseconds = 1000;
         private const string CardType = "VISA";
         private const string MaskedPan = "************1111";
@@ -113,7 +114,11 @@ namespace com.clover.remotepay.sdk
 
         private void Answer(Action<ICloverConnectorListener> answer)
         {
-            ThreadPool.QueueUserWorkItem(_ => Notify(answer));
+            ThreadPool.QueueUserWorkItem(_ =>
+            {
+                Thread.Sleep(AnswerMilliseconds);
+                Notify(answer);
+            });
         }
 
         private void Notify(Action<ICloverConnectorListener> answer)
