@@ -15,7 +15,7 @@ namespace ZendaTec.Accessors
 	/// <summary>
 	/// Accessor for activity, session and certification data on the server.
 	/// </summary>
-	public class RDCoreActivityAccessor : RDCoreCustomerAccessor
+	public partial class RDCoreActivityAccessor : RDCoreCustomerAccessor
 	{
 
 		#region DELEGATES

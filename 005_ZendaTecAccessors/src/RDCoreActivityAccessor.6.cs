@@ -9,7 +9,7 @@ using ZendaTec.RDClasses.Customer;
 
 namespace  ZendaTec.Accessors
 {
-    public class RDCoreActivityAccessor : RDCoreCustomerAccessor
+    public partial class RDCoreActivityAccessor : RDCoreCustomerAccessor
     {
 
         /// <summary>

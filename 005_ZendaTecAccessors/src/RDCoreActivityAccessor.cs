@@ -19,7 +19,7 @@ namespace ZendaTec.Accessors
     /// using this install's identity or compressed context, and list results arrive as compressed
     /// payloads.
     /// </summary>
-    public class RDCoreActivityAccessor : RDCoreCustomerAccessor
+    public partial class RDCoreActivityAccessor : RDCoreCustomerAccessor
     {
         #region Constructor
 

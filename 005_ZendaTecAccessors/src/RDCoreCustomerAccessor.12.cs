@@ -26,7 +26,7 @@ namespace ZendaTec.Accessors
 	/// in GetLoyaltyBlackOutDaysList and UpdateLastLoginDate.
 	/// </summary>
 	[Serializable]
-    public class RDCoreCustomerAccessor: RDCoreCommonAccessor
+    public partial class RDCoreCustomerAccessor: RDCoreCommonAccessor
 	{
 		/// <summary>
 		/// Most methods pass failures to AccessorUtility.ProcessException only while this is set.

@@ -37,7 +37,7 @@ namespace ZendaTec.Accessors
 	/// methods time themselves and report errors through ShellUI only when it is set.
 	/// </summary>
 	[Serializable]
-    public class RDCoreCustomerAccessor : RDCoreCommonAccessor
+    public partial class RDCoreCustomerAccessor : RDCoreCommonAccessor
 	{
 		#region Properties
 		public IRDShell ShellUI { get; set; }

@@ -91,7 +91,7 @@ namespace ZendaTec.Accessors
     /// while most return null, false or an empty result.
     /// </summary>
     [Serializable]
-    public class RDCoreCustomerAccessor : RDCoreCommonAccessor
+    public partial class RDCoreCustomerAccessor : RDCoreCommonAccessor
     {
         #region Instance Variables
 

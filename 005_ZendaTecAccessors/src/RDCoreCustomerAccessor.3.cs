@@ -21,7 +21,7 @@ namespace ZendaTec.Accessors
     /// DeletePassCombineCapacityGroup let exceptions reach the caller.
     /// </summary>
     [Serializable]
-    public class RDCoreCustomerAccessor : RDCoreCommonAccessor
+    public partial class RDCoreCustomerAccessor : RDCoreCommonAccessor
     {
         #region Public Accessor Properties
 

@@ -23,7 +23,7 @@ namespace ZendaTec.Accessors
     /// method's own contract.
     /// </summary>
     [Serializable]
-    public class RDCoreCustomerAccessor : RDCoreCommonAccessor
+    public partial class RDCoreCustomerAccessor : RDCoreCommonAccessor
     {
         public IRDShell ShellUI { get; set; }
         public RDAccess.RDAccess RD

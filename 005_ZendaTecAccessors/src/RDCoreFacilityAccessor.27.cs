@@ -14,7 +14,7 @@ namespace ZendaTec.Accessors {
     /// GetInformationByPlace instead swallow the error and return a fallback value.
     /// </summary>
     [Serializable]
-    public class RDCoreFacilityAccessor : RDCoreCustomerAccessor {
+    public partial class RDCoreFacilityAccessor : RDCoreCustomerAccessor {
 
         /// <summary>
         /// Sends the lookup codes compressed and returns a map from lookup code to its

@@ -20,7 +20,7 @@ namespace ZendaTec.Accessors
     /// caller always sees the exception.
     /// </summary>
     [Serializable]
-    public class RDCoreFacilityAccessor: RDCoreCustomerAccessor
+    public partial class RDCoreFacilityAccessor: RDCoreCustomerAccessor
     {
         #region GetUnitTypeRmsProperties
 
