@@ -11,9 +11,7 @@ namespace ZendaTec.CertificateInstaller
 
             if (args.Length == 0)
             {
-                // cmd /c strips the outermost quote pair, so doubling keeps the spaced path
-                // quoted.
-                BatchFileName += "\"\"C:\\Program Files (x86)\\ZendaTec\\ZendaTec.PeripheralService\\deploy\\InstallCert.bat\"\"";
+                BatchFileName += "\"C:\\Program Files (x86)\\ZendaTec\\ZendaTec.PeripheralService\\deploy\\InstallCert.bat\"";
             }
             else
             {
@@ -21,7 +19,7 @@ namespace ZendaTec.CertificateInstaller
                 BatchFileName += "\"" + args[0].Replace("\"", "") + "\"";
             }
 
-            System.Diagnostics.Process.Start("CMD.exe ", BatchFileName);
+            System.Diagnostics.Process.Start("CMD.exe", BatchFileName);
 
         }
     }
