@@ -11,7 +11,9 @@ namespace ZendaTec.CertificateInstaller
 
             if (args.Length == 0)
             {
-                BatchFileName += "\"C:\\Program Files (x86)\\ZendaTec\\ZendaTec.PeripheralService\\deploy\\InstallCert.bat\"";
+                // cmd /c strips the outermost quote pair, so doubling keeps the spaced path
+                // quoted.
+                BatchFileName += "\"\"C:\\Program Files (x86)\\ZendaTec\\ZendaTec.PeripheralService\\deploy\\InstallCert.bat\"\"";
             }
             else
             {
