@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace ZendaTec.LanmeBex.GiftCertificates
+namespace ZendaTec.RDClasses.GiftCertificates
 {
     /// <summary>
     /// Search filter for gift card fulfillments. The dates are kept as strings.

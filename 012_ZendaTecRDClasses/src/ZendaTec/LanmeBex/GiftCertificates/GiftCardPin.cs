@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.GiftCertificates
+namespace ZendaTec.RDClasses.GiftCertificates
 {
     /// <summary>
     /// Result of a PIN lookup for a card serial number.

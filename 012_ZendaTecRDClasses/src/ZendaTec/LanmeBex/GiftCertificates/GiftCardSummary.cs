@@ -1,4 +1,4 @@
-namespace ZendaTec.LanmeBex.GiftCertificates
+namespace ZendaTec.RDClasses.GiftCertificates
 {
     using System;
 

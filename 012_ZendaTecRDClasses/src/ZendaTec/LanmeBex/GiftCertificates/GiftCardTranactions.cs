@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.GiftCertificates
+namespace ZendaTec.RDClasses.GiftCertificates
 {
     /// <summary>
     /// One gift card transaction row. The number and date are kept as strings for display.

@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.GiftCertificates
+namespace ZendaTec.RDClasses.GiftCertificates
 {
     /// <summary>
     /// Gift card transaction search filter. A null date means that side of the range is unbounded.

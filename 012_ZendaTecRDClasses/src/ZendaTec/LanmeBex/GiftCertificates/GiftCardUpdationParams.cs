@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.GiftCertificates
+namespace ZendaTec.RDClasses.GiftCertificates
 {
     /// <summary>
     /// Request to replace a fulfilled gift card's serial number with a new one for the same amount.

@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.GiftCertificates
+namespace ZendaTec.RDClasses.GiftCertificates
 {
     /// <summary>
     /// Gift Fulfillment Details

@@ -1,6 +1,6 @@
     using System;
 
-    namespace ZendaTec.LanmeBex.GolfRangeServant
+    namespace ZendaTec.RDClasses.GolfRangeServant
     {
         /// <summary>
         /// Logs one range call with its raw request and response strings.

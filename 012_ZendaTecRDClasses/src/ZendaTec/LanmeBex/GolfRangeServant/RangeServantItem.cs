@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.GolfRangeServant
+namespace ZendaTec.RDClasses.GolfRangeServant
 {
     /// <summary>
     /// One range card line item, carrying the card, its price and the buyer's address.

@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.GolfRangeServant
+namespace ZendaTec.RDClasses.GolfRangeServant
 {
     /// <summary>
     /// Summarises a range card sale for one register and customer.

@@ -1,4 +1,4 @@
-namespace ZendaTec.LanmeBex.Humans
+namespace ZendaTec.RDClasses.Humans
 {
     using System;
     using System.Linq;

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using ZendaTec.LanmeBex.Enums;
+using ZendaTec.RDClasses.Enums;
 
-namespace ZendaTec.LanmeBex.Watercrafts
+namespace ZendaTec.RDClasses.Watercrafts
 {
     [Serializable]
     public class CustomerWatercraftLicenseSearchParams

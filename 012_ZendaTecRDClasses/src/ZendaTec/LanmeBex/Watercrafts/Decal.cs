@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.Watercrafts
+namespace ZendaTec.RDClasses.Watercrafts
 {
     /// <summary>
     /// Decal row together with count columns; Available, Sold, Locked and Removed are plain ints

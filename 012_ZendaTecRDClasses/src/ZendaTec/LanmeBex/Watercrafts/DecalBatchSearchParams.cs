@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.Watercrafts
+namespace ZendaTec.RDClasses.Watercrafts
 {
     [Serializable]
     public class DecalBatchSearchParams

@@ -1,7 +1,7 @@
 using System;
-using ZendaTec.LanmeBex.Enums;
+using ZendaTec.RDClasses.Enums;
 
-namespace ZendaTec.LanmeBex.Watercrafts
+namespace ZendaTec.RDClasses.Watercrafts
 {
     /// <summary>
     /// Watercraft details; the enum fields are nullable, so null means the value has not been

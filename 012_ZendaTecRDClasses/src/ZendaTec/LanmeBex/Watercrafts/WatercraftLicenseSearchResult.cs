@@ -1,8 +1,8 @@
 using System;
-using ZendaTec.LanmeBex.Enums;
-using ZendaTec.LanmeBex.Humans;
+using ZendaTec.RDClasses.Enums;
+using ZendaTec.RDClasses.Humans;
 
-namespace ZendaTec.LanmeBex.Watercrafts
+namespace ZendaTec.RDClasses.Watercrafts
 {
     /// <summary>
     /// Row of license search results, joining the customer, the address and the registration type.

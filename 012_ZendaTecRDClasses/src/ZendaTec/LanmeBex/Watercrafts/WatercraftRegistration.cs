@@ -1,8 +1,8 @@
 using System;
-using ZendaTec.LanmeBex.Enums;
-using ZendaTec.LanmeBex.Setup;
+using ZendaTec.RDClasses.Enums;
+using ZendaTec.RDClasses.Setup;
 
-namespace ZendaTec.LanmeBex.Watercrafts
+namespace ZendaTec.RDClasses.Watercrafts
 {
     [Serializable]
     public class WatercraftRegistration

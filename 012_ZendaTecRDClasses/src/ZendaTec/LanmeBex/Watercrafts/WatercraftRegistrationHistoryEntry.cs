@@ -1,7 +1,7 @@
 using System;
-using ZendaTec.LanmeBex.Enums;
+using ZendaTec.RDClasses.Enums;
 
-namespace ZendaTec.LanmeBex.Watercrafts
+namespace ZendaTec.RDClasses.Watercrafts
 {
     /// <summary>
     /// One audit row per operation on a customer registration.

@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.Watercrafts
+namespace ZendaTec.RDClasses.Watercrafts
 {
     /// <summary>
     /// Lookup entry for a hold reason. IsDeleted marks the entry deleted but keeps the row.

@@ -1,7 +1,7 @@
 using System;
-using ZendaTec.LanmeBex.Enums;
+using ZendaTec.RDClasses.Enums;
 
-namespace ZendaTec.LanmeBex.Watercrafts
+namespace ZendaTec.RDClasses.Watercrafts
 {
     [Serializable]
     public class WatercraftRegistrationSearchParams

@@ -1,8 +1,8 @@
 using System;
-using ZendaTec.LanmeBex.Enums;
-using ZendaTec.LanmeBex.Humans;
+using ZendaTec.RDClasses.Enums;
+using ZendaTec.RDClasses.Humans;
 
-namespace ZendaTec.LanmeBex.Watercrafts
+namespace ZendaTec.RDClasses.Watercrafts
 {
     /// <summary>
     /// Title record holding the buyer, co-owner, seller and watercraft data as flat properties.

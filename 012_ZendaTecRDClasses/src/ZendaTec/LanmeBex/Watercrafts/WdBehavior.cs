@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.Watercrafts
+namespace ZendaTec.RDClasses.Watercrafts
 {
     /// <summary>
     /// Agency-wide watercraft settings: four fees, the limit on temporary days, and the web renewal

@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.Watercrafts
+namespace ZendaTec.RDClasses.Watercrafts
 {
     /// <summary>
     /// Usage class that sets a fee suffix, eligibility limits and which extra fees apply.

@@ -1,4 +1,4 @@
-namespace ZendaTec.LanmeBex.Humans.Setup
+namespace ZendaTec.RDClasses.Humans.Setup
 {
     using System;
     using System.ComponentModel;

@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.Humans.Setup
+namespace ZendaTec.RDClasses.Humans.Setup
 {
     /// <summary>
     /// Tag-along pass settings: a pass, its duration id and a quantity.

@@ -1,7 +1,7 @@
 using System;
-using ZendaTec.LanmeBex.Watercrafts;
+using ZendaTec.RDClasses.Watercrafts;
 
-namespace ZendaTec.LanmeBex.ShoppingCart.CartEntries.WD
+namespace ZendaTec.RDClasses.ShoppingCart.CartEntries.WD
 {
     /// <summary>
     /// Entry for a duplicate registration, duplicate decals, or both, chosen by the two flags.
@@ -37,7 +37,7 @@ namespace ZendaTec.LanmeBex.ShoppingCart.CartEntries.WD
             var str = new System.Text.StringBuilder();
             // The type name has its namespace prefix stripped, for example
             // "ShoppingCart.CartEntries.WD.CartEntryDuplicateWatercraftRegistration".
-            str.Append("IDynamic Scope: " + DynamicsAppType.ToString() + " (" + this.GetType().ToString().Replace("ZendaTec.LanmeBex.", string.Empty) + ")");
+            str.Append("IDynamic Scope: " + DynamicsAppType.ToString() + " (" + this.GetType().ToString().Replace("ZendaTec.RDClasses.", string.Empty) + ")");
             var newLine = Environment.NewLine;
             if (htmlFormat)
             {

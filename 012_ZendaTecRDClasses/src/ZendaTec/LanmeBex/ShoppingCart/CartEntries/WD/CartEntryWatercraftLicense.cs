@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using ZendaTec.LanmeBex.Enums;
-using ZendaTec.LanmeBex.Items;
+using ZendaTec.RDClasses.Enums;
+using ZendaTec.RDClasses.Items;
 
-namespace ZendaTec.LanmeBex.ShoppingCart.CartEntries.WD
+namespace ZendaTec.RDClasses.ShoppingCart.CartEntries.WD
 {
     /// <summary>
     /// Cart entry for a watercraft dealer license, covering boats, decals and a total price.
@@ -63,7 +63,7 @@ namespace ZendaTec.LanmeBex.ShoppingCart.CartEntries.WD
         public override string ToString(bool htmlFormat)
         {
             var str = new System.Text.StringBuilder();
-            str.Append("IDynamic Scope: " + DynamicsAppType.ToString() + " (" + this.GetType().ToString().Replace("ZendaTec.LanmeBex.", string.Empty) + ")");
+            str.Append("IDynamic Scope: " + DynamicsAppType.ToString() + " (" + this.GetType().ToString().Replace("ZendaTec.RDClasses.", string.Empty) + ")");
             var newLine = Environment.NewLine;
             if (htmlFormat)
             {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace ZendaTec.LanmeBex.ShoppingCart.CartEntries.WD
+namespace ZendaTec.RDClasses.ShoppingCart.CartEntries.WD
 {
     /// <summary>
     /// Amendment entry that keeps a reference to the license being amended and copies none of its

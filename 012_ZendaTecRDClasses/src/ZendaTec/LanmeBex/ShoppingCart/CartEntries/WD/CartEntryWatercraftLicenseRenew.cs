@@ -1,6 +1,6 @@
 using System;
 
-namespace ZendaTec.LanmeBex.ShoppingCart.CartEntries.WD
+namespace ZendaTec.RDClasses.ShoppingCart.CartEntries.WD
 {
     /// <summary>
     /// Renewal entry for a license, built from the entry being renewed.

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
-using ZendaTec.LanmeBex.Enums;
-using ZendaTec.LanmeBex.Humans;
-using ZendaTec.LanmeBex.Items;
-using ZendaTec.LanmeBex.Watercrafts;
+using ZendaTec.RDClasses.Enums;
+using ZendaTec.RDClasses.Humans;
+using ZendaTec.RDClasses.Items;
+using ZendaTec.RDClasses.Watercrafts;
 
-namespace ZendaTec.LanmeBex.ShoppingCart.CartEntries.WD
+namespace ZendaTec.RDClasses.ShoppingCart.CartEntries.WD
 {
     /// <summary>
     /// Cart entry for a new watercraft registration. The DB and non-DB split follows the summary
@@ -79,7 +79,7 @@ namespace ZendaTec.LanmeBex.ShoppingCart.CartEntries.WD
         public override string ToString(bool htmlFormat)
         {
             var str = new System.Text.StringBuilder();
-            str.Append("IDynamic Scope: " + DynamicsAppType.ToString() + " (" + this.GetType().ToString().Replace("ZendaTec.LanmeBex.", string.Empty) + ")");
+            str.Append("IDynamic Scope: " + DynamicsAppType.ToString() + " (" + this.GetType().ToString().Replace("ZendaTec.RDClasses.", string.Empty) + ")");
             var newLine = Environment.NewLine;
             if (htmlFormat)
             {

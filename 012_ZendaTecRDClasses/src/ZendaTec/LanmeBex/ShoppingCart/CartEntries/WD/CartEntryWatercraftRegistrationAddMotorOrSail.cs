@@ -1,7 +1,7 @@
 using System;
-using ZendaTec.LanmeBex.Watercrafts;
+using ZendaTec.RDClasses.Watercrafts;
 
-namespace ZendaTec.LanmeBex.ShoppingCart.CartEntries.WD
+namespace ZendaTec.RDClasses.ShoppingCart.CartEntries.WD
 {
     /// <summary>
     /// Entry that adds a motor or sail to an existing registration, starting from that

@@ -1,8 +1,8 @@
 using System;
-using ZendaTec.LanmeBex.Enums;
-using ZendaTec.LanmeBex.Watercrafts;
+using ZendaTec.RDClasses.Enums;
+using ZendaTec.RDClasses.Watercrafts;
 
-namespace ZendaTec.LanmeBex.ShoppingCart.CartEntries.WD
+namespace ZendaTec.RDClasses.ShoppingCart.CartEntries.WD
 {
     /// <summary>
     /// Renewal entry for a registration, seeded from the entry being renewed.
