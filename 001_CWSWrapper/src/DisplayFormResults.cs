@@ -1,0 +1,14 @@
+namespace CWSWrapper
+{
+    public class DisplayFormResults : AResults
+    {
+        public DisplayFormResults(CWSEvent[] events)
+            : base(events)
+        {
+        }
+
+        protected override void Init(JSONWrap jsonwrap)
+        {
+        }
+    }
+}
