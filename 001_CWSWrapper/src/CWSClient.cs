@@ -28,7 +28,6 @@ namespace CWSWrapper
         private readonly BlockingCollection<ARest> m_Queue = new BlockingCollection<ARest>();
         private readonly object m_Lock = new object();
         private readonly Thread m_Worker;
-        private int m_Pending;          // queued plus running commands
         private int m_RequestId;
         private ARest m_Current;
 
@@ -82,23 +81,21 @@ namespace CWSWrapper
         {
             lock (m_Lock)
             {
-                m_Pending++;
+                m_Queue.Add(rest);
             }
-            m_Queue.Add(rest);
         }
 
         /// <summary>
-        /// Queues the command only when no other command is queued or running.
+        /// Queues the command only when no other command is waiting to run.
         /// </summary>
         internal bool QueueRestCond(ARest rest)
         {
             lock (m_Lock)
             {
-                if (m_Pending != 0)
+                if (m_Queue.Count != 0)
                     return false;
-                m_Pending++;
+                m_Queue.Add(rest);
             }
-            m_Queue.Add(rest);
             return true;
         }
 
@@ -126,10 +123,6 @@ namespace CWSWrapper
                     Logger.Error("CWS worker", e);
                 }
                 m_Current = null;
-                lock (m_Lock)
-                {
-                    m_Pending--;
-                }
             }
         }
 
@@ -346,7 +339,7 @@ namespace CWSWrapper
         }
 
         /// <summary>
-        /// False, and no callback, when another command is queued or running.
+        /// False, and no callback, when another command is waiting to run.
         /// </summary>
         public bool CardReadAsync(CardReadArgs args, CardReadComplete cb)
         {
@@ -409,7 +402,7 @@ namespace CWSWrapper
         }
 
         /// <summary>
-        /// False, and no callback, when another command is queued or running.
+        /// False, and no callback, when another command is waiting to run.
         /// </summary>
         public bool CardReaderConfigAsync(CardReaderConfigArgs args, CardReaderConfigComplete cb)
         {

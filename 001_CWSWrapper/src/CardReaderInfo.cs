@@ -7,7 +7,5 @@ namespace CWSWrapper
     {
         public string name { get; set; }
         public string connectionMethod { get; set; }
-        public string serialNumber { get; set; }
-        public string firmwareVersion { get; set; }
     }
 }
