@@ -56,7 +56,7 @@ namespace PaymentServer
                 {
                     // card reader commands, polled by getCommandStatusOnCardReader { id }
                     case "getCommandStatusOnCardReader": return Status("cmd:" + a["id"], id);
-                    case "startCardReadOnCardReader": return Start("cmd:" + id, id, 1, "PRESENT_CARD", () => CardRead(a));
+                    case "startCardReadOnCardReader": return Start("cmd:" + id, id, 2, "PRESENT_CARD", () => CardRead(a));
                     case "startAmountConfirmationOnCardReader": return Start("cmd:" + id, id, 1, "CONFIRM_AMOUNT", () => AmountConf(a));
                     case "startDeviceStatusOnCardReader": return Start("cmd:" + id, id, 1, "GET_STATUS", DeviceStatus);
                     case "updateKeysOnCardReader": return Start("cmd:" + id, id, 1, "UPDATING_KEYS", () => UpdateKeys(a));
@@ -528,7 +528,7 @@ namespace PaymentServer
         JObject ContinuePayment(JObject a, string id)
         {
             Pending p;
-            if (!m_Pending.TryGetValue("chan:" + a["chanId"], out p) || !(p.Progress["requiredInformation"] is JArray))
+            if (!m_Pending.TryGetValue("chan:" + a["chanId"], out p) || p.Final != null || !(p.Progress["requiredInformation"] is JArray))
                 return Reply(new Pending { Final = Fail("No transaction on channel " + a["chanId"] + " waiting for information"), ChanId = (string)a["chanId"] }, id);
             foreach (JToken need in (JArray)p.Progress["requiredInformation"])
             {
