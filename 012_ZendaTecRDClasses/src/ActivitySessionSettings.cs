@@ -1,20 +1,9 @@
-using ZendaTec.RDClasses.Activity.Enrollment;
-using ZendaTec.RDClasses.Activity.Rental;
-using ZendaTec.RDClasses.Auctions;
-using ZendaTec.RDClasses.Client;
 using ZendaTec.RDClasses.Classifications;
-using ZendaTec.RDClasses.Display;
 using ZendaTec.RDClasses.EntityRoles;
 using ZendaTec.RDClasses.FacilityPrices;
-using ZendaTec.RDClasses.Fees;
-using ZendaTec.RDClasses.Membership;
-using ZendaTec.RDClasses.Modules;
 using ZendaTec.RDClasses.Setup;
-using ZendaTec.RDClasses.Shop;
-using ZendaTec.RDClasses.Tax;
 using System;
 using System.Linq;
-using ZendaTec.RDClasses.Online;
 using ZendaTec.RDClasses.Activity;
 
 namespace ZendaTec.RDClasses

@@ -386,7 +386,9 @@ namespace ZendaTec.RDClasses
         CRS = 0x01,
         IVR = 0x02,
         POS = 0x04,
-        Web = 0x08
+        Web = 0x08,
+        Cart = 0x20,
+        CcdTerminalHubService = 0x40
     }
 
     [Serializable]
@@ -420,7 +422,8 @@ namespace ZendaTec.RDClasses
         Activity = 0x02,
         Permit = 0x04,
         BackOffice = 0x10,
-        Finance = 0x20
+        Finance = 0x20,
+        Watercraft = 0x40
     }
 
     [Serializable]
@@ -842,7 +845,8 @@ namespace ZendaTec.RDClasses
         Report = 0x02,
         Badge = 0x03,
         Legend = 0x04,
-        MerchandiseItem = 0x05
+        MerchandiseItem = 0x05,
+        WatercraftDocument = 0x06
     }
 
     [Serializable]
@@ -1276,7 +1280,8 @@ namespace ZendaTec.RDClasses
         ModificationFee,
         CancellationFee,
         SecurityDepositFee,
-        ExtraVehicleFee
+        ExtraVehicleFee,
+        Fee
     }
 
     [Serializable]

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
-using ZendaTec.RDClasses.Activity.Rental;
 using ZendaTec.RDClasses.EntityRoles;
 using ZendaTec.RDClasses.Humans;
 using ZendaTec.RDClasses.Housekeeping;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ZendaTec.RDClasses.Activity.Rental;
 using ZendaTec.RDClasses.FacilityPrices;
 
 namespace ZendaTec.RDClasses

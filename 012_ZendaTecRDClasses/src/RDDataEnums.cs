@@ -644,6 +644,7 @@ namespace ZendaTec.RDClasses
     [Serializable]
     public enum UseTypes
     {
+        Undefined = 0,
         Golf = 1,            
         Tennis = 2,        
         Nightly = 4,          

@@ -1,13 +1,8 @@
-using ZendaTec.RDClasses.Client;
-using ZendaTec.RDClasses.ClientServices;
 using ZendaTec.RDClasses.Setup;
 using System;
-using ZendaTec.RDClasses.Activity.Rental;
 using ZendaTec.RDClasses.EntityRoles;
-using ZendaTec.RDClasses.Shop;
 using ZendaTec.RDClasses.Humans;
 using ZendaTec.RDClasses.Vehicles;
-using ZendaTec.RDClasses.Display;
 using ZendaTec.RDClasses.Activity;
 
 namespace ZendaTec.RDClasses

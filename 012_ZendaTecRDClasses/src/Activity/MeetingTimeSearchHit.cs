@@ -1,7 +1,5 @@
 using System;
 using System.Diagnostics;
-using ZendaTec.RDClasses.Configuration;
-using ZendaTec.RDClasses.Scheduling.WizardNavigation;
 
 namespace ZendaTec.RDClasses.Activity
 {

@@ -1,5 +1,4 @@
 using System;
-using ZendaTec.RDClasses.Seasonal;
 
 namespace ZendaTec.RDClasses.Availability
 {

@@ -1,5 +1,4 @@
 using System;
-using ZendaTec.RDClasses.CampingEntities;
 
 namespace ZendaTec.RDClasses.Availability
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using ZendaTec.RDClasses.Classification;
-using ZendaTec.RDClasses.Rates;
 
 namespace ZendaTec.RDClasses.Availability
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ZendaTec.RDClasses.Helpers;
 using ZendaTec.RDClasses.ShoppingCart.FD;
 
 namespace ZendaTec.RDClasses.Discounts
@@ -121,35 +120,35 @@ namespace ZendaTec.RDClasses.Discounts
             {
                 case FacilityDiscountTypes.XPercentOffStay:
                 case FacilityDiscountTypes.XDollarsOffStay:
-                    prodLineLabel = string.Format("{0}{1} off stay", DiscountAmount, DiscountType == DiscountTypes.Percent ? "%" : "$");
+                    prodLineLabel = string.Format("{0}{1} off stay", DiscountAmount, DiscountType == DiscountTypes.PercentOff ? "%" : "$");
                     break;
                 case FacilityDiscountTypes.XPercentOffWeekendNights:
                 case FacilityDiscountTypes.XDollarsOffWeekendNights:
-                    prodLineLabel = string.Format("{0}{1} off weekend nights", DiscountAmount, DiscountType == DiscountTypes.Percent ? "%" : "$");
+                    prodLineLabel = string.Format("{0}{1} off weekend nights", DiscountAmount, DiscountType == DiscountTypes.PercentOff ? "%" : "$");
                     break;
                 case FacilityDiscountTypes.XPercentOffWeeknights:
                 case FacilityDiscountTypes.XDollarsOffWeeknights:
-                    prodLineLabel = string.Format("{0}{1} off weeknights", DiscountAmount, DiscountType == DiscountTypes.Percent ? "%" : "$");
+                    prodLineLabel = string.Format("{0}{1} off weeknights", DiscountAmount, DiscountType == DiscountTypes.PercentOff ? "%" : "$");
                     break;
                 case FacilityDiscountTypes.BuyXNightsAtZPercentOff:
                 // X is MinimumStayNights and the amount follows; e.g. 3 nights at 20 percent gives
                 // "Buy 3 Nights at 20% off".
-                prodLineLabel=string.Format("Buy {0} Nights at {1}{2} off", MinimumStayNights, DiscountAmount, DiscountType == DiscountTypes.Percent ? "%" : "$");
+                prodLineLabel=string.Format("Buy {0} Nights at {1}{2} off", MinimumStayNights, DiscountAmount, DiscountType == DiscountTypes.PercentOff ? "%" : "$");
                     break;
                 case FacilityDiscountTypes.BuyXWeeknightsAtZPercentOff:
-                    prodLineLabel = string.Format("Buy {0} Weeknights at  {1}{2} off", MinimumStayNights, DiscountAmount, DiscountType == DiscountTypes.Percent ? "%" : "$");
+                    prodLineLabel = string.Format("Buy {0} Weeknights at  {1}{2} off", MinimumStayNights, DiscountAmount, DiscountType == DiscountTypes.PercentOff ? "%" : "$");
                     break;
                 case FacilityDiscountTypes.BuyXNightsGetYNightsAtZPercentOff:
                 case FacilityDiscountTypes.BuyXNightsGetYNightsAtZDollarsOff:
                     // Y is MaximumNightsToDiscount; e.g. 2, 1 and 50 percent give "Buy 2 Nights
                     // Get 1 Nights at 50% off".
-                    prodLineLabel = string.Format("Buy {0} Nights Get {1} Nights at {2}{3} off", MinimumStayNights, MaximumNightsToDiscount, DiscountAmount, DiscountType == DiscountTypes.Percent ? "%" : "$");
+                    prodLineLabel = string.Format("Buy {0} Nights Get {1} Nights at {2}{3} off", MinimumStayNights, MaximumNightsToDiscount, DiscountAmount, DiscountType == DiscountTypes.PercentOff ? "%" : "$");
                     break;
                 case FacilityDiscountTypes.BuyXNightsGetZPercentOffWeeknights:
-                    prodLineLabel = string.Format("Buy {0} Nights Get {1}{2} off Weeknights ", MinimumStayNights, DiscountAmount, DiscountType == DiscountTypes.Percent ? "%" : "$");
+                    prodLineLabel = string.Format("Buy {0} Nights Get {1}{2} off Weeknights ", MinimumStayNights, DiscountAmount, DiscountType == DiscountTypes.PercentOff ? "%" : "$");
                     break;
                 case FacilityDiscountTypes.BuyXWeeknightsGetYWeeknightsAtZPercentOff:
-                    prodLineLabel = string.Format("Buy {0} Weeknights Get {1} Weeknights at {2}{3} off", MinimumStayNights, MaximumNightsToDiscount, DiscountAmount, DiscountType == DiscountTypes.Percent ? "%" : "$");
+                    prodLineLabel = string.Format("Buy {0} Weeknights Get {1} Weeknights at {2}{3} off", MinimumStayNights, MaximumNightsToDiscount, DiscountAmount, DiscountType == DiscountTypes.PercentOff ? "%" : "$");
                     break;
                 // Custom joins the parts that are set: min nights only when above zero, nights to
                 // discount only when above zero, then the discount amount.
@@ -168,7 +167,7 @@ namespace ZendaTec.RDClasses.Discounts
                     // The separator is always added, so a custom label with no nights parts starts
                     // with ", ".
                     prodLineLabel += ", ";
-                    prodLineLabel += string.Format("Discount: {0}{1} off", DiscountAmount, DiscountType == DiscountTypes.Percent ? "%" : "$");
+                    prodLineLabel += string.Format("Discount: {0}{1} off", DiscountAmount, DiscountType == DiscountTypes.PercentOff ? "%" : "$");
                     break;
             }
             return prodLineLabel;

@@ -34,7 +34,7 @@ namespace ZendaTec.RDClasses.FacilityPrices
     public int? PriceType { get; set; } // unit rate price types
     public PerPersonPrice PerPersonPrice { get; set; }
     public List<DynamicPersonPrice> DynamicPersonPrice { get; set; }
-    public ZendaTec.RDClasses.RateMode RateMode { get; set; }
+    public ZendaTec.RDClasses.FacilityPrices.RateMode RateMode { get; set; }
 
     public bool IsDurationRateApplied { get; set; }
 

@@ -24,6 +24,11 @@ namespace ZendaTec.RDClasses.Humans
             EffectiveCustomerClassification = customerClassification;
         }
 
+        public object Clone()
+        {
+            return this.MemberwiseClone();
+        }
+
         public int CustomerId { get; set; }
         public string FirstName { get; set; }
         public string LastName { get; set; }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using RDClasses;
 using Newtonsoft.Json;
+using ZendaTec.RDClasses.Crypto;
 
 
 namespace ZendaTec.RDClasses.Humans

@@ -1,9 +1,5 @@
 using System;
 using ZendaTec.RDClasses.Vehicles;
-using ZendaTec.RDClasses.Helpers;
-using ZendaTec.RDClasses.Users;
-using ZendaTec.RDClasses.Places;
-using ZendaTec.RDClasses.Facilities;
 
 namespace ZendaTec.RDClasses.Humans
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ZendaTec.RDClasses.Classifications;
-using ZendaTec.RDClasses.UnitTypes;
-using ZendaTec.RDClasses.Pricing;
 using ZendaTec.RDClasses.Inventory;
 
 namespace ZendaTec.RDClasses.Humans

@@ -1,5 +1,4 @@
 using System;
-using ZendaTec.RDClasses.Memberships;
 
 namespace ZendaTec.RDClasses.Humans
 {

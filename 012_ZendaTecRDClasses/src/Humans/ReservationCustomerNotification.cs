@@ -1,5 +1,3 @@
-using ZendaTec.DALClasses.MsSql.App_Classes;
-using ZendaTec.RDClasses.Reservations;
 
 namespace ZendaTec.RDClasses.Humans
 {

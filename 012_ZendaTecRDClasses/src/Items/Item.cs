@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 
-using ZendaTec.RDClasses.Types;
-using ZendaTec.RDClasses.Purchasing;
-using ZendaTec.RDClasses.Purchasing.Collections;
-using ZendaTec.RDClasses.Permits;
 using ZendaTec.RDClasses.Units;
 using ZendaTec.RDClasses.Classifications;
 using System.Xml.Serialization;

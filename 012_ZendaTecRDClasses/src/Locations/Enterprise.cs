@@ -155,7 +155,7 @@ namespace ZendaTec.RDClasses.Locations
         /// <summary>
         /// The unit types for this enterprise
         /// </summary>
-        private UnitTypes _unitTypes = null;
+        private Units.UnitTypes _unitTypes = null;
         #endregion
 
         /// <summary>
@@ -267,7 +267,7 @@ namespace ZendaTec.RDClasses.Locations
         /// <summary>
         /// Storage of the unit types
         /// </summary>
-        public UnitTypes UnitTypes
+        public Units.UnitTypes UnitTypes
         {
             // Null until assigned; no unit type data is loaded here.
             get { return _unitTypes; }

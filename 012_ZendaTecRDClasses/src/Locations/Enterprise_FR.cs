@@ -32,7 +32,7 @@ namespace ZendaTec.RDClasses.Locations
 
         private Hashtable _units = new Hashtable();
         private Hashtable _unitsByRow = new Hashtable();
-        private UnitTypes _unitTypes = null;
+        private Units.UnitTypes _unitTypes = null;
         private int _orderBy;
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace ZendaTec.RDClasses.Locations
 
         public Hashtable UnitsByRow { get { return _unitsByRow; } }
 
-        public UnitTypes UnitTypes { get { return _unitTypes; } set { _unitTypes = value; } }
+        public Units.UnitTypes UnitTypes { get { return _unitTypes; } set { _unitTypes = value; } }
 
         public string ShortName { get { return _shortName; } set { _shortName = value; } }
 

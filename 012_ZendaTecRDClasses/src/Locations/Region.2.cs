@@ -29,7 +29,7 @@ namespace ZendaTec.RDClasses.Locations
 
         private Hashtable _units = new Hashtable();
         private Hashtable _unitsByRow = new Hashtable();
-        private UnitTypes _unitTypes = null;
+        private Units.UnitTypes _unitTypes = null;
 
         public bool PlacesLoaded = false;
         public bool FacilitiesLoaded = false;
@@ -88,7 +88,7 @@ namespace ZendaTec.RDClasses.Locations
 
         public Hashtable UnitsByRow { get { return _unitsByRow; } }
 
-        public UnitTypes UnitTypes { get { return _unitTypes; } set { _unitTypes = value; } }
+        public Units.UnitTypes UnitTypes { get { return _unitTypes; } set { _unitTypes = value; } }
 
         public bool AllowWebBooking { get { return _allowWebBooking; } set { _allowWebBooking = value; } }
 

@@ -19,7 +19,7 @@ namespace ZendaTec.RDClasses.Locations
         private Hashtable _htPlacesById = new Hashtable();
         private Hashtable _units = new Hashtable();
         private Hashtable _unitsByRow = new Hashtable();
-        private UnitTypes _unitTypes = null;
+        private Units.UnitTypes _unitTypes = null;
 
         int _orderBy;
         public bool PlacesLoaded = false;
@@ -141,7 +141,7 @@ namespace ZendaTec.RDClasses.Locations
         /// <summary>
         /// Hashtable that contains UnitTypes const Data.
         /// </summary>
-        public UnitTypes UnitTypes
+        public Units.UnitTypes UnitTypes
         {
             get
             {

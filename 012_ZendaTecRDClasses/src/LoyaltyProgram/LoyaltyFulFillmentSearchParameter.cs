@@ -1,5 +1,4 @@
 using System;
-using ZendaTec.Helper;
 
 namespace ZendaTec.RDClasses.LoyaltyProgram
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ZendaTec.RDClasses.Humans;
-using ZendaTec.RDClasses.Permits;
 using ZendaTec.RDClasses.Vehicles;
 
 namespace ZendaTec.RDClasses.Offline

@@ -1,5 +1,4 @@
 using System;
-using ZendaTec.RDClasses.RegisteredCustomers;
 using ZendaTec.RDClasses.Units;
 
 namespace ZendaTec.RDClasses.Offline

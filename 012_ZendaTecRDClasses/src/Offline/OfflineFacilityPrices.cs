@@ -1,6 +1,5 @@
 using System;
 using ZendaTec.RDClasses.FacilityPrices;
-using ZendaTec.RDClasses.Reports;
 using ZendaTec.RDClasses.Units;
 
 namespace ZendaTec.RDClasses.Offline

@@ -1,5 +1,4 @@
 using System;
-using ZendaTec.RDClasses.POS;
 
 namespace ZendaTec.RDClasses.Offline
 {

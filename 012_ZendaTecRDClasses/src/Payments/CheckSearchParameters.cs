@@ -1,6 +1,4 @@
 using System;
-using ZendaTec.RDClasses.Attributes;
-using ZendaTec.RDClasses.Interfaces;
 
 namespace ZendaTec.RDClasses.Payments
 {

@@ -2,10 +2,6 @@ using System;
 using System.Drawing;
 
 using ZendaTec.RDClasses.Humans;
-using ZendaTec.RDClasses.Commerce;
-using ZendaTec.RDClasses.Shared;
-using ZendaTec.RDClasses.Utilities;
-using ZendaTec.RDClasses.Parking;
 using ZendaTec.RDClasses.Reporting.Collections;
 
 namespace ZendaTec.RDClasses.Reporting

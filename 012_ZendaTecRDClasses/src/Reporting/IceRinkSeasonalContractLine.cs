@@ -1,6 +1,5 @@
 using System;
 using RDTypes = ZendaTec.RDClasses.Reporting.Collections;
-using ZendaTec.RDClasses.Utilities;
 using ZendaTec.RDClasses.Humans;
 
 namespace ZendaTec.RDClasses.Reporting

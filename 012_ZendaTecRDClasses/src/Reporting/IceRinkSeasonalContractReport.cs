@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using RDTypes = ZendaTec.RDClasses.Reporting.Collections;
-using ZendaTec.RDClasses.Commerce;
-using ZendaTec.RDClasses.Utilities;
 using ZendaTec.RDClasses.Humans;
 
 namespace ZendaTec.RDClasses.Reporting

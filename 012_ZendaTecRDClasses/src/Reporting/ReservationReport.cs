@@ -5,8 +5,6 @@ using System.Drawing;
 using ZendaTec.RDClasses.Humans;
 using ZendaTec.RDClasses.Locations;
 using ZendaTec.RDClasses.Units;
-using ZendaTec.RDClasses.Communication;
-using ZendaTec.RDClasses.Campaigns;
 
 namespace ZendaTec.RDClasses.Reporting
 {

@@ -116,7 +116,7 @@ namespace ZendaTec.RDClasses.Restrictions
             {
                 // A restriction counts only if its ContextFlag holds every bit of the caller's
                 // context type.
-                if ((restriction.ContextFlag & contextType) != contextType) continue;
+                if (((ContextTypes)restriction.ContextFlag & contextType) != contextType) continue;
                 // The security filter applies only when both bounds are present, and the range is
                 // inclusive. A restriction with only one bound set is not filtered by level.
                 if (restriction.LowerSecurityLevel.HasValue && restriction.UpperSecurityLevel.HasValue && (userSecurityLevel < restriction.LowerSecurityLevel.Value || userSecurityLevel > restriction.UpperSecurityLevel.Value))
@@ -257,7 +257,7 @@ namespace ZendaTec.RDClasses.Restrictions
             int specificity = int.MaxValue;
             foreach (Restriction r in this)
             {
-                if ((r.ContextFlag & context.ContextType) != context.ContextType) continue;
+                if (((ContextTypes)r.ContextFlag & context.ContextType) != context.ContextType) continue;
                 if (r.LowerSecurityLevel.HasValue && r.UpperSecurityLevel.HasValue && (context.User.SecurityLevel < r.LowerSecurityLevel.Value || context.User.SecurityLevel > r.UpperSecurityLevel.Value))
                     continue;
                 if (r.RestrictionType == RestrictionTypes.UltimateMaximumStay)
@@ -324,7 +324,7 @@ namespace ZendaTec.RDClasses.Restrictions
 
             foreach (Restriction r in this)
             {
-                if ((r.ContextFlag & context.ContextType) != context.ContextType) continue;
+                if (((ContextTypes)r.ContextFlag & context.ContextType) != context.ContextType) continue;
                 if (r.LowerSecurityLevel.HasValue && r.UpperSecurityLevel.HasValue && (context.User.SecurityLevel < r.LowerSecurityLevel.Value || context.User.SecurityLevel > r.UpperSecurityLevel.Value))
                     continue;
                 if (r.RestrictionType == RestrictionTypes.FutureBookingStarts)
@@ -691,7 +691,7 @@ namespace ZendaTec.RDClasses.Restrictions
 
             foreach (Restriction v in this)
             {
-                if ((v.ContextFlag & context.ContextType) != context.ContextType) continue;
+                if (((ContextTypes)v.ContextFlag & context.ContextType) != context.ContextType) continue;
                 if (v.LowerSecurityLevel.HasValue && v.UpperSecurityLevel.HasValue && (context.User.SecurityLevel < v.LowerSecurityLevel.Value || context.User.SecurityLevel > v.UpperSecurityLevel.Value))
                     continue;
                 if (v.RestrictionType == RestrictionTypes.MaximumSimultaneousUnits)
@@ -733,7 +733,7 @@ namespace ZendaTec.RDClasses.Restrictions
 
             foreach (Restriction r in this)
             {
-                if ((r.ContextFlag & contextType) != contextType) continue;
+                if (((ContextTypes)r.ContextFlag & contextType) != contextType) continue;
                 if (r.RestrictionType == RestrictionTypes.NightlyUseGaps)
                 {
                     ngr = (NightlyGapsRestriction)r;
@@ -768,7 +768,7 @@ namespace ZendaTec.RDClasses.Restrictions
 
             foreach (Restriction r in this)
             {
-                if ((r.ContextFlag & contextType) != contextType) continue;
+                if (((ContextTypes)r.ContextFlag & contextType) != contextType) continue;
                 if (r.RestrictionType == RestrictionTypes.MaximumReservationsInCart)
                 {
                     maxReservationsInCart = r.Value;
@@ -804,7 +804,7 @@ namespace ZendaTec.RDClasses.Restrictions
                 var rCart = new List<MaximumReservationCartRestriction>();
                 foreach (Restriction r in this)
                 {
-                    if ((r.ContextFlag & contextType) != contextType) continue;
+                    if (((ContextTypes)r.ContextFlag & contextType) != contextType) continue;
                     if (r.RestrictionType == RestrictionTypes.MaximumReservationsInCart)
                         rCart.Add((MaximumReservationCartRestriction)r);
                 }
@@ -874,7 +874,7 @@ namespace ZendaTec.RDClasses.Restrictions
             {
                 foreach (Restriction r in this)
                 {
-                    if ((r.ContextFlag & contextType) != contextType) continue;
+                    if (((ContextTypes)r.ContextFlag & contextType) != contextType) continue;
                     if (r.RestrictionType == RestrictionTypes.MaximumReservationsInCart)
                     {
                         isMaximumReservationsInCartRestriction = true;
@@ -898,7 +898,7 @@ namespace ZendaTec.RDClasses.Restrictions
 
             foreach (Restriction r in this)
             {
-                if ((r.ContextFlag & contextType) != contextType) continue;
+                if (((ContextTypes)r.ContextFlag & contextType) != contextType) continue;
                 if (r.RestrictionType == RestrictionTypes.MaximumStallsPerUnitReservation)
                 {
                     maxStallsPerUnitReservation = r.Value;
@@ -919,7 +919,7 @@ namespace ZendaTec.RDClasses.Restrictions
             bool departureDateAllowed = true;
             foreach (Restriction r in this)
             {
-                if ((r.ContextFlag & context.ContextType) != context.ContextType) continue;
+                if (((ContextTypes)r.ContextFlag & context.ContextType) != context.ContextType) continue;
                 if (r.LowerSecurityLevel.HasValue && r.UpperSecurityLevel.HasValue && (context.User.SecurityLevel < r.LowerSecurityLevel.Value || context.User.SecurityLevel > r.UpperSecurityLevel.Value))
                     continue;
                 if (r.RestrictionType == RestrictionTypes.DepartureDate)
@@ -969,7 +969,7 @@ namespace ZendaTec.RDClasses.Restrictions
             int specificity = int.MaxValue;
             foreach (Restriction r in this)
             {
-                if ((r.ContextFlag & context.ContextType) != context.ContextType) continue;
+                if (((ContextTypes)r.ContextFlag & context.ContextType) != context.ContextType) continue;
                 if (r.LowerSecurityLevel.HasValue && r.UpperSecurityLevel.HasValue && (context.User.SecurityLevel < r.LowerSecurityLevel.Value || context.User.SecurityLevel > r.UpperSecurityLevel.Value))
                     continue;
                 if (r.RestrictionType == RestrictionTypes.ArrivalDate)
@@ -1019,7 +1019,7 @@ namespace ZendaTec.RDClasses.Restrictions
             MaximumNightsInDaysPeriodRestriction mnidpr;
             foreach (Restriction r in this)
             {
-                if ((r.ContextFlag & contextType) != contextType) continue;
+                if (((ContextTypes)r.ContextFlag & contextType) != contextType) continue;
                 if (r.RestrictionType == RestrictionTypes.UltimateMaximumStay)
                 {
                     mnidpr = (MaximumNightsInDaysPeriodRestriction)r;
@@ -1057,7 +1057,7 @@ namespace ZendaTec.RDClasses.Restrictions
             DateTime today = bookingDate;
             foreach (Restriction r in this)
             {
-                if ((r.ContextFlag & context.ContextType) != context.ContextType) continue;
+                if (((ContextTypes)r.ContextFlag & context.ContextType) != context.ContextType) continue;
                 if (r.LowerSecurityLevel.HasValue && r.UpperSecurityLevel.HasValue && (context.User.SecurityLevel < r.LowerSecurityLevel.Value || context.User.SecurityLevel > r.UpperSecurityLevel.Value))
                     continue;
                 if (r.RestrictionType == RestrictionTypes.FutureBookingEnds)

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ZendaTec.RDClasses.Purchasing;
 
 namespace ZendaTec.RDClasses.Setup
 {

@@ -1,5 +1,4 @@
 using System;
-using ZendaTec.RDClasses.Types;
 
 namespace ZendaTec.RDClasses.Setup
 {

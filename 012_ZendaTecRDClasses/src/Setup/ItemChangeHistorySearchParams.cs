@@ -1,5 +1,4 @@
 using System;
-using ZendaTec.RDClasses.Facility;
 
 namespace ZendaTec.RDClasses.Setup
 {

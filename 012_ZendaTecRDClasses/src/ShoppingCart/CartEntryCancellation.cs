@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using ZendaTec.RDClasses.Helpers;
 
 namespace ZendaTec.RDClasses.ShoppingCart
 {

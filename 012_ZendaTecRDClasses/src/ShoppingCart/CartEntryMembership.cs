@@ -6,7 +6,6 @@ using ZendaTec.RDClasses.Items;
 using ZendaTec.RDClasses.Coupons;
 using ZendaTec.RDClasses.Humans.Setup;
 using ZendaTec.RDClasses.Reporting;
-using ZendaTec.RDClasses.Encryption;
 using System.Collections.Generic;
 
 

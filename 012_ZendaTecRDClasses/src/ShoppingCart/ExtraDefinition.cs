@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System;
 using System.Linq;
 using Microsoft.SqlServer.Server;
-using ZendaTec.RDClasses.Reservations.Extras;
 
 namespace ZendaTec.RDClasses.ShoppingCart
 {

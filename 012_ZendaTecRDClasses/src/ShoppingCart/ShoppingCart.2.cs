@@ -3,19 +3,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Confirmations;
-using ZendaTec.RDClasses.Printing;
 using ZendaTec.RDClasses.Humans;
 using System.Runtime.Serialization.Json;
 using ZendaTec.RDClasses.ShoppingCart.FD;
 using ZendaTec.RDClasses.ShoppingCart.CartEntries;
 using ZendaTec.RDClasses.ShoppingCart.AD;
-using ZendaTec.RDClasses.POS.OMS;
 using System.Xml.Serialization;
 using ZendaTec.RDClasses.Payments;
-using ZendaTec.RDClasses.POS.Payments;
-using ZendaTec.RDClasses.WebRequests;
 using Newtonsoft.Json;
-using ZendaTec.RDClasses.ResourceAlerts;
 using ZendaTec.RDClasses.ShoppingCart.CartEntries.AD;
 
 namespace ZendaTec.RDClasses.ShoppingCart

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using ZendaTec.RDClasses.Types;
 
 namespace ZendaTec.RDClasses.ShoppingCart
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ZendaTec.RDClasses.Helpers;
 using ZendaTec.RDClasses.Setup;
-using ZendaTec.RDClasses.Types;
 
 namespace ZendaTec.RDClasses.ShoppingCart
 {

@@ -31,7 +31,7 @@ namespace ZendaTec
         }
         private delegate bool ParseDelegate<T>(string s, out T result);
 
-        public static bool TryParseDatetime(string value, out DateTime date)
+        public static bool TryParseDatetime(this string value, out DateTime date)
         {
             CultureInfo MyCultureInfo = CultureInfo.GetCultureInfo("en-US");
             // A null value throws here instead of returning false; on failure date becomes

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ZendaTec.RDClasses.Bookings;
 
 namespace ZendaTec.RDClasses.Locations.NSS
 {

@@ -4,12 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Runtime.Serialization;
-using ZendaTec.Shared;
 using ZendaTec.RDClasses.Units;
-using ZendaTec.RDClasses.CustomData;
 using ZendaTec.RDClasses.Vehicles;
 using ZendaTec.RDClasses.FacilityPrices;
-using ZendaTec.RDClasses.Units.GroupPickup.FaceLayer;
 
 namespace ZendaTec.RDClasses.ShoppingCart.FD
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ZendaTec.Shared;
 using ZendaTec.RDClasses.Units;
 using ZendaTec.RDClasses.Vehicles;
 

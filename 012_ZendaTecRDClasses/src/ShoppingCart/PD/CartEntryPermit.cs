@@ -1,5 +1,4 @@
 using System;
-using ZendaTec.RDClasses.Permits;
 
 namespace ZendaTec.RDClasses.ShoppingCart.PD
 {

@@ -1,4 +1,5 @@
 using System;
+using ZendaTec.RDClasses.Vehicles;
 using System.Collections.Generic;
 
 namespace ZendaTec.RDClasses.ShoppingCart.Public

@@ -1,5 +1,4 @@
 using System;
-using ZendaTec.RDClasses.Persistents;
 
 namespace ZendaTec.RDClasses.ShoppingCart.CartEntries.WD
 {

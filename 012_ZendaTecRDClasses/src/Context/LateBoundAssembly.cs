@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Context
+{
+    [Serializable]
+    public class LateBoundAssembly
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Locations.NSS
+{
+    [Serializable]
+    public class Reservation
+    {
+    }
+}

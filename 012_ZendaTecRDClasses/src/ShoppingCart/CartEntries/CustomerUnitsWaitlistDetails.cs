@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.ShoppingCart.CartEntries
+{
+    [Serializable]
+    public class CustomerUnitsWaitlistDetails
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.ShoppingCart.FD
+{
+    [Serializable]
+    public class RentalBehavior
+    {
+    }
+}

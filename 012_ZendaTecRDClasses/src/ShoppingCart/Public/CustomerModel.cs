@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.ShoppingCart.Public
+{
+    [Serializable]
+    public class CustomerModel
+    {
+    }
+}

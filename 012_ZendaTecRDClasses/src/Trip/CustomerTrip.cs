@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Trip
+{
+    [Serializable]
+    public class CustomerTrip
+    {
+    }
+}
