@@ -486,7 +486,6 @@ namespace ZendaTec
 			}
 			else
 			{
-				this.DialogResult = DialogResult.OK;
 				// Tag holds the id string stored by BuildGrid; a value that is not an integer
 				// throws here.
 				ID = Convert.ToInt32(lvResults.SelectedItems[0].Tag.ToString());
@@ -498,6 +497,9 @@ namespace ZendaTec
 					TheSearchHit = WireClassUtilities.SearchHitFromDataRow(dt.Rows[idx + lvResults.SelectedIndices[0]]);
 				}
 				_allowedToClose = true;
+				// Set after the flag: Mono closes a modal form as soon as DialogResult is set, and a
+				// close refused by SearchResultsUI_Closing there resets the result.
+				this.DialogResult = DialogResult.OK;
 				Close();
 			}
 		}
