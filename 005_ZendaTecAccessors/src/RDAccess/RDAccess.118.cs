@@ -5,19 +5,12 @@ using System.ComponentModel;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.Xml;
-using ZendaTec.Accessors.ReferenceData;
-using ZendaTec.Accessors.ReservationData;
 
 namespace ZendaTec.Accessors.RDAccess {
     using System.Xml.Serialization;
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="RDAccessSoap", Namespace="http://www.zendatec.example/services")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class RDAccess : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback ValidateCheckInReservationByPlaceOperationCompleted;

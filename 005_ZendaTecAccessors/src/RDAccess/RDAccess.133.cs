@@ -2,11 +2,6 @@ using System.CodeDom.Compiler;
 
 namespace ZendaTec.Accessors.RDAccess
 {
-    [GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name = "RDAccessSoap", Namespace = "http://www.zendatec.com/services")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class RDAccess : System.Web.Services.Protocols.SoapHttpClientProtocol
     {
 

@@ -7,11 +7,8 @@ using System.Security.Permissions;
 
 namespace ZendaTec.Accessors.RDAccess {
     using ZendaTec.Logging;
-    using ZendaTec.RDShellClasses;
     using ZendaTec.RDClasses;
-    using ZendaTec.RDAClasses;
     using ZendaTec;
-    using ZendaTec.RDClasses.Session;
 
     public partial class RDAccess : System.Web.Services.Protocols.SoapHttpClientProtocol {
                 

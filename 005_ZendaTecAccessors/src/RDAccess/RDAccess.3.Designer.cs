@@ -9,11 +9,6 @@ namespace ZendaTec.Accessors.RDAccess
 
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="RDAccessSoap", Namespace="http://www.zendatec.com/services")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class RDAccess : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback CheckIfCustomerIsAlreadyCheckedInForSelectedDatesOperationCompleted;

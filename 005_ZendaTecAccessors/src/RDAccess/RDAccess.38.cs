@@ -4,7 +4,6 @@ namespace ZendaTec.Accessors.RDAccess {
     using System.Web.Services.Protocols;
     using System.ComponentModel;
     using System.Web.Services;
-    using ZendaTec.Accessors.Shared;
     
     
     public partial class RDAccess : System.Web.Services.Protocols.SoapHttpClientProtocol {

@@ -175,8 +175,6 @@ namespace ZendaTec.Accessors.RDAccess
 
         public event SaveWeekDefinitionSetupCompletedEventHandler SaveWeekDefinitionSetupCompleted;
 
-        public event GetStoresWithLocationListCompletedEventHandler GetStoresWithLocationListCompleted;
-
         public event GetBackGroudProcessTaskSetOnLocalModeCompletedEventHandler GetBackGroudProcessTaskSetOnLocalModeCompleted;
 
         public event SaveGiftCardDiscountCompletedEventHandler SaveGiftCardDiscountCompleted;
@@ -188,8 +186,6 @@ namespace ZendaTec.Accessors.RDAccess
         public event GetWebsiteSettingsCompletedEventHandler GetWebsiteSettingsCompleted;
 
         public event GetTendersCompletedEventHandler GetTendersCompleted;
-
-        public event SendWelcomeMessageCompletedEventHandler SendWelcomeMessageCompleted;
 
         public event GetUnitExtraRelationsCompletedEventHandler GetUnitExtraRelationsCompleted;
 

@@ -23,8 +23,6 @@ using System.Windows.Forms;
 using ZendaTec;
 using ZendaTec.Logging;
 using ZendaTec.RDClasses;
-using ZendaTec.RDShellClasses;
-using ZendaTec.RDAClasses;
 
 namespace ZendaTec.Accessors.RDAccess {
     public partial class RDAccess : System.Web.Services.Protocols.SoapHttpClientProtocol {

@@ -335,12 +335,6 @@ namespace ZendaTec.Accessors.RDAccess
 
         public event SaveMembershipCompletedEventHandler SaveMembershipCompleted;
 
-        /// <summary>
-        /// Each _FR event is separate from the event of the same name without the suffix and has
-        /// its own delegate type. Code that wants both must attach to both.
-        /// </summary>
-        public event GetUnitTypes_FRCompletedEventHandler GetUnitTypes_FRCompleted;
-
         public event RetrieveRentalBehaviorCompletedEventHandler RetrieveRentalBehaviorCompleted;
 
         public event GetFacilityForUnitCompletedEventHandler GetFacilityForUnitCompleted;
@@ -366,8 +360,6 @@ namespace ZendaTec.Accessors.RDAccess
         public event GetFacilityListCompletedEventHandler GetFacilityListCompleted;
 
         public event GetFacility_FRCompletedEventHandler GetFacility_FRCompleted;
-
-        public event GetAllPlacesArrayCompletedEventHandler GetAllPlacesArrayCompleted;
 
         public event GetFacilitiesTreeCompletedEventHandler GetFacilitiesTreeCompleted;
 

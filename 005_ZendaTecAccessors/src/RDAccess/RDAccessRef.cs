@@ -416,9 +416,6 @@ namespace ZendaTec.Accessors.RDAccess {
         public event GetFdReservationCollectionInfoCompletedEventHandler GetFdReservationCollectionInfoCompleted;
         
         /// <remarks/>
-        public event GetFdReservationBoatCompletedEventHandler GetFdReservationBoatCompleted;
-        
-        /// <remarks/>
         public event UpdateFdReservationVehicleOccupancyCompletedEventHandler UpdateFdReservationVehicleOccupancyCompleted;
         
         /// <remarks/>

@@ -4,7 +4,6 @@ namespace ZendaTec.Accessors.RDAccess {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
-    using RDProject;
     using ZendaTec.Accessors;
     
     

@@ -1,4 +1,5 @@
 namespace ZendaTec.Accessors.RDAccess {
+    using ZendaTec.RDClasses.Enums;
     
     
     public partial class RDAccess : System.Web.Services.Protocols.SoapHttpClientProtocol {

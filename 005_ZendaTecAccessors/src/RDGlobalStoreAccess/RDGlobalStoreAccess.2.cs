@@ -9,38 +9,8 @@ namespace ZendaTec.Accessors.RDGlobalStoreAccess {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
-    [DebuggerStepThroughAttribute()]
-    [DesignerCategoryAttribute("code")]
-    [WebServiceBindingAttribute(Name="RDGlobalStoreAccessSoap", Namespace="http://www.zendatec.com/services")]
     public partial class RDGlobalStoreAccess : SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback ValidateCerdentials_GlobalRDNeptuneOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMaxOverShortAmount_GlobalRDOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetStoreName_GlobalRDOperationCompleted;
-
-        private System.Threading.SendOrPostCallback PopulateCartTaxes_GlobalRDOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetItemTaxInfo_GlobalRDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PerformRMSPostTitan_GlobalRDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PerformRMSPaymentTitan_GlobalRDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PerformRMSPaymentTitanForAR_GlobalRDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CanVoidCart_GlobalRDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetCurrentStoreBatch_GlobalRDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetCurrentStoreBatchByBatchNumber_GlobalRDOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetBatch_GlobalRDOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetClosedBatches_GlobalRDOperationCompleted;
-
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.zendatec.com/services/ValidateCerdentials_GlobalRDNeptune", RequestNamespace="http://www.zendatec.com/services", ResponseNamespace="http://www.zendatec.com/services", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ValidateCerdentials_GlobalRDNeptune(System.Guid installIdentity, int storeId, int registerId, string username, string password, out string cashierName, out int cashierId, out int securityLevel, out string message) {
             object[] results = this.Invoke("ValidateCerdentials_GlobalRDNeptune", new object[] {

@@ -1,0 +1,208 @@
+namespace ZendaTec.Accessors.RDAccess {
+    
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zendatec.com/services")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class ServerResponse {
+        
+        private ServerResponses responseField;
+        
+        private byte[] compressedResultField;
+        
+        private string exceptionStringField;
+        
+        private string messageField;
+        
+        private int thinSizeField;
+        
+        private long inflationMillisecondsField;
+        
+        public ServerResponses Response {
+            get {
+                return this.responseField;
+            }
+            set {
+                this.responseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] CompressedResult {
+            get {
+                return this.compressedResultField;
+            }
+            set {
+                this.compressedResultField = value;
+            }
+        }
+        
+        public string ExceptionString {
+            get {
+                return this.exceptionStringField;
+            }
+            set {
+                this.exceptionStringField = value;
+            }
+        }
+        
+        public string Message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+        
+        public int ThinSize {
+            get {
+                return this.thinSizeField;
+            }
+            set {
+                this.thinSizeField = value;
+            }
+        }
+        
+        public long InflationMilliseconds {
+            get {
+                return this.inflationMillisecondsField;
+            }
+            set {
+                this.inflationMillisecondsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zendatec.com/services")]
+    public enum ServerResponses {
+        
+        Unknown,
+        
+        Successful,
+        
+        SuccessfulWithMessage,
+        
+        Unsuccessful,
+        
+        Denied,
+        
+        Exception
+    }
+    
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zendatec.com/services")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class WebServiceCall {
+        
+        private bool successfulField;
+        
+        private string exceptionStringField;
+        
+        private WebCompressionResult resultField;
+        
+        public bool Successful {
+            get {
+                return this.successfulField;
+            }
+            set {
+                this.successfulField = value;
+            }
+        }
+        
+        public string ExceptionString {
+            get {
+                return this.exceptionStringField;
+            }
+            set {
+                this.exceptionStringField = value;
+            }
+        }
+        
+        public WebCompressionResult Result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zendatec.com/services")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServerResponse))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class WebMethodCall {
+        
+        private object finalResponseField;
+        
+        private System.Nullable<int> progressPercentageField;
+        
+        public object FinalResponse {
+            get {
+                return this.finalResponseField;
+            }
+            set {
+                this.finalResponseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> ProgressPercentage {
+            get {
+                return this.progressPercentageField;
+            }
+            set {
+                this.progressPercentageField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zendatec.com/services")]
+    public enum PaymentServiceStatus {
+        
+        TitanInProgress,
+        
+        TitanIssue,
+        
+        RDInProgress,
+        
+        RDIssue,
+        
+        Complete,
+        
+        Error,
+        
+        Void,
+        
+        NeedRDRollback,
+        
+        RDPartialExist
+    }
+    
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zendatec.com/services")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class TellerPaymentInfo {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zendatec.com/services")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class RDAccessUnitAvailabilityWaitListData {
+    }
+}
