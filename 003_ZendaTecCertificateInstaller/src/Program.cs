@@ -21,7 +21,7 @@ namespace ZendaTec.CertificateInstaller
                 BatchFileName += "\"" + args[0].Replace("\"", "") + "\"";
             }
 
-            System.Diagnostics.Process.Start("CMD.exe ", BatchFileName);
+            System.Diagnostics.Process.Start("CMD.exe", BatchFileName);
 
         }
     }
