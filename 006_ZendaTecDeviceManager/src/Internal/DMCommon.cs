@@ -6,7 +6,7 @@ using System.IO;
 
 namespace ZendaTec.DeviceManager.Internal
 {
-    class DMCommon
+    public class DMCommon
     {
         private static bool? _debugToTempLogInRegistry;
 

@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 #endregion
 
-namespace ZendaTec.PeripheralService.Internal
+namespace ZendaTec.DeviceManager.Internal
 {
     /// <summary>
     /// Finds a USB interface of a given device class whose path contains the vid/pid text, then

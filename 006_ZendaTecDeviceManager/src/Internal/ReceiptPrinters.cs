@@ -1,4 +1,4 @@
-namespace ZendaTec.PeripheralService.Internal
+namespace ZendaTec.DeviceManager.Internal
 {
     public enum ReceiptPrinters
     {
@@ -35,5 +35,15 @@ namespace ZendaTec.PeripheralService.Internal
         /// This employs the Citizen CBMDS500 printer driver
         /// </summary>
         Citizen_CBMCDS500 = 7,
+
+        /// <summary>
+        /// Epson TM-T88V over USB, opened through OPOS
+        /// </summary>
+        Epson_TMT88V_Usb = 8,
+
+        /// <summary>
+        /// BIXOLON SRP-350plusIII through the BIXOLON SDK
+        /// </summary>
+        BIXOLON_SRP350plusIII = 9,
     }
 }
