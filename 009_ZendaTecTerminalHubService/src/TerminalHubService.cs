@@ -12,6 +12,7 @@ using System.Threading;
 using ZendaTec.Accessors;
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Context;
+using ZendaTec.RDClasses.Offline;
 using ZendaTec.RDClasses.Setup;
 using ZendaTec.RDClasses.Units;
 using System.Data.SqlServerCe;
@@ -314,9 +315,7 @@ namespace ZendaTec.TerminalHubService
                     accessor = new RDStoreCommonAccessor();
                     accessor.Context = GetContext();
                 }
-                List<Slice> sliceList = new List<Slice>();
-                // The list is created empty just above, so this check always returns before the
-                // table is reset.
+                List<OfflineInventorySlice> sliceList = accessor.GetFacilityInventoryForPlace(placeid);
                 if (sliceList == null || sliceList.Count == 0)
                 {
                     return;
