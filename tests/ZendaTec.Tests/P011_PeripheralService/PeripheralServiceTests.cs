@@ -50,15 +50,22 @@ namespace ZendaTec.Tests.P011
         }
 
         [Fact]
-        public void StructuredReceiptPrintsTextAndBarcodesThenOpensTheDrawer()
+        public void StructuredReceiptPrintsLogoTextAndBarcodesThenOpensTheDrawer()
         {
+            // A logo already in the service's Logo folder is printed without fetching its address.
+            string logo = "p011-logo-" + Guid.NewGuid().ToString("N") + ".bmp";
+            Directory.CreateDirectory(Path.Combine(_service.Bin, "Logo"));
+            using (var bitmap = new Bitmap(40, 20))
+                bitmap.Save(Path.Combine(_service.Bin, "Logo", logo), ImageFormat.Bmp);
             var receipt = new[] { new[] { new KeyValuePair<string, int>("Site 12\n", 0), new KeyValuePair<string, int>("RES-77", 1), new KeyValuePair<string, int>("https://parks/r/77", 2) } };
             string reply = null;
-            string record = _service.Recorded(() => reply = _service.Post("PrintReceipts", "{\"lstReceiptString\":" + Q(JsonConvert.SerializeObject(receipt)) + ",\"skipCashDrawerPop\":\"false\"}"), "OpenDrawer");
+            string record = _service.Recorded(() => reply = _service.Post("PrintReceipts", "{\"lstReceiptString\":" + Q(JsonConvert.SerializeObject(receipt)) + ",\"skipCashDrawerPop\":\"false\",\"imageUrl\":\"file:///nowhere/" + logo + "\"}"), "OpenDrawer");
+            File.Delete(Path.Combine(_service.Bin, "Logo", logo));
             Assert.Equal("\"\"", reply);
             string[] actions = record.Split('\n').Where(l => l.Length > 0).Select(l => string.Join("\t", l.Split('\t').Skip(1))).ToArray();
             Assert.Equal(new[]
             {
+                "PosPrinter\tReceiptPrinter\tPrintBitmap\t" + _service.Bin + "/Logo\\" + logo,
                 "PosPrinter\tReceiptPrinter\tPrintNormal\tSite 12<LF>",
                 "PosPrinter\tReceiptPrinter\tPrintBarCode Code39 512x48\tRES-77",
                 "PosPrinter\tReceiptPrinter\tPrintBarCode QRCode 180x180\thttps://parks/r/77",
