@@ -38,7 +38,19 @@ namespace ZendaTec.RDClasses.ShoppingCart
         /// </summary>
         public decimal? FullPrice { get; set; }
 
-        public decimal Tax { get; set; }
+        /// <summary>
+        /// The tax rate of the line, 0.0825 for 8.25%.
+        /// </summary>
+        public decimal TaxRate { get; set; }
+
+        /// <summary>
+        /// The tax on the line's total, unrounded (the cart rounds the sum); it follows the
+        /// quantity, so a cancelled line gives its tax back.
+        /// </summary>
+        public decimal Tax
+        {
+            get { return TotalPrice * TaxRate; }
+        }
 
         public decimal RagretTax { get; set; }
 
