@@ -76,8 +76,8 @@ namespace ZendaTec.Tests.P012
             Assert.True(session.ContainsCustomer(11));
             Assert.Equal("ANN LEE", session.GetCustomerByCustomerId(11).GetFirstLastName());
             Assert.False(session.ContainsCustomer(12));
-            Assert.Equal(new RosterCustomer(11, "Ann", "Lee", 5), new RosterCustomer(11, "A", "L", 5));
-            Assert.NotEqual(new RosterCustomer(11, "Ann", "Lee", 5), new RosterCustomer(11, "Ann", "Lee", 6));
+            Assert.True(new RosterCustomer(11, "Ann", "Lee", 5).Equals(new RosterCustomer(11, "A", "L", 5)));
+            Assert.False(new RosterCustomer(11, "Ann", "Lee", 5).Equals(new RosterCustomer(11, "Ann", "Lee", 6)));
 
             session.Customers = null;
             Assert.False(session.ContainsCustomer(11));
