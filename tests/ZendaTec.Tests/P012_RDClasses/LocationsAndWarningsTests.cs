@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+using ZendaTec.RDClasses;
+using ZendaTec.RDClasses.Locations;
+using ZendaTec.RDClasses.ShoppingCart.FD;
+using ZendaTec.RDClasses.Units;
+using ZendaTec.RDClasses.Warnings;
+using Cart = ZendaTec.RDClasses.ShoppingCart.ShoppingCart;
+
+namespace ZendaTec.Tests.P012
+{
+    public class LocationsAndWarningsTests
+    {
+        [Fact]
+        public void EnterpriseFindsRegionsPlacesAndFacilitiesOfTheRegionsAdded()
+        {
+            var enterprise = new Enterprise(1, "State Parks", "SP");
+            var region = new Region(enterprise, 10, "North", "N");
+            var place = new Place(region, 3, "Lakeside", "LS");
+            var facility = new Facility(place, 30, "Loop A", "A");
+            var unit = new Unit { UnitId = 301, ShortName = "A01", Parent = facility };
+            facility.Add(unit);
+            place.Add(facility);
+            region.Add(place);
+            enterprise.Add(region);
+
+            Assert.Same(region, enterprise.GetRegionById(10));
+            Assert.Same(place, enterprise.GetPlaceById(3));
+            Assert.Same(facility, enterprise.GetFacilityById(30));
+            Assert.Same(unit, facility.GetUnitById(301));
+            Assert.Same(unit, facility.GetUnitByShortName("A01"));
+            Assert.Same(facility, unit.ParentLocation);
+            Assert.Same(enterprise, region.Parent);
+
+            Assert.Null(enterprise.GetRegionById(11));
+            Assert.Null(enterprise.GetPlaceById(4));
+            Assert.Null(enterprise.GetFacilityById(31));
+            Assert.Null(facility.GetUnitById(302));
+        }
+
+        private static DurationWarning FortyFiveMinutesOnly(int placeId)
+        {
+            return new DurationWarning(WarningTypes.Duration, ContextFlags.POS)
+            {
+                DurationsExpression = "45", DurationsAreDesirable = true, PlaceId = placeId,
+                DaysOfWeek = WeekDaysFlags.All, WarningActionType = WarningActionTypes.NotifyAndPrevent
+            };
+        }
+
+        [Fact]
+        public void ReservationsOfAnUndesiredDurationAreFlagged()
+        {
+            var warnings = new Warnings(DateTime.Now) { FortyFiveMinutesOnly(4), FortyFiveMinutesOnly(3) };
+            var cart = new Cart();
+            cart.Add(new CartEntryReservation { PlaceId = 3, StartDate = new DateTime(2030, 6, 3), Nights = 1, Unit = new Unit { UnitType = new UnitType() } });
+            cart.Add(new CartEntryReservation { PlaceId = 5, StartDate = new DateTime(2030, 6, 3), Nights = 1, Unit = new Unit { UnitType = new UnitType() } });
+
+            Dictionary<int, int> conflicts;
+            warnings.GetWarnings(cart, out conflicts);
+            Assert.Equal(new Dictionary<int, int> { { 0, 1 } }, conflicts);
+        }
+
+        [Fact]
+        public void DurationWarningNeedsATimeSpanAndHonoursMultiples()
+        {
+            var warning = new DurationWarning(WarningTypes.Duration, ContextFlags.POS) { DurationsExpression = "30x,10", DurationsAreDesirable = true };
+            Assert.False(warning.HasWarning(TimeSpan.FromMinutes(90)));
+            Assert.False(warning.HasWarning(TimeSpan.FromMinutes(10)));
+            Assert.True(warning.HasWarning(TimeSpan.FromMinutes(40)));
+            Assert.Throws<ArgumentException>(() => warning.HasWarning(40));
+        }
+    }
+}
