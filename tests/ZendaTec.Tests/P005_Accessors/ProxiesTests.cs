@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Threading;
+using Xunit;
+using ZendaTec.Accessors;
+using RD = ZendaTec.Accessors.RDAccess;
+using Store = ZendaTec.Accessors.RDStoreAccess;
+
+namespace ZendaTec.Tests.P005
+{
+    /// <summary>Starts the RD Core stand-in on 127.0.0.1:18005 and points AccessorUtility at it.</summary>
+    public class RDCoreServerFixture : IDisposable
+    {
+        public const string Url = "http://127.0.0.1:18005/";
+        private readonly Process _server;
+
+        public RDCoreServerFixture()
+        {
+            var root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "ZendaTec.sln")))
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            var start = new ProcessStartInfo("mono", "RDCoreServer.exe 18005")
+            {
+                WorkingDirectory = Path.Combine(root, "stubs", "RDCoreServer", "bin", "Debug", "net48"),
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            _server = Process.Start(start);
+            _server.BeginOutputReadLine();
+            for (var i = 0; ; i++)
+            {
+                try
+                {
+                    using (var client = new WebClient())
+                        client.DownloadString(Url + "RDAccess.asmx");
+                    break;
+                }
+                catch (WebException) when (i < 150 && !_server.HasExited)
+                {
+                    Thread.Sleep(200);
+                }
+            }
+            AccessorUtility.RDAccessUrl = Url;
+            AccessorUtility.RDStoreAccessUrl = Url;
+        }
+
+        public void Dispose()
+        {
+            if (!_server.HasExited)
+                _server.Kill();
+            _server.WaitForExit();
+            _server.Dispose();
+        }
+    }
+
+    public class ProxiesTests : IClassFixture<RDCoreServerFixture>
+    {
+        // The proxies derive from SoapHttpClientProtocol (System.Web.Services, which this test project does not
+        // reference), so their shared instances are read from AccessorUtility and called late-bound.
+        private static dynamic Proxy(string name)
+        {
+            return typeof(AccessorUtility).GetProperty(name).GetValue(null);
+        }
+
+        [Fact]
+        public void RDSavesAndReadsBackMembershipPlaces()
+        {
+            var install = Guid.NewGuid();
+            var places = new List<int> { 3, 5, 8 };
+
+            RD.ServerResponse saved = Proxy("RD").SaveMembershipPlaces(install, Compression.Compress(places, true).Result, 7);
+
+            Assert.Equal(RD.ServerResponses.Successful, saved.Response);
+            Assert.Equal(places.ToArray(), (int[])Proxy("RD").GetMembershipPlaces(install, 7));
+            Assert.Empty((int[])Proxy("RD").GetMembershipPlaces(install, 8));
+        }
+
+        [Fact]
+        public void RDStoreSavesAndReadsBackUploadedFiles()
+        {
+            var install = Guid.NewGuid();
+            var files = new List<string> { "deposit-100.csv", "deposit-100.pdf" };
+
+            Assert.True((bool)Proxy("RDStore").UpdateFinanceStatuses(install, 1, "D-100", 4, Compression.Compress(files).Result));
+            Store.ServerResponse response = Proxy("RDStore").GetUploadedFiles(install, 1, "D-100", 4);
+
+            Assert.Equal(Store.ServerResponses.Successful, response.Response);
+            Assert.Equal(files, Compression.Decompress(response.CompressedResult, typeof(List<string>)).ResultAsObject);
+            Store.ServerResponse missing = Proxy("RDStore").GetUploadedFiles(install, 1, "D-101", 4);
+            Assert.Equal(Store.ServerResponses.Unsuccessful, missing.Response);
+        }
+    }
+}
