@@ -765,6 +765,7 @@ namespace ZendaTec.RDClasses
         UserName = 0x01,
         Dob = 0x02,
         Phone = 0x04,
+        LastName = 0x08,
         All = 0xFFFF
     }
 
