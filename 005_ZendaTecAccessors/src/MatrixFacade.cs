@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics.CodeAnalysis;
 
-using ZendaTec.RDAClasses;
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Context;
 using ZendaTec.RDClasses.MatrixBuilder;
@@ -98,7 +97,7 @@ namespace ZendaTec.Accessors
         {
             get
             {
-                return Compression.Compress(Context, inflationInThread: true).Result;
+                return Compression.Compress(Context, true).Result;
             }
         }
 
@@ -214,7 +213,7 @@ namespace ZendaTec.Accessors
                 // Exception response, not raised to the caller.
                 if (matrixSearchParams == null) { throw new ArgumentException("matrixSearchParams"); }
 
-                CompressionResult mspCompressResult = Compression.Compress(matrixSearchParams, inflationInThread: true);
+                CompressionResult mspCompressResult = Compression.Compress(matrixSearchParams, true);
                 // The null test and the Successful test share one branch. When the compression
                 // result is null, reading Excep throws a NullReferenceException, which is then
                 // reported in the same way.
@@ -290,7 +289,7 @@ namespace ZendaTec.Accessors
             // propagate directly.
             if (matrixSearchParams == null) { throw new ArgumentException("matrixSearchParams"); }
 
-            CompressionResult mspCompressResult = Compression.Compress(matrixSearchParams, inflationInThread: true);
+            CompressionResult mspCompressResult = Compression.Compress(matrixSearchParams, true);
             if (mspCompressResult == null || !mspCompressResult.Successful)
             {
                 throw mspCompressResult.Excep;
@@ -314,7 +313,7 @@ namespace ZendaTec.Accessors
                 {
                     // Decompression is checked against the CRC. A failed decompression yields a
                     // null result, and the 'as' cast also turns any type mismatch into null.
-                    result = Compression.Decompress(serverResponse.CompressedResult, typeof(MatrixUnits), compareWithCRC: true).ResultAsObject as MatrixUnits;
+                    result = Compression.Decompress(serverResponse.CompressedResult, typeof(MatrixUnits), true).ResultAsObject as MatrixUnits;
                 }
                 else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
@@ -420,9 +419,9 @@ namespace ZendaTec.Accessors
                 // Server Call
                 try
                 {
-                    // The small loader with a hint text is shown because date+time searches can be
+                    // The hint text is shown because date+time searches can be
                     // slow over wide criteria.
-                    Loading.StartRequest(useSmallLoader: true, stateText : "Performing search...\nTry narrowing your search criteria to get your results faster.");
+                    Loading.StartRequest(false, "Performing search...\nTry narrowing your search criteria to get your results faster.");
                     Guid requestId = Guid.NewGuid();
                     serverResponse = AccessorUtility.RD.GetDateTimeMatrix(CompressedContext, requestId, startDate, endDate, daysOfWeek, optionalRegionId, optionalPlaceId, optionalFacilityId, optionalUnitCategoryId, optionalUnitTypeId, optionalStartTime, optionalEndTime, optionalUnitIds, null, false, false, 0);
                 }
@@ -496,7 +495,7 @@ namespace ZendaTec.Accessors
                 // Server Call
                 try
                 {
-                    Loading.StartRequest(useSmallLoader: true, stateText: "Performing search...\nTry narrowing your search criteria to get your results faster.");
+                    Loading.StartRequest(false, "Performing search...\nTry narrowing your search criteria to get your results faster.");
                     Guid requestId = Guid.NewGuid();
                     serverResponse = AccessorUtility.RD.GetDateTimeMatrix(CompressedContext, requestId, startDate, endDate, daysOfWeek, optionalRegionId, optionalPlaceId, optionalFacilityId, optionalUnitCategoryId, optionalUnitTypeId, optionalStartTime, optionalEndTime, optionalUnitIds, optionalUnitTypesCategory, optionalShowOnlyRVSiteUnits, optionalShowOnlyTentSiteUnits, optionalMaxVehicleLength);
                 }
@@ -549,7 +548,7 @@ namespace ZendaTec.Accessors
 
         /// <summary>
         /// Fetches the given cart slices from the server and adds them to the result matrix as
-        /// Pending. It returns early on a null or empty array and does nothing when the reply is
+        /// InCart. It returns early on a null or empty array and does nothing when the reply is
         /// not Successful or cannot be decompressed. Exceptions are logged and swallowed, so the
         /// caller's post-processing still runs.
         /// </summary>
@@ -625,7 +624,7 @@ namespace ZendaTec.Accessors
                                 // instead of adding the server slice itself. The only values
                                 // copied over are the id, unit and start.
                                 ms = new MatrixSlice(dm);
-                                ms.State = MatrixSliceStates.Pending;
+                                ms.State = MatrixSliceStates.InCart;
                                 ms.SliceId = lms.SliceId;
                                 ms.UnitId = lms.UnitId;
                                 // The "s" format gives a sortable value such as
@@ -656,7 +655,7 @@ namespace ZendaTec.Accessors
                                 }
 
                                 ms = new MatrixSlice(tm);
-                                ms.State = MatrixSliceStates.Pending;
+                                ms.State = MatrixSliceStates.InCart;
                                 ms.SliceId = lms.SliceId;
                                 ms.UnitId = lms.UnitId;
                                 ms.StartTimeString = lms.StartTime.ToString("s");
@@ -679,7 +678,7 @@ namespace ZendaTec.Accessors
                                 }
 
                                 ms = new MatrixSlice(dtm);
-                                ms.State = MatrixSliceStates.Pending;
+                                ms.State = MatrixSliceStates.InCart;
                                 ms.SliceId = lms.SliceId;
                                 ms.UnitId = lms.UnitId;
                                 ms.StartTimeString = lms.StartTime.ToString("s");
@@ -872,7 +871,7 @@ namespace ZendaTec.Accessors
         /// Date+time columns group several units under one date. Each unit cell is marked closed
         /// when its date has no inventory or is not opened, when the time row has no inventory, or
         /// when the unit is not among that date's open units. The state is Unopened when the date
-        /// is not opened, and OutsideStayLimits otherwise.
+        /// is not opened, and Closed otherwise.
         /// </summary>
         private void PostProcess(MatrixFacadeDateTimeMatrix targetResult)
         {
@@ -919,7 +918,7 @@ namespace ZendaTec.Accessors
                                 }
                                 else
                                 {
-                                    sliceToAdd.State = MatrixSliceStates.OutsideStayLimits;
+                                    sliceToAdd.State = MatrixSliceStates.Closed;
                                 }
                                 targetResult.MatrixStatistics.SlicesFromPostProcessing++;
 
@@ -990,14 +989,14 @@ namespace ZendaTec.Accessors
                 #endregion
 
                 targetResult.MatrixStatistics.SlicesBlocked = matrix.SliceCountByState(MatrixSliceStates.Blocked);
-                // SlicesClosed counts OutsideStayLimits slices, which is the state PostProcess
+                // SlicesClosed counts Closed slices, which is the state PostProcess
                 // gives to closed cells on opened dates.
-                targetResult.MatrixStatistics.SlicesClosed = matrix.SliceCountByState(MatrixSliceStates.OutsideStayLimits);
-                targetResult.MatrixStatistics.SlicesAvailableComputedServer = matrix.SliceCountByState(MatrixSliceStates.Availble);
+                targetResult.MatrixStatistics.SlicesClosed = matrix.SliceCountByState(MatrixSliceStates.Closed);
+                targetResult.MatrixStatistics.SlicesAvailableComputedServer = matrix.SliceCountByState(MatrixSliceStates.Available);
                 targetResult.MatrixStatistics.SlicesLocked = matrix.SliceCountByState(MatrixSliceStates.Locked);
                 targetResult.MatrixStatistics.SlicesReserved = matrix.SliceCountByState(MatrixSliceStates.Reserved);
                 targetResult.MatrixStatistics.SlicesUnopened = matrix.SliceCountByState(MatrixSliceStates.Unopened);
-                targetResult.MatrixStatistics.SlicesInCart = matrix.SliceCountByState(MatrixSliceStates.Pending);
+                targetResult.MatrixStatistics.SlicesInCart = matrix.SliceCountByState(MatrixSliceStates.InCart);
             }
             catch (Exception e)
             {
@@ -1025,7 +1024,7 @@ namespace ZendaTec.Accessors
                 // fails.
                 targetResult.CompressionStatistics.ThinSizeBytes = response.ThinSize;
 
-                CompressionResult result = Compression.Decompress(response.CompressedResult, t, compareWithCRC : true);
+                CompressionResult result = Compression.Decompress(response.CompressedResult, t, true);
                 if (result.Successful == false)
                 {
                     throw new Exception(@"Unable to decompress ServerResponse for type " + t.ToString() + @" in DecompressServerResponse.");
@@ -1177,7 +1176,7 @@ namespace ZendaTec.Accessors
 
                 if (matrixSearchParams == null) { throw new ArgumentException("matrixSearchParams"); }
 
-                CompressionResult mspCompressResult = Compression.Compress(matrixSearchParams, inflationInThread: true);
+                CompressionResult mspCompressResult = Compression.Compress(matrixSearchParams, true);
                 if (mspCompressResult == null || !mspCompressResult.Successful)
                 {
                     throw mspCompressResult.Excep;
@@ -1253,7 +1252,7 @@ namespace ZendaTec.Accessors
 
                 if (matrixSearchParams == null) { throw new ArgumentException("matrixSearchParams"); }
 
-                CompressionResult mspCompressResult = Compression.Compress(matrixSearchParams, inflationInThread: true);
+                CompressionResult mspCompressResult = Compression.Compress(matrixSearchParams, true);
                 if (mspCompressResult == null || !mspCompressResult.Successful)
                 {
                     throw mspCompressResult.Excep;
