@@ -11,6 +11,7 @@ namespace ZendaTec.RDClasses.Setup
         NonTaxable = 0,
         Taxable = 1,
         TaxIncluded = 2,
-        Unknown = 4
+        Unknown = 4,
+        Simple = 5
     }
 }

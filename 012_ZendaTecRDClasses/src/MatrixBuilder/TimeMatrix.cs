@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.MatrixBuilder
+{
+    [Serializable]
+    public class TimeMatrix
+    {
+    }
+}
