@@ -13,7 +13,10 @@ namespace ZendaTec.TerminalHubService
         public static void Main(string[] args)
         {
             CreateDatabase();
-            downloadTimer = new Timer(state => new TerminalHubService().TimerCallBack(state), null, 0, int.Parse(ConfigurationManager.AppSettings["InventoryDownloadPeriod"]));
+            // The first download waits one period: a download before the hub is configured would fix the back office's
+            // address (AccessorUtility.RD) before SetConfiguration gives it.
+            int period = int.Parse(ConfigurationManager.AppSettings["InventoryDownloadPeriod"]);
+            downloadTimer = new Timer(state => new TerminalHubService().TimerCallBack(state), null, period, period);
             ServiceStart.Run(typeof(TerminalHubService), typeof(ITerminalHubService));
         }
 
