@@ -58,6 +58,8 @@ namespace RDCoreServer
             string service = Path.GetFileNameWithoutExtension(context.Request.Url.AbsolutePath);
             try
             {
+                if (TerminalHubOperations.AnswerRest(context))
+                    return;
                 if (context.Request.HttpMethod == "GET")
                     Write(context, 200, Discovery(service));
                 else
