@@ -10,7 +10,6 @@ using ZendaTec.RDClasses.Gateways;
 using ZendaTec.RDClasses.Humans;
 using ZendaTec.RDClasses.LoyaltyProgram;
 using ZendaTec.RDClasses.Setup;
-using ZendaTec.RDClasses.TBM;
 using ZendaTec.RDClasses.Units;
 using ZendaTec.RDShellClasses;
 

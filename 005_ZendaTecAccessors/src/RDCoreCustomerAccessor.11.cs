@@ -6,7 +6,6 @@ using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Collections;
 using ZendaTec.RDClasses.Humans;
 using ZendaTec.RDClasses.LoyaltyProgram;
-using ZendaTec.RDClasses.RDCore;
 using ZendaTec.RDClasses.Reporting;
 using ZendaTec.RDClasses.Setup;
 using ZendaTec.RDClasses.Tickets;
@@ -18,7 +17,6 @@ using ZendaTec.RDShellClasses;
 using System.Xml.Serialization;
 using ZendaTec.RDClasses.Store;
 using ZendaTec.RDClasses.ShoppingCart;
-using ZendaTec.RDClasses.PointOfSale;
 
 namespace ZendaTec.Accessors
 {
@@ -293,7 +291,7 @@ namespace ZendaTec.Accessors
                 ServerResponse response;
 
                 // The search parameters are sent as JSON-format compressed bytes.
-                byte[] searchCriteria = Compression.Compress(searchParams, jsonFormat: true).Result;
+                byte[] searchCriteria = Compression.Compress(searchParams, true).Result;
                 try
                 {
                     // StartRequest is paired with FinishedRequest in try/finally, so the loading
@@ -891,7 +889,7 @@ namespace ZendaTec.Accessors
             try
             {
                 // The customer is sent as JSON-format compressed bytes.
-                byte[] userData = Compression.Compress(customer, jsonFormat: true).Result;
+                byte[] userData = Compression.Compress(customer, true).Result;
 
                 tempByteInvoice = AccessorUtility.RD.ReadByteIsLoyaltyRewardCardPdf(InstallIdentity, userData);
 
@@ -918,7 +916,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                byte[] CustomerLimitdetails = Compression.Compress(objCustomerCreditLimit, jsonFormat: true).Result;
+                byte[] CustomerLimitdetails = Compression.Compress(objCustomerCreditLimit, true).Result;
                 // The server's bool is returned directly; false also covers any exception.
                 return AccessorUtility.RD.UpdateCreditLimit(InstallIdentity, CustomerLimitdetails);
             }
@@ -1063,12 +1061,12 @@ namespace ZendaTec.Accessors
         { 
             try
             {
-                ZendaTec.RDClasses.CompressionResult cr = ZendaTec.RDClasses.Compression.Compress(householdInfo, true);
+                ZendaTec.CompressionResult cr = ZendaTec.Compression.Compress(householdInfo, true);
                 ServerResponse updateCustomerAddressResult = AccessorUtility.RD.UpdateCustomerAddress(this.InstallIdentity, cr.Result, customerId, hasUpdateClassification);
                 // This reply is decoded without the format flag that the other Decompress calls in
                 // this class pass. The response code is not consulted; success is judged only by
                 // whether an Address comes back.
-                CompressionResult cr2 = ZendaTec.RDClasses.Compression.Decompress(updateCustomerAddressResult.CompressedResult, typeof(Address));
+                CompressionResult cr2 = ZendaTec.Compression.Decompress(updateCustomerAddressResult.CompressedResult, typeof(Address));
 
                 // The decoded address is written into the caller's householdInfo, so the argument
                 // is changed as a side effect, even when the reply decodes to null.
@@ -1136,9 +1134,9 @@ namespace ZendaTec.Accessors
             {
                 // message is an out parameter, so every path must assign it; the catch does so
                 // with the raw exception message.
-                ZendaTec.RDClasses.CompressionResult cr = ZendaTec.RDClasses.Compression.Compress(verificationInfo, true);
+                ZendaTec.CompressionResult cr = ZendaTec.Compression.Compress(verificationInfo, true);
                 ServerResponse customerIdVerificationResult = AccessorUtility.RD.CustomerIdVerification(this.InstallIdentity, cr.Result, customerID, includeCustomerName);
-                CompressionResult cr2 = ZendaTec.RDClasses.Compression.Decompress(customerIdVerificationResult.CompressedResult, typeof(CustomerIdVerification));
+                CompressionResult cr2 = ZendaTec.Compression.Decompress(customerIdVerificationResult.CompressedResult, typeof(CustomerIdVerification));
 
                 // From here on the input object is replaced by the decoded reply. That reply is
                 // null if the payload is not a CustomerIdVerification, and an exception after this
@@ -1163,7 +1161,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                ZendaTec.RDClasses.CompressionResult cr = ZendaTec.RDClasses.Compression.Compress(request, true);
+                ZendaTec.CompressionResult cr = ZendaTec.Compression.Compress(request, true);
                 ServerResponse verificationRequestUpdateResult = AccessorUtility.RD.UpdateCustomerIdVerificationStatus(this.InstallIdentity, cr.Result);
 
                 // message comes from the server on every completed call, whether or not the update

@@ -2,19 +2,13 @@ using System;
 using System.Collections.Generic;
 
 using ZendaTec.Accessors.RDAccess;
-using ZendaTec.RDAClasses;
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Classifications;
 using ZendaTec.RDClasses.Context;
 using ZendaTec.RDClasses.Humans;
 using ZendaTec.RDClasses.Reporting;
-using ZendaTec.RDClasses.Reporting.CustomerReports;
 using ZendaTec.RDClasses.Setup;
-using ZendaTec.RDClasses.Utilities;
 using ZendaTec.RDShellClasses;
-using ZendaTec.Util.Extensions;
-using ZendaTec.RDClasses.Geography;
-using ZendaTec.RDAClasses.SecondaryAccessors;
 
 namespace ZendaTec.Accessors
 {
@@ -25,67 +19,8 @@ namespace ZendaTec.Accessors
 	/// default (null, false, 0, an empty value or an error text) rather than an exception, except
 	/// in GetLoyaltyBlackOutDaysList and UpdateLastLoginDate.
 	/// </summary>
-	[Serializable]
     public partial class RDCoreCustomerAccessor: RDCoreCommonAccessor
 	{
-		/// <summary>
-		/// Most methods pass failures to AccessorUtility.ProcessException only while this is set.
-		/// With no shell attached, those failures go unlogged and the method just returns its
-		/// default. The classification state, name, entry and definition methods log regardless.
-		/// </summary>
-		public IRDShell ShellUI { set; get; }
-
-
-		/// <summary>
-		/// Reads AccessorUtility.RD on every access and holds no proxy of its own.
-		/// </summary>
-		public RDAccess.RDAccess RD
-		{
-			get
-			{
-				return AccessorUtility.RD;
-			}
-		}
-
-		/// <summary>
-		/// Setting this changes AccessorUtility.InstallIdentity, which most server calls below send
-		/// as their first argument.
-		/// </summary>
-		public Guid InstallIdentity
-		{
-			get { return (AccessorUtility.InstallIdentity); }
-			set { AccessorUtility.InstallIdentity = value; }
-		}
-
-		public DynamicsContext Context
-		{
-			get
-			{
-				return AccessorUtility.Context;
-			}
-			set
-			{
-				AccessorUtility.Context = value;
-			}
-		}
-
-		/// <summary>
-		/// Recompressed on every read. Its Result is used without checking whether compression
-		/// succeeded.
-		/// </summary>
-		public byte[] CompressedContext
-		{
-			get
-			{
-				// Reading CompressedContext first writes AccessorUtility.NoteContext into
-				// Context.Host.SessionHostData, so every compressed snapshot carries the current
-				// note context. The getter therefore changes Context as a side effect, and a null
-				// Context or Host throws here.
-				Context.Host.SessionHostData = AccessorUtility.NoteContext;
-				return Compression.Compress(Context, true).Result;
-			}
-		}
-
 		#region Customer/Household
         /// <summary>
         /// PDI_SC_EPIC5 : First time login process

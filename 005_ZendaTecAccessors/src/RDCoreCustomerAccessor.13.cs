@@ -5,27 +5,12 @@ using System.Windows.Forms;
 using System.Threading;
 
 using ZendaTec.RDClasses;
-using ZendaTec.RDAClasses;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.Confirmations;
 using ZendaTec.RDClasses.ShoppingCart.CartEntries;
 using ZendaTec.RDClasses.ShoppingCart.FD;
 using ZendaTec.RDClasses.Context;
-using ZendaTec.RDClasses.Customers;
 using ZendaTec.RDClasses.Packages;
-using ZendaTec.RDClasses.DataSetSerializables;
-using ZendaTec.RDClasses.DataSetSerializables.Common;
-using ZendaTec.RDClasses.DataSetSerializables.Installations;
-using ZendaTec.RDClasses.DataSetSerializables.Installations.Systems;
-using ZendaTec.RDClasses.DataSetSerializables.Companies;
-using ZendaTec.RDClasses.DataSetSerializables.RentalUnits;
-using ZendaTec.RDClasses.DataSetSerializables.Companies.Settings;
-using ZendaTec.RDClasses.DataSetSerializables.FrontDesks;
-using ZendaTec.RDClasses.Misc;
-using ZendaTec.RDClasses.PaymentMethods;
-using ZendaTec.RDClasses.SalesCampaigns;
-using ZendaTec.RDClasses.Utilities;
- using ZendaTec.RDShellClasses.CommandCenter;
 using ZendaTec.Accessors.RDAccess;
 
 namespace ZendaTec.Accessors 
@@ -678,8 +663,8 @@ namespace ZendaTec.Accessors
                         {
                             Application.DoEvents();
                             Thread.Sleep(1500);
-                            WebMethodCall result = AccessorUtility.RD.GetWebMethodCallResponse(operationID);  //don't care which userToken is specify here since we don't fetch for a specific
-                            if (result == null)
+                            WebMethodCall callResult = AccessorUtility.RD.GetWebMethodCallResponse(operationID);  //don't care which userToken is specify here since we don't fetch for a specific
+                            if (callResult == null)
                             {
                                 //method already called GetAsyncCallResponse once!  So, we're done. return
                                 if (nullResultReached)
@@ -697,9 +682,9 @@ namespace ZendaTec.Accessors
                             {
                                 // The loop ends only once FinalResponse is a WebCompressionResult;
                                 // anything else keeps it polling.
-                                serverResponse = result.FinalResponse as WebCompressionResult;
+                                serverResponse = callResult.FinalResponse as WebCompressionResult;
 
-                                Loading.UpdateProgress(result.ProgressPercentage);
+                                Loading.UpdateProgress(callResult.ProgressPercentage);
                             }
                         }
                     }
@@ -992,7 +977,7 @@ namespace ZendaTec.Accessors
                 {
                     // The string cast accepts a decoded null; any other type throws and is
                     // reported through errorMessage.
-                    transaction = (string)ZendaTec.Accessors.Compression.Decompress(response.CompressedResult, typeof(string), true).ResultAsObject;
+                    transaction = (string)ZendaTec.Compression.Decompress(response.CompressedResult, typeof(string), true).ResultAsObject;
                 }
                 else if (response.Response == ServerResponses.Exception)
                 {
@@ -1042,7 +1027,7 @@ namespace ZendaTec.Accessors
                 {
                     // Unboxing to decimal needs an exact boxed decimal. A null or another numeric
                     // type throws and is reported through errorMessage with totalauth left at 0.
-                    totalauth = (decimal)ZendaTec.Accessors.Compression.Decompress(response.CompressedResult, typeof(decimal), true).ResultAsObject;
+                    totalauth = (decimal)ZendaTec.Compression.Decompress(response.CompressedResult, typeof(decimal), true).ResultAsObject;
                 }
                 else if (response.Response == ServerResponses.Exception)
                 {

@@ -6,21 +6,11 @@ using System.Windows.Forms;
 
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Confirmations;
-using ZendaTec.RDClasses.ContentManagement;
-using ZendaTec.RDClasses.Controls.Filter;
-using ZendaTec.RDClasses.Controls.Selection;
-using ZendaTec.RDClasses.Controls.Sorter;
-using ZendaTec.RDClasses.Controls.Ticker;
 using ZendaTec.RDClasses.EntityRoles.Customers;
-using ZendaTec.RDClasses.Exceptions;
 using ZendaTec.RDClasses.GroupFolio;
 using ZendaTec.RDClasses.Humans;
-using ZendaTec.RDClasses.Rates;
-using ZendaTec.RDClasses.Requests;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.ShoppingCart.CartEntries;
-using ZendaTec.RDClasses.TransactionLoader;
-using ZendaTec.RDClasses.Utilities;
 
 #endregion
 
@@ -722,7 +712,7 @@ namespace ZendaTec.Accessors
                 // A failed service call or a failed decompression both fall through to -1.
                 if (webCompressionResult.Successful)
                 {
-                    CompressionResult result = ZendaTec.RDClasses.Utilities.Compression.Decompress(webCompressionResult.Result, typeof(int), true);
+                    CompressionResult result = ZendaTec.Compression.Decompress(webCompressionResult.Result, typeof(int), true);
                     if (result.Successful)
                     {
                         return (int)result.ResultAsObject;

@@ -7,7 +7,6 @@ using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Setup;
 using ZendaTec.RDShellClasses;
 using ZendaTec.Logging;
-using ZendaTec.RDClasses.Setup.ReportRestrictions;
 using ZendaTec.RDClasses.Finance;
 using ZendaTec.RDClasses.Maintenance;
 using ZendaTec.RDClasses.Humans.Setup;

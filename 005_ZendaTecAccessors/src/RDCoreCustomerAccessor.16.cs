@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using ZendaTec.Accessors.RDAccess;
 using System.Runtime.CompilerServices;
-using ZendaTec.RDClasses.Reservations;
-using ZendaTec.RDClasses.Places;
 using ZendaTec.RDClasses.Humans;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.Collections;

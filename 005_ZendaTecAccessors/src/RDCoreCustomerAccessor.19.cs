@@ -4,25 +4,15 @@ using System.Diagnostics;
 using System.Threading;
 
 using ZendaTec.RDClasses;
-using ZendaTec.RDClasses.Calendars;
 using ZendaTec.RDClasses.Collections;
-using ZendaTec.RDClasses.Report_Dataclasses;
 using ZendaTec.RDClasses.Context;
 using ZendaTec.RDClasses.Discounts;
 using ZendaTec.RDClasses.Humans;
-using ZendaTec.RDClasses.LiveAssist;
-using ZendaTec.RDClasses.Membership;
-using ZendaTec.RDClasses.Passes.Renewals;
+using ZendaTec.RDClasses.Locations;
 using ZendaTec.RDClasses.Passes;
-using ZendaTec.RDClasses.Permits;
-using ZendaTec.RDClasses.POSSystem;
-using ZendaTec.RDClasses.RDEvents;
 using ZendaTec.RDClasses.Reporting;
-using ZendaTec.RDClasses.ReportStyles;
 using ZendaTec.RDClasses.Vehicles;
 using ZendaTec.RDClasses.ShoppingCart.PD;
-using ZendaTec.RDClasses.ShoppingCart.Orders;
-using ZendaTec.RDClasses.ShoppingCart.Payments;
 using ZendaTec.RDShellClasses;
 
 

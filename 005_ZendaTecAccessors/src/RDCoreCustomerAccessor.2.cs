@@ -18,7 +18,6 @@ using ZendaTec.RDClasses.ShoppingCart.FD;
 
 namespace ZendaTec.Accessors
 {
-    [Serializable]
     public partial class RDCoreCustomerAccessor : RDCoreCommonAccessor
     {
         #region Account Receivable
@@ -150,13 +149,13 @@ namespace ZendaTec.Accessors
             errorMessage = String.Empty; 
             try
             {
-                byte[] compressedSearchParams = ZendaTec.RDClasses.Compression.Compress(searchParams, true).Result;
+                byte[] compressedSearchParams = ZendaTec.Compression.Compress(searchParams, true).Result;
 
                 ServerResponse serverResponse = AccessorUtility.RD.GetCouponsForSetup(this.InstallIdentity, compressedSearchParams);
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(PagedSearchResults<CouponSetup>), true);
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(PagedSearchResults<CouponSetup>), true);
                     if (!cr.Successful)
                     {
                         errorMessage = "Unabled to decompress search results";
@@ -237,7 +236,7 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(CouponSetup), true);
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(CouponSetup), true);
                     if (!cr.Successful)
                     {
                         return null;
@@ -269,7 +268,7 @@ namespace ZendaTec.Accessors
             errorMessage = "";
             try
             {
-                byte[] compressedCouponSetup = ZendaTec.RDClasses.Compression.Compress(couponSetup, true).Result;
+                byte[] compressedCouponSetup = ZendaTec.Compression.Compress(couponSetup, true).Result;
 
                 // The service fills errorMessage through the out argument. On Successful that
                 // server value is what the caller sees. On Unsuccessful it is replaced by
@@ -348,7 +347,7 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(Coupon), true);
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(Coupon), true);
                     if (!cr.Successful)
                     {
                         return null;
@@ -389,7 +388,7 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(CouponSetup), true);
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(CouponSetup), true);
                     if (!cr.Successful)
                     {
                         return null;
@@ -428,13 +427,13 @@ namespace ZendaTec.Accessors
             PagedSearchResults<FacilityDiscountSetup> discounts = new PagedSearchResults<FacilityDiscountSetup>();
             try
             {
-                byte[] paramBytes = ZendaTec.RDClasses.Compression.Compress(searchParams, true).Result;
+                byte[] paramBytes = ZendaTec.Compression.Compress(searchParams, true).Result;
 
                 ServerResponse serverResponse = AccessorUtility.RD.SearchFacilityDiscounts(this.InstallIdentity, paramBytes);
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(PagedSearchResults<FacilityDiscountSetup>), true);
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(PagedSearchResults<FacilityDiscountSetup>), true);
                     // A decompression failure returns null, unlike the empty object returned for
                     // non-Successful responses.
                     if (!cr.Successful)
@@ -464,7 +463,7 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(FacilityDiscount), true);
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(FacilityDiscount), true);
                     if (!cr.Successful)
                     {
                         return null;
@@ -496,7 +495,7 @@ namespace ZendaTec.Accessors
             errorMessage = String.Empty;
             try
             {
-                byte[] compressedSetup = ZendaTec.RDClasses.Compression.Compress(facilityDiscount, true).Result;
+                byte[] compressedSetup = ZendaTec.Compression.Compress(facilityDiscount, true).Result;
 
                 ServerResponse serverResponse = AccessorUtility.RD.SaveFacilityDiscount(this.InstallIdentity, compressedSetup);
 
@@ -535,8 +534,8 @@ namespace ZendaTec.Accessors
             errorMessage = string.Empty;
             try
             {
-                byte[] compressedReservation = ZendaTec.RDClasses.Compression.Compress(reservation, true).Result;
-                byte[] compressedShoppingCart = ZendaTec.RDClasses.Compression.Compress(shoppingCart, true).Result;
+                byte[] compressedReservation = ZendaTec.Compression.Compress(reservation, true).Result;
+                byte[] compressedShoppingCart = ZendaTec.Compression.Compress(shoppingCart, true).Result;
 
                 ServerResponse serverResponse = AccessorUtility.RD.IsFacilityPromoCodeValid(CompressedContext, compressedReservation, compressedShoppingCart);
 
@@ -579,7 +578,7 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(List<CustomerDocument>), true);
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(List<CustomerDocument>), true);
                     if (!cr.Successful)
                     {
                         return null;
@@ -603,7 +602,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                CompressionResult cr = ZendaTec.RDClasses.Compression.Compress(vehicle, true);
+                CompressionResult cr = ZendaTec.Compression.Compress(vehicle, true);
                 WebCompressionResult serverResponse = AccessorUtility.RD.AddCustomerDocument(this.InstallIdentity, cr.Result);
 
                 // A failed server result gives false without any message, and so does a failed
@@ -667,7 +666,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                CompressionResult cr = ZendaTec.RDClasses.Compression.Compress(favourites, true);
+                CompressionResult cr = ZendaTec.Compression.Compress(favourites, true);
                 int providerId = 0;
 
                 // A failed compression is turned into an exception so it ends in the same -1 path
@@ -707,7 +706,7 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(List<CustomerFavourites>), true);
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(List<CustomerFavourites>), true);
                     if (cr.Successful)
                     {
                         favouritesList = cr.ResultAsObject as List<CustomerFavourites>;
@@ -751,7 +750,7 @@ namespace ZendaTec.Accessors
                 ServerResponse serverResponse = AccessorUtility.RD.GetMembershipCategorySubcategories(InstallIdentity, locationId);
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult,
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult,
                                                                                       typeof(Dictionary<KeyValuePair<int, string>, List<KeyValuePair<int, string>>>), true);
                     // A null CompressionResult is treated like a failed decompression and gives
                     // null.
@@ -778,7 +777,7 @@ namespace ZendaTec.Accessors
                 ServerResponse serverResponse = AccessorUtility.RD.GetPassCategories(InstallIdentity, locationId);
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult,
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult,
                                                                                       typeof(List<MembershipCategorySetup>), true);
                     if (cr != null && cr.Successful)
                         return cr.ResultAsObject as List<MembershipCategorySetup>;
@@ -804,7 +803,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                byte[] compressedSearchParams = ZendaTec.RDClasses.Compression.Compress(searchParams, true).Result;
+                byte[] compressedSearchParams = ZendaTec.Compression.Compress(searchParams, true).Result;
 
                 ServerResponse serverResponse = AccessorUtility.RD.GetAvailableMembershipListBySearchParams(InstallIdentity, compressedSearchParams);
 
@@ -836,7 +835,7 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(List<PassButton>), true);
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(List<PassButton>), true);
                     if (cr != null && cr.Successful)
                         return cr.ResultAsObject as List<PassButton>;
                 }
@@ -862,7 +861,7 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(Dictionary<string, List<PassButton>>), true);
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(Dictionary<string, List<PassButton>>), true);
                     if (cr != null && cr.Successful)
                         return cr.ResultAsObject as Dictionary<string, List<PassButton>>;
                 }
@@ -892,9 +891,9 @@ namespace ZendaTec.Accessors
                 // Only non-null extras are compressed, so an empty list is still sent as
                 // compressed data.
                 if (extrasToTrack != null)
-                    compressedExtrasToTrack = ZendaTec.RDClasses.Compression.Compress(extrasToTrack, true).Result;
+                    compressedExtrasToTrack = ZendaTec.Compression.Compress(extrasToTrack, true).Result;
 
-                byte[] compressedparams = ZendaTec.RDClasses.Compression.Compress(validationParams, true).Result;
+                byte[] compressedparams = ZendaTec.Compression.Compress(validationParams, true).Result;
                 ServerResponse serverResponse = AccessorUtility.RD.ValidateCustomerMembership(InstallIdentity, this.CompressedContext, compressedparams, compressedExtrasToTrack, customerCardId);
 
                 // An Exception response is not thrown here, so ProcessException never sees
@@ -1000,7 +999,7 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(Membership), true);
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(Membership), true);
                     if (!cr.Successful)
                     {
                         return null;
@@ -1050,7 +1049,7 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(Membership), true);
+                    CompressionResult cr = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(Membership), true);
                     if (!cr.Successful)
                     {
                         return null;

@@ -5,35 +5,12 @@ namespace ZendaTec.Accessors
     using System.Diagnostics;
     using ZendaTec;
     using ZendaTec.RDClasses;
-    using ZendaTec.RDClasses.ImagesData;
-    using ZendaTec.RDClasses.CustomerDocument;
     using ZendaTec.RDClasses.Collections;
     using ZendaTec.RDClasses.Reporting;
-    using ZendaTec.RDClasses.Search;
     using ZendaTec.RDClasses.ShoppingCart;
-    using ZendaTec.RDClasses.ShoppingCart.Payments;
-    using ZendaTec.RDClasses.Unit;
-    using ZendaTec.RDClasses.Season;
-    using ZendaTec.RDClasses.Rate;
-    using ZendaTec.RDClasses.BookingHistory;
-    using ZendaTec.RDClasses.GridSearch;
-    using ZendaTec.RDClasses.OnlineSales;
-    using ZendaTec.RDClasses.Customer;
-    using ZendaTec.RDS.WebServices.Billing;
     using ZendaTec.RDClasses.AccountInvoice;
-    using ZendaTec.RDS.WebServices.Responses;
     using ZendaTec.RDShellClasses;
-    using ZendaTec.RDClasses.Scene;
-    using ZendaTec.RDClasses.Environment;
     using ZendaTec.RDClasses.Activity;
-    using ZendaTec.RDClasses.Collections.Instrumentation;
-    using ZendaTec.RDClasses.Collections.Inventory;
-    using ZendaTec.RDClasses.Collections.Resorts;
-    using ZendaTec.RDClasses.Collections.ShoppingCart;
-    using ZendaTec.RDClasses.Collections.UnitTypes;
-    using ZendaTec.RDClasses.Collections.Parking;
-    using ZendaTec.RDClasses.Collections.Waitlist;
-    using ZendaTec.RDClasses.OPOS;
     using SD = System.Diagnostics;
 
     /// <summary>Provides Online Sales Customer webservice accessing methods</summary> 
@@ -272,7 +249,7 @@ namespace ZendaTec.Accessors
             catch (Exception ex)
             {
                 if (this.ShellUI != null)
-                    Accessors.AccessorUtility.ProcessException("GetServiceTasks", ex);
+                    AccessorUtility.ProcessException("GetServiceTasks", ex);
                 // The exception is rethrown to the caller after it is reported.
                 throw ex;
             }
@@ -684,7 +661,7 @@ namespace ZendaTec.Accessors
             catch (Exception ex)
             {
                 if (this.ShellUI != null)
-                    Accessors.AccessorUtility.ProcessException("GetParametersForActivityReport", ex);
+                    AccessorUtility.ProcessException("GetParametersForActivityReport", ex);
                 throw;
             }
 
@@ -720,7 +697,7 @@ namespace ZendaTec.Accessors
             catch (Exception ex)
             {
                 // The error is reported here even without a shell UI, and then rethrown.
-                Accessors.AccessorUtility.ProcessException("PopulateReservationFees", ex);
+                AccessorUtility.ProcessException("PopulateReservationFees", ex);
                 throw;
             }
 
@@ -754,7 +731,7 @@ namespace ZendaTec.Accessors
             catch (Exception ex)
             {
                 // Errors from the tax call are reported under the "PopulateReservationFees" name.
-                Accessors.AccessorUtility.ProcessException("PopulateReservationFees", ex);
+                AccessorUtility.ProcessException("PopulateReservationFees", ex);
                 throw;
             }
 
@@ -787,7 +764,7 @@ namespace ZendaTec.Accessors
             }
             catch (Exception ex)
             {
-                Accessors.AccessorUtility.ProcessException("PopulateExtraVehicleFees", ex);
+                AccessorUtility.ProcessException("PopulateExtraVehicleFees", ex);
                 throw;
             }
 
@@ -1025,7 +1002,7 @@ namespace ZendaTec.Accessors
             catch (Exception ex)
             {
                 if(ShellUI != null)
-                    Accessors.AccessorUtility.ProcessException("MergeCartsInMerchandise", ex);
+                    AccessorUtility.ProcessException("MergeCartsInMerchandise", ex);
                 throw;
             }
             finally

@@ -4,30 +4,16 @@ using System.Diagnostics;
 using System.Linq;
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Bookings;
-using ZendaTec.RDClasses.Compression;
 using ZendaTec.RDClasses.Context;
 using ZendaTec.RDClasses.Payments;
-using ZendaTec.RDClasses.Print;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.ShoppingCart.CartEntries;
-using ZendaTec.RDClasses.Transport;
 using ZendaTec.RDClasses.Validation;
-using ZendaTec.RDClasses.Fleet;
-using ZendaTec.Items;
-using ZendaTec.RDClasses.Pricing;
 using ZendaTec.RDClasses.Offline;
 using ZendaTec.RDClasses.TitanClasses;
 using ZendaTec.RDShellClasses;
 using ZendaTec.RDClasses.AccountsReceivable;
-using ZendaTec.RDClasses.Creditcard;
-using ZendaTec.RDClasses.Configuration;
-using ZendaTec.RDClasses.ProductConfiguration;
-using ZendaTec.RDClasses.Stores;
-using ZendaTec.RDClasses.Fees;
-using ZendaTec.RDClasses.Promotions.Tolls;
-using ZendaTec.RDClasses.Tolls;
 using ZendaTec.Accessors.Internal;
-using ZendaTec.RDClasses.Common;
 
 namespace ZendaTec.Accessors
 {
@@ -36,46 +22,9 @@ namespace ZendaTec.Accessors
 	/// payload with Compression, sends them through AccessorUtility.RD, and unpacks the reply. Most
 	/// methods time themselves and report errors through ShellUI only when it is set.
 	/// </summary>
-	[Serializable]
     public partial class RDCoreCustomerAccessor : RDCoreCommonAccessor
 	{
 		#region Properties
-		public IRDShell ShellUI { get; set; }
-
-		public ZendaTec.Accessors.RDAccess.RDAccess RD
-		{
-			get
-			{
-				return AccessorUtility.RD;
-			}
-		}
-
-		public DynamicsContext Context { get; set; }
-
-		/// <summary>
-		/// The Context is compressed again on every read, so each request carries the Context as it
-		/// stands at the moment of the call. Reading this property twice in one method compresses
-		/// twice.
-		/// </summary>
-		public byte[] CompressedContext
-		{
-			get
-            {
-                return ZendaTec.Accessors.Compression.Compress(Context, true).Result;
-			}
-		}
-
-		/// <summary>
-		/// This builds the same bytes as CompressedContext. The Api variants of the unlock and
-		/// hold-deposit calls use it.
-		/// </summary>
-		public byte[] CompressedContextApi
-		{
-			get
-			{
-                return ZendaTec.Accessors.Compression.Compress(Context, true).Result;
-			}
-		}
         #endregion
 
         #region Shoppingcart
@@ -115,9 +64,9 @@ namespace ZendaTec.Accessors
 
                 cartToMerge.CashierId = Context.User.CashierId;
 
-                byte[] compressedExistingCart = ZendaTec.Accessors.Compression.Compress(existingShoppingCart, true).Result;
+                byte[] compressedExistingCart = ZendaTec.Compression.Compress(existingShoppingCart, true).Result;
 
-                CompressionResult compressionResultShopingCartMerge = ZendaTec.Accessors.Compression.Compress(cartToMerge, true);
+                CompressionResult compressionResultShopingCartMerge = ZendaTec.Compression.Compress(cartToMerge, true);
 
                 byte[] compressedMergeShoppingCart = compressionResultShopingCartMerge.Result;
 
@@ -154,7 +103,7 @@ namespace ZendaTec.Accessors
                     throw new InvalidOperationException(compressionResultShoppingCart.ExceptionString);
                 }
 
-                CompressionResult csr = ZendaTec.Accessors.Compression.Decompress(compressionResultShoppingCart.Result, typeof(ShoppingCart), true);
+                CompressionResult csr = ZendaTec.Compression.Decompress(compressionResultShoppingCart.Result, typeof(ShoppingCart), true);
                 if (!csr.Successful)
                     throw csr.Excep;
 
@@ -252,7 +201,7 @@ namespace ZendaTec.Accessors
                 ZendaTec.Accessors.RDAccess.ServerResponse compressedResult = AccessorUtility.RD.GetTylerPaymentDetails(CompressedContext, paymentId);
                 if (!compressedResult.Response.Equals(RDAccess.ServerResponses.Successful))
                     throw new Exception("The server response was not succesful.");
-                CompressionResult result = ZendaTec.Accessors.Compression.Decompress(compressedResult.CompressedResult, typeof(ShoppingCart), true);
+                CompressionResult result = ZendaTec.Compression.Decompress(compressedResult.CompressedResult, typeof(ShoppingCart), true);
                 if (result.Successful)
                     paymentDetails = result.ResultAsObject as List<PaymentResult>;
                 else
@@ -404,7 +353,7 @@ namespace ZendaTec.Accessors
                 var compressedResult = AccessorUtility.RD.PopulateCartEntryMerchandise(CompressedContext, compressionResult.Result);
                 if (!compressedResult.Response.Equals(RDAccess.ServerResponses.Successful))
                     throw new Exception("The server response was not succesful.");
-                CompressionResult cr = ZendaTec.Accessors.Compression.Decompress(compressedResult.CompressedResult, typeof(ShoppingCart), true);
+                CompressionResult cr = ZendaTec.Compression.Decompress(compressedResult.CompressedResult, typeof(ShoppingCart), true);
                 if (cr.Successful)
                     result = cr.ResultAsObject as CartEntryMerchandise;
                 else
@@ -447,7 +396,7 @@ namespace ZendaTec.Accessors
                 var compressedResult = AccessorUtility.RD.GetComplexCartEntryMerchandiseComponents(CompressedContext, compressionResult.Result);
                 if (!compressedResult.Response.Equals(RDAccess.ServerResponses.Successful))
                     throw new Exception("The server response was not succesful.");
-                CompressionResult cr = ZendaTec.Accessors.Compression.Decompress(compressedResult.CompressedResult, typeof(ShoppingCart), true);
+                CompressionResult cr = ZendaTec.Compression.Decompress(compressedResult.CompressedResult, typeof(ShoppingCart), true);
                 if (cr.Successful)
                     result = cr.ResultAsObject as List<CartEntryMerchandise>;
                 else
@@ -615,7 +564,7 @@ namespace ZendaTec.Accessors
                     if (sr.Response == RDAccess.ServerResponses.Exception)
                         throw new Exception(sr.ExceptionString);
 
-                    cr = ZendaTec.Accessors.Compression.Decompress(sr.CompressedResult, typeof(CartEntryHoldDeposit), true);
+                    cr = ZendaTec.Compression.Decompress(sr.CompressedResult, typeof(CartEntryHoldDeposit), true);
 
                     if (cr == null || !cr.Successful)
                         return null;
@@ -663,7 +612,7 @@ namespace ZendaTec.Accessors
                     if (sr.Response == RDAccess.ServerResponses.Exception)
                         throw new Exception(sr.ExceptionString);
 
-                    cr = ZendaTec.Accessors.Compression.Decompress(sr.CompressedResult, typeof(CartEntryHoldDeposit), true);
+                    cr = ZendaTec.Compression.Decompress(sr.CompressedResult, typeof(CartEntryHoldDeposit), true);
 
                     if (cr == null || !cr.Successful)
                         return null;
@@ -726,7 +675,7 @@ namespace ZendaTec.Accessors
         /// </summary>
         public ReservationResult SellShoppingCart(ShoppingCart shoppingCart, string localCacheFolder)
         {
-            CompressionResult dcr = ZendaTec.Accessors.Compression.Compress(Context, true);
+            CompressionResult dcr = ZendaTec.Compression.Compress(Context, true);
             if (!dcr.Successful)
             {
                 throw new CompressionException("SellShoppingCart compression of shopping cart failed with:\n" + dcr.Excep);
@@ -739,7 +688,7 @@ namespace ZendaTec.Accessors
             // a decode failure leaves the cached copy on disk.
             lc.Save(shoppingCart);
 
-            CompressionResult sccr = ZendaTec.Accessors.Compression.Compress(shoppingCart, true);
+            CompressionResult sccr = ZendaTec.Compression.Compress(shoppingCart, true);
             if (!sccr.Successful)
             {
                 lc.Destroy(shoppingCart);
@@ -787,7 +736,7 @@ namespace ZendaTec.Accessors
                 throw new CompressionException("SellShoppingCart failed with:\n" + ret.ExceptionString);
             }
 
-            CompressionResult csr = ZendaTec.Accessors.Compression.Decompress(ret.Result, typeof(ReservationResult), true);
+            CompressionResult csr = ZendaTec.Compression.Decompress(ret.Result, typeof(ReservationResult), true);
             if (!csr.Successful)
             {
                 throw new CompressionException("SellShoppingCart decompression of result failed with:\n" + csr.Excep);
@@ -811,7 +760,7 @@ namespace ZendaTec.Accessors
         public ReservationResult SellShoppingCart_GlobalRD(ShoppingCart shoppingCart, 
             string localCacheFolder, List<PaymentResult> payments, decimal change, decimal rounding, decimal additionalFees)
         {
-            CompressionResult dcr = ZendaTec.Accessors.Compression.Compress(Context, true);
+            CompressionResult dcr = ZendaTec.Compression.Compress(Context, true);
             if (!dcr.Successful)
             {
                 throw new CompressionException("SellShoppingCart_GlobalRD compression of shopping cart failed with:\n" + dcr.Excep);
@@ -821,7 +770,7 @@ namespace ZendaTec.Accessors
 
             lc.Save(shoppingCart);
 
-            CompressionResult sccr = ZendaTec.Accessors.Compression.Compress(shoppingCart, true);
+            CompressionResult sccr = ZendaTec.Compression.Compress(shoppingCart, true);
             if (!sccr.Successful)
             {
                 lc.Destroy(shoppingCart);
@@ -873,7 +822,7 @@ namespace ZendaTec.Accessors
                 throw new CompressionException("SellShoppingCart_GlobalRD failed with:\n" + ret.ExceptionString);
             }
 
-            CompressionResult csr = ZendaTec.Accessors.Compression.Decompress(ret.Result, typeof(ReservationResult), true);
+            CompressionResult csr = ZendaTec.Compression.Decompress(ret.Result, typeof(ReservationResult), true);
             if (!csr.Successful)
             {
                 throw new CompressionException("SellShoppingCart_GlobalRD decompression of result failed with:\n" + csr.Excep);
@@ -898,13 +847,13 @@ namespace ZendaTec.Accessors
         /// </summary>
         public ZendaTec.Accessors.RDAccess.WebCompressionResult UploadBatchData(OfflineAllDataListToSynch lstBatchData)
         {
-            CompressionResult dcr = ZendaTec.Accessors.Compression.Compress(Context, true);
+            CompressionResult dcr = ZendaTec.Compression.Compress(Context, true);
             if (!dcr.Successful)
             {
                 throw new CompressionException("UploadBatchData compression of batch data failed with:\n" + dcr.Excep);
             }
 
-            CompressionResult sccr = ZendaTec.Accessors.Compression.Compress(lstBatchData, true);
+            CompressionResult sccr = ZendaTec.Compression.Compress(lstBatchData, true);
             if (!sccr.Successful)
             {
                 throw new CompressionException("UploadBatchData compression of compressed Batch Data failed with:\n" + sccr.Excep);
@@ -935,7 +884,7 @@ namespace ZendaTec.Accessors
         /// </summary>
         public bool UploadOfflineLogs(string logs)
         {
-            CompressionResult dcr = ZendaTec.Accessors.Compression.Compress(Context, true);
+            CompressionResult dcr = ZendaTec.Compression.Compress(Context, true);
             if (!dcr.Successful)
             {
                 throw new CompressionException("UploadOfflineLogs compression of batch data failed with:\n" + dcr.Excep);
@@ -964,13 +913,13 @@ namespace ZendaTec.Accessors
         /// </summary>
         public ZendaTec.Accessors.RDAccess.WebCompressionResult UploadTransactionImportData(string strXmlTrasData)
         {
-            CompressionResult compressedContext = ZendaTec.Accessors.Compression.Compress(Context, true);
+            CompressionResult compressedContext = ZendaTec.Compression.Compress(Context, true);
             if (!compressedContext.Successful)
             {
                 throw new CompressionException("UploadTransactionImportData compression of batch data failed with:\n" + compressedContext.Excep);
             }
 
-            CompressionResult compressedImportData = ZendaTec.Accessors.Compression.Compress(strXmlTrasData, true);
+            CompressionResult compressedImportData = ZendaTec.Compression.Compress(strXmlTrasData, true);
             if (!compressedImportData.Successful)
             {
                 throw new CompressionException("UploadTransactionImportData compression of compressed Batch Data failed with:\n" + compressedImportData.Excep);
@@ -1007,14 +956,14 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                CompressionResult compressedContext = ZendaTec.Accessors.Compression.Compress(Context, true);
+                CompressionResult compressedContext = ZendaTec.Compression.Compress(Context, true);
 
                 if (!compressedContext.Successful)
                 {
                     throw new Exception("There was a problem compressing the context to sell using titan results.");
                 }
 
-                CompressionResult compressedShoppingCart = ZendaTec.Accessors.Compression.Compress(shoppingCart, true);
+                CompressionResult compressedShoppingCart = ZendaTec.Compression.Compress(shoppingCart, true);
 
                 if (!compressedShoppingCart.Successful)
                 {
@@ -1026,7 +975,7 @@ namespace ZendaTec.Accessors
                 // When results is null, a null payload is sent instead of throwing.
                 if (results != null)
                 {
-                    CompressionResult compressedPaymentResults = ZendaTec.Accessors.Compression.Compress(results, true);
+                    CompressionResult compressedPaymentResults = ZendaTec.Compression.Compress(results, true);
 
                     if (!compressedPaymentResults.Successful)
                     {
@@ -1051,7 +1000,7 @@ namespace ZendaTec.Accessors
                 if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                     throw new Exception(serverResponse.ExceptionString);
 
-                CompressionResult shoppingCartResult = ZendaTec.Accessors.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
+                CompressionResult shoppingCartResult = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
 
                 if (shoppingCartResult == null || !shoppingCartResult.Successful)
                     return null;
@@ -1080,7 +1029,7 @@ namespace ZendaTec.Accessors
                     throw new Exception("Unable to retrive the previous transaction identifiers for an empty confirmation number.");
                 }
 
-                CompressionResult compressedContext = ZendaTec.Accessors.Compression.Compress(Context, true);
+                CompressionResult compressedContext = ZendaTec.Compression.Compress(Context, true);
 
                 if (!compressedContext.Successful)
                 {
@@ -1130,7 +1079,7 @@ namespace ZendaTec.Accessors
                     throw new Exception("Unable to retrive the previous transaction identifiers for an empty confirmation number.");
                 }
 
-                CompressionResult compressedContext = ZendaTec.Accessors.Compression.Compress(Context, true);
+                CompressionResult compressedContext = ZendaTec.Compression.Compress(Context, true);
 
                 if (!compressedContext.Successful)
                 {
@@ -1177,7 +1126,7 @@ namespace ZendaTec.Accessors
             transNumber = 0;
             try
             {
-                CompressionResult compressedContext = ZendaTec.Accessors.Compression.Compress(Context, true);
+                CompressionResult compressedContext = ZendaTec.Compression.Compress(Context, true);
 
                 if (!compressedContext.Successful)
                 {

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ZendaTec.Accessors.Internal;
-using ZendaTec.RDAClasses;
 using ZendaTec.RDClasses.Bookings;
 using ZendaTec.RDClasses.Context;
 using ZendaTec.RDClasses.ShoppingCart;
@@ -56,7 +55,7 @@ namespace ZendaTec.Accessors
                         // a failed read left open.
                         fs = null;
 
-                        CompressionResult cResult = ZendaTec.RDClasses.Compression.Decompress(content, typeof(ZendaTec.RDClasses.ShoppingCart.ShoppingCart), true);
+                        CompressionResult cResult = ZendaTec.Compression.Decompress(content, typeof(ZendaTec.RDClasses.ShoppingCart.ShoppingCart), true);
 
                         // Cached carts are resold with a null payment request.
                         ZendaTec.RDClasses.Bookings.ReservationResult result = SellShoppingCart(cResult.ResultAsObject as ZendaTec.RDClasses.ShoppingCart.ShoppingCart, null);
@@ -110,13 +109,13 @@ namespace ZendaTec.Accessors
             bool cached;
             try
             {
-                CompressionResult cResult = ZendaTec.RDClasses.Compression.Compress(Context, true);
+                CompressionResult cResult = ZendaTec.Compression.Compress(Context, true);
                 if (!cResult.Successful)
                 {
                     throw new Exception("There was a problem compressing the context to sell on the web.");
                 }
 
-                CompressionResult cartResult = ZendaTec.RDClasses.Compression.Compress(shoppingCart, true);
+                CompressionResult cartResult = ZendaTec.Compression.Compress(shoppingCart, true);
                 if (!cartResult.Successful)
                 {
                     throw new Exception("There was a problem compressing the shopping cart to sell on the web.");
@@ -126,7 +125,7 @@ namespace ZendaTec.Accessors
                 // With no payment, the server receives null for the payment bytes.
                 if (payment != null)
                 {
-                    CompressionResult pResult = ZendaTec.RDClasses.Compression.Compress(payment, true);
+                    CompressionResult pResult = ZendaTec.Compression.Compress(payment, true);
 
                     if (!pResult.Successful)
                     {
@@ -165,7 +164,7 @@ namespace ZendaTec.Accessors
                     throw new Exception(serverResponse.ExceptionString);
                 }
 
-                CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
+                CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
                 // A reply that cannot be unpacked does not raise an error. The caller gets null
                 // with no message, and the cart is kept.
                 if (result == null || !result.Successful)
@@ -199,13 +198,13 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                CompressionResult cResult = ZendaTec.RDClasses.Compression.Compress(Context, true);
+                CompressionResult cResult = ZendaTec.Compression.Compress(Context, true);
                 if (!cResult.Successful)
                 {
                     throw new Exception("There was a problem compressing the context to sell on the web.");
                 }
 
-                CompressionResult cartResult = ZendaTec.RDClasses.Compression.Compress(shoppingCart, true);
+                CompressionResult cartResult = ZendaTec.Compression.Compress(shoppingCart, true);
                 if (!cartResult.Successful)
                 {
                     throw new Exception("There was a problem compressing the shopping cart to sell on the web.");
@@ -214,7 +213,7 @@ namespace ZendaTec.Accessors
                 byte[] paymentResult = null;
                 if (payment != null)
                 {
-                    CompressionResult pResult = ZendaTec.RDClasses.Compression.Compress(payment, true);
+                    CompressionResult pResult = ZendaTec.Compression.Compress(payment, true);
 
                     if (!pResult.Successful)
                     {
@@ -249,7 +248,7 @@ namespace ZendaTec.Accessors
                     throw new Exception(serverResponse.ExceptionString);
                 }
 
-                CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
+                CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
                 if (result == null || !result.Successful)
                 {
                     shouldClearCart = false;
@@ -280,13 +279,13 @@ namespace ZendaTec.Accessors
             bool cached;
             try
             {
-                CompressionResult cResult = ZendaTec.RDClasses.Compression.Compress(Context, true);
+                CompressionResult cResult = ZendaTec.Compression.Compress(Context, true);
                 if (!cResult.Successful)
                 {
                     throw new Exception("There was a problem compressing the context to sell on the web.");
                 }
 
-                CompressionResult cartResult = ZendaTec.RDClasses.Compression.Compress(shoppingCart, true);
+                CompressionResult cartResult = ZendaTec.Compression.Compress(shoppingCart, true);
                 if (!cartResult.Successful)
                 {
                     throw new Exception("There was a problem compressing the shopping cart to sell on the web.");
@@ -297,7 +296,7 @@ namespace ZendaTec.Accessors
                 // null payment bytes.
                 if (payments.Count > 0)
                 {
-                    CompressionResult pResult = ZendaTec.RDClasses.Compression.Compress(payments, true);
+                    CompressionResult pResult = ZendaTec.Compression.Compress(payments, true);
 
                     if (!pResult.Successful)
                     {
@@ -337,7 +336,7 @@ namespace ZendaTec.Accessors
                     throw new Exception(serverResponse.ExceptionString);
                 }
 
-                CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
+                CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
                 if (result == null || !result.Successful)
                 {
                     shouldClearCart = false;
@@ -379,7 +378,7 @@ namespace ZendaTec.Accessors
                 var serverResponse = AccessorUtility.RD.GetShoppingCartFromCache(this.CompressedContext, transactionNumber);
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
+                    CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
                     if (result.Successful)
                     {
                         cart = result.ResultAsObject as ShoppingCart;
@@ -426,7 +425,7 @@ namespace ZendaTec.Accessors
                 var serverResponse = AccessorUtility.RD.GetTransactionItemDocuments(this.InstallIdentity, storeId, transactionNumber, confirmationNumber);
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(List<TransactionItemDocuments>), true);
+                    CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(List<TransactionItemDocuments>), true);
                     if (result.Successful)
                     {
                         storeTransactionItemDocuments = result.ResultAsObject as List<TransactionItemDocuments>;
@@ -453,7 +452,7 @@ namespace ZendaTec.Accessors
 
             try
             {
-                byte[] shoppingCartToMerge = ZendaTec.RDClasses.Compression.Compress(storeTransactionItemDocuments, true).Result;
+                byte[] shoppingCartToMerge = ZendaTec.Compression.Compress(storeTransactionItemDocuments, true).Result;
 
                 var serverResponse = AccessorUtility.RD.InsertTransactionItemDocuments(this.InstallIdentity, shoppingCartToMerge);
 
@@ -487,7 +486,7 @@ namespace ZendaTec.Accessors
                 var serverResponse = AccessorUtility.RD.GetShoppingCartsByConfirmationNumber(this.CompressedContext, confNumber, transactionNumber, storeID, date);
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
+                    CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
                     if (result.Successful)
                     {
                         cart = result.ResultAsObject as ShoppingCart;
@@ -517,7 +516,7 @@ namespace ZendaTec.Accessors
                 var serverResponse = AccessorUtility.RD.GetListShoppingCartsByConfirmationNumber(this.CompressedContext, confNumber, storeID, customerID, transactionNumber, date);
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(List<ShoppingCart>), true);
+                    CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(List<ShoppingCart>), true);
                     if (result.Successful)
                     {
                         cartList = result.ResultAsObject as List<ShoppingCart>;
@@ -546,7 +545,7 @@ namespace ZendaTec.Accessors
             try
             {
 
-                byte[] shoppingcartPauseIDsToMerge = ZendaTec.RDClasses.Compression.Compress(shoppingcartPauseIDs, true).Result;
+                byte[] shoppingcartPauseIDsToMerge = ZendaTec.Compression.Compress(shoppingcartPauseIDs, true).Result;
 
                 var serverResponse = AccessorUtility.RD.DeleteShoppingCartPauseRecords(this.InstallIdentity, shoppingcartPauseIDsToMerge);
 
@@ -581,7 +580,7 @@ namespace ZendaTec.Accessors
             try
             {
                 shoppingcartPauseIDs.Add(shoppingcartPauseID);
-                byte[] shoppingcartPauseIDsToMerge = ZendaTec.RDClasses.Compression.Compress(shoppingcartPauseIDs, true).Result;
+                byte[] shoppingcartPauseIDsToMerge = ZendaTec.Compression.Compress(shoppingcartPauseIDs, true).Result;
 
                 var serverResponse = AccessorUtility.RD.DeleteShoppingCartPauseRecords(this.InstallIdentity, shoppingcartPauseIDsToMerge);
 
@@ -613,8 +612,8 @@ namespace ZendaTec.Accessors
 
             try
             {
-                byte[] shoppingCartToMerge = ZendaTec.RDClasses.Compression.Compress(shoppingCartToPause, true).Result;
-                byte[] pauseToMerge = ZendaTec.RDClasses.Compression.Compress(shoppingcartPause, true).Result;
+                byte[] shoppingCartToMerge = ZendaTec.Compression.Compress(shoppingCartToPause, true).Result;
+                byte[] pauseToMerge = ZendaTec.Compression.Compress(shoppingcartPause, true).Result;
 
                 newPauseID = AccessorUtility.RD.InsertShoppingCartPause(this.InstallIdentity, shoppingCartToMerge, pauseToMerge);
 
@@ -640,7 +639,7 @@ namespace ZendaTec.Accessors
                 var serverResponse = AccessorUtility.RD.GetShoppingCartPauseByID(this.InstallIdentity, searchString, storeId, storeLocationId, fillCartEntryMerchandise, shoppingCartPauseId);
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCartPause), true);
+                    CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCartPause), true);
                     if (result.Successful)
                     {
                         shoppingCartPause = result.ResultAsObject as ShoppingCartPause;
@@ -684,7 +683,7 @@ namespace ZendaTec.Accessors
                 var serverResponse = AccessorUtility.RD.GetShoppingCartPauses(this.InstallIdentity, searchString, storeId, storeLocationId, fillCartEntryMerchandise);
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(List<ShoppingCartPause>), true);
+                    CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(List<ShoppingCartPause>), true);
                     if(result.Successful)
                     {
                         shoppingCartPauses = result.ResultAsObject as List<ShoppingCartPause>;
@@ -711,7 +710,7 @@ namespace ZendaTec.Accessors
                 var serverResponse = AccessorUtility.RD.GetShoppingCartFromCacheForEmail(this.CompressedContext, transactionNumber, storeId, confNumber);
             if (serverResponse.Response == ServerResponses.Successful)
             {
-                CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
+                CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
                 if (result.Successful)
                 {
                     cart = result.ResultAsObject as ShoppingCart;
@@ -742,7 +741,7 @@ namespace ZendaTec.Accessors
                 var serverResponse = AccessorUtility.RD.GetAllFdExtras(this.InstallIdentity);
                 if (serverResponse.Successful)
                 {
-                    CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.Result, typeof(List<ExtraDefinition>), true);
+                    CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.Result, typeof(List<ExtraDefinition>), true);
                     extras = result.ResultAsObject as List<ExtraDefinition>;
                 }
                 else
@@ -768,9 +767,9 @@ namespace ZendaTec.Accessors
             try
             {
                 var serverResponse = AccessorUtility.RD.GetUnitExtraRelations(this.InstallIdentity);
-                if (serverResponse.Successful)
+                if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.Result, typeof(List<KeyValuePair<int, int>>), true);
+                    CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(List<KeyValuePair<int, int>>), true);
                     extraRelationList = result.ResultAsObject as List<KeyValuePair<int, int>>;
                 }
                 else
@@ -798,7 +797,7 @@ namespace ZendaTec.Accessors
                 var serverResponse = AccessorUtility.RD.GetFacilityUnitTypeExtraRelations(this.InstallIdentity);
                 if (serverResponse.Successful)
                 {
-                    CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.Result, typeof(Dictionary<int, Dictionary<int, List<int>>>), true);
+                    CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.Result, typeof(Dictionary<int, Dictionary<int, List<int>>>), true);
                     extraRelationList = result.ResultAsObject as Dictionary<int, Dictionary<int, List<int>>>;
                 }
                 else
@@ -825,7 +824,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-            byte[] cartToMerge = ZendaTec.RDClasses.Compression.Compress(shoppingCart, true).Result;
+            byte[] cartToMerge = ZendaTec.Compression.Compress(shoppingCart, true).Result;
 
             var serverResponse = AccessorUtility.RD.GetApplicableWaiverItems(this.CompressedContext,cartToMerge, contextFlag, allowArbWaiver);
 
@@ -834,7 +833,7 @@ namespace ZendaTec.Accessors
                 throw new Exception(serverResponse.ExceptionString);
             }
 
-                CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(List<WaiverItem>), true);
+                CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(List<WaiverItem>), true);
             
             List<WaiverItem> Waivers = result.ResultAsObject as List<WaiverItem>;
 
@@ -863,7 +862,7 @@ namespace ZendaTec.Accessors
                     return result;
                 }
 
-                CompressionResult cResult = ZendaTec.RDClasses.Compression.Compress(cartToMerge, true);
+                CompressionResult cResult = ZendaTec.Compression.Compress(cartToMerge, true);
                 if (!cResult.Successful)
                 {
                     throw new Exception("Unable to compress the existing cart.");
@@ -914,7 +913,7 @@ namespace ZendaTec.Accessors
                     return result;
                 }
 
-                CompressionResult cResult = ZendaTec.RDClasses.Compression.Compress(cartToMerge, true);
+                CompressionResult cResult = ZendaTec.Compression.Compress(cartToMerge, true);
                 if (!cResult.Successful)
                 {
                     throw new Exception("Unable to compress the existing cart.");
@@ -957,7 +956,7 @@ namespace ZendaTec.Accessors
             List<KeyValuePair<int, bool>> resultMap = null;
             // The context is compressed before the try block, so anything thrown here skips
             // ProcessException and the benchmark.
-            CompressionResult cResult = ZendaTec.RDClasses.Compression.Compress(this.Context, true);
+            CompressionResult cResult = ZendaTec.Compression.Compress(this.Context, true);
             try
             {
                 var serverResponse = AccessorUtility.RD.GetIsitemRcPurchasable(cResult.Result, items);
@@ -966,7 +965,7 @@ namespace ZendaTec.Accessors
                 if (serverResponse.Response != ServerResponses.Successful)
                     throw new Exception(String.Format("The server response was not succesful."));
 
-                CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(List<KeyValuePair<int, bool>>), true);
+                CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(List<KeyValuePair<int, bool>>), true);
                 if (result.Successful)
                     resultMap = result.ResultAsObject as List<KeyValuePair<int, bool>>;
                 else
@@ -1022,7 +1021,7 @@ namespace ZendaTec.Accessors
                     throw new Exception(serverResponse.ExceptionString);
                 }
 
-                CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(List<Guid>), true);
+                CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(List<Guid>), true);
                 if (result == null || !result.Successful)
                 {
                     return null;
@@ -1049,9 +1048,9 @@ namespace ZendaTec.Accessors
             Stopwatch s = Stopwatch.StartNew();
             try
             {
-                CompressionResult cResult = ZendaTec.RDClasses.Compression.Compress(Context, true);
+                CompressionResult cResult = ZendaTec.Compression.Compress(Context, true);
 
-                CompressionResult cartAsResult = ZendaTec.RDClasses.Compression.Compress(cart, true);
+                CompressionResult cartAsResult = ZendaTec.Compression.Compress(cart, true);
                 if (!cartAsResult.Successful)
                 {
                     throw new Exception("Unable to compress the existing cart.");
@@ -1075,7 +1074,7 @@ namespace ZendaTec.Accessors
                 }
 
                 // A reply that cannot be unpacked returns null instead of throwing.
-                CompressionResult result = ZendaTec.RDClasses.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
+                CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
                 if (result == null || !result.Successful)
                 {
                     return null;

@@ -14,73 +14,21 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using ZendaTec.Accessors;
 using ZendaTec.Accessors.RDAccess;
-using ZendaTec.Accessors.Exceptions;
 using ZendaTec.Accessors.Internal;
-using ZendaTec.RDClasses.Addons;
-using ZendaTec.RDClasses.AddressBook;
-using ZendaTec.RDClasses.AddressBook.Lookup;
 using ZendaTec.RDClasses.Bookings;
-using ZendaTec.RDClasses.BundledPackage.Session;
-using ZendaTec.RDClasses.Business;
-using ZendaTec.RDClasses.CashTransactionAPI;
-using ZendaTec.RDClasses.CashTransactionAPI.CreditCardAuthorizeResponse;
-using ZendaTec.RDClasses.Checkout;
 using ZendaTec.RDClasses.Collections;
 using ZendaTec.RDClasses.Context;
-using ZendaTec.RDClasses.Discounting;
-using ZendaTec.RDClasses.Events;
-using ZendaTec.RDClasses.Events.Tickets;
-using ZendaTec.RDClasses.Events.Tickets.Session;
-using ZendaTec.RDClasses.Extras;
-using ZendaTec.RDClasses.Extras.Sessions;
-using ZendaTec.RDClasses.Gift_Certificates;
-using ZendaTec.RDClasses.Helpers;
-using ZendaTec.RDClasses.Helpers.Time;
-using ZendaTec.RDClasses.Leads;
 using ZendaTec.RDClasses.Offline;
-using ZendaTec.RDClasses.OptionItems;
 using ZendaTec.RDClasses.Packages;
-using ZendaTec.RDClasses.PointOfSale;
-using ZendaTec.RDClasses.Rates;
-using ZendaTec.RDClasses.Requests;
-using ZendaTec.RDClasses.Resorts;
-using ZendaTec.RDClasses.Resources;
-using ZendaTec.RDClasses.Results;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.Store;
-using ZendaTec.RDClasses.SubModules;
 using ZendaTec.RDClasses.Support;
-using ZendaTec.RDClasses.TimeClock;
 using ZendaTec.RDClasses.TitanClasses;
-using ZendaTec.RDClasses.TitanClasses.TitanBatchClasses.SaturntoTitan;
-using ZendaTec.RDClasses.TitanClasses.TitanTitanPaymentLinkClasses;
-using ZendaTec.RDClasses.TitanClasses.TitanTitanPaymentLinkClasses.TitanVirtualPaymentTerminalRequest.TitanPaymentLinkPayload;
-using ZendaTec.RDClasses.TitanClasses.VirtualPaymentTerminalRequests;
-using ZendaTec.RDClasses.TransactionAPI;
 using ZendaTec.RDClasses.Validation;
-using ZendaTec.RDClasses.VIP;
-using ZendaTec.Support;
 using ZendaTec;
-using ZendaTec.RDClasses.Checkout.WayClip;
-using ZendaTec.RDClasses.Checkout.WayClip.Requests;
 using ZendaTec.RDClasses;
-using ZendaTec.RDClasses.BundledPackage;
-using ZendaTec.RDClasses.Rates.AddonRateCalendars;
-using ZendaTec.RDClasses.Zendesk.Ticket.v1;
-using ZendaTec.RDClasses.ErrorTracking;
-using ZendaTec.RDClasses.SMBNP;
 using Newtonsoft.Json;
 using ZendaTec.RDClasses.Vehicles;
-using ZendaTec.RDClasses.PaymentProvider.TransunionRequests;
-using ZendaTec.RDClasses.TitanClasses.VirtualPaymentTerminalRequest;
-using ZendaTec.RDClasses.Offers;
-using ZendaTec.RDClasses.Offers.OffersSale;
-using ZendaTec.RDClasses.SalesProcessStatus;
-using ZendaTec.RDClasses.NotInDataLog;
-using ZendaTec.RDClasses.Payments.QR;
-using ZendaTec.RDClasses.Products;
-using ZendaTec.RDClasses.Interval;
-using ZendaTec.RDClasses.ParkingItems;
 #endregion
 
 namespace ZendaTec.Accessors
@@ -90,65 +38,15 @@ namespace ZendaTec.Accessors
     /// AccessorUtility.RD and decompress the reply. Error handling differs per method: some throw,
     /// while most return null, false or an empty result.
     /// </summary>
-    [Serializable]
     public partial class RDCoreCustomerAccessor : RDCoreCommonAccessor
     {
         #region Instance Variables
 
-        /// <summary>
-        /// Cache for GetStates. It stays null until the first successful load and is never cleared
-        /// here.
-        /// </summary>
-        private States _states;
-        /// <summary>
-        /// Optional. When null, benchmarking and shell-level exception reporting are skipped.
-        /// </summary>
-        public IRDShell ShellUI { get; set; }
 
         #endregion Instance Variables
 
         #region Class Properties
 
-        /// <summary>
-        /// Accessor reference to the RD SDK.
-        /// </summary>
-        public RDAccess.RDAccess RD
-        {
-            get
-            {
-                return AccessorUtility.RD;
-            }
-        }
-
-        /// <summary>
-        /// Sent with most vehicle and lookup calls in place of the compressed context.
-        /// </summary>
-        public Guid InstallIdentity { get; set; }
-
-
-        public DynamicsContext Context { get; set; }
-
-        /// <summary>
-        /// Compresses Context again on every read; nothing is cached, so each access repeats the
-        /// work. Throws CompressionException when compression fails, so callers that read it inside
-        /// a try block turn that failure into their own error result.
-        /// </summary>
-        public byte[] CompressedContext
-        {
-            get
-            {
-                var uncompressedContext = Context;
-                CompressionResult cr = Compression.Compress(uncompressedContext, true);
-
-                if (!cr.Successful)
-                {
-                    throw new CompressionException("Customer GetCustomer(int customerId) compression of dynamics context failed with:\n" + cr.Excep);
-                }
-
-                byte[] context = cr.Result;
-                return context;
-            }
-        }
 
 
         /// <summary>

@@ -20,34 +20,8 @@ namespace ZendaTec.Accessors
     /// SavePassCombineCapacityDetail, SavePassCombineCapacityGroup and
     /// DeletePassCombineCapacityGroup let exceptions reach the caller.
     /// </summary>
-    [Serializable]
     public partial class RDCoreCustomerAccessor : RDCoreCommonAccessor
     {
-        #region Public Accessor Properties
-
-        /// <summary>
-        /// Besides feeding CompressedContext, this gates user-facing error reporting: each catch
-        /// calls ProcessException only when ShellUI is non-null.
-        /// </summary>
-        public IRDShell ShellUI { get; set; }
-
-        public RDAccess.RDAccess RD { get; }
-
-        /// <summary>
-        /// Sent as the first argument of every service call in this class.
-        /// </summary>
-        public Guid InstallIdentity { get; set; }
-
-
-        public byte[] CompressedContext
-        {
-            // Recomputed on every read, so each method that uses it compresses the context again.
-            // ShellUI must be set first, or the getter throws NullReferenceException. In the
-            // methods that send it, that exception lands in their catch and they return null.
-            get => this.ShellUI.GDSContext.Compress(true).Result;
-        }
-
-        #endregion
 
         public List<SimpleCustomerMembership> GetScanPasses(string searchText, out string errorMessage, out string clientMsg)
         {
@@ -424,7 +398,7 @@ namespace ZendaTec.Accessors
             // Casting an int to an enum does no range check, so any groupType value is sent
             // unchanged, even one PassGroupType does not define. Exceptions from the call
             // propagate to the caller.
-            var serverResponse = AccessorUtility.RD.SavePassCombineCapacityGroup(InstallIdentity, groupName, groupId, isModify, (PassGroupType)groupType);
+            var serverResponse = AccessorUtility.RD.SavePassCombineCapacityGroup(InstallIdentity, groupName, groupId, isModify, (ZendaTec.RDClasses.Enums.PassGroupType)groupType);
             return serverResponse;
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ZendaTec.Accessors.RDAccess;
-using ZendaTec.RDClasses.Common;
 using ZendaTec.RDClasses.Context;
 using ZendaTec.RDClasses.Humans;
 using ZendaTec.RDClasses.Humans.Setup;

@@ -7,8 +7,6 @@ using System.Diagnostics;
 using ZendaTec.RDClasses.EntityRoles;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.TitanClasses;
-using ZendaTec.RDClasses.Overlay;
-using ZendaTec.RDClasses.Logging;
 using ZendaTec.RDClasses.Collections;
 using ZendaTec.Accessors.RDAccess;
 
@@ -333,7 +331,7 @@ namespace ZendaTec.Accessors
         /// <returns></returns>
         public CustomerSearchResult CustomerSearchWithOutDependents(String searchArgument)
         {
-            return CustomerSearch(searchArgument, CustomerDomainsFlag.Administrative);
+            return CustomerSearch(searchArgument, CustomerDomainsFlag.All | CustomerDomainsFlag.ExcludeDependents);
         }
 
         /// <summary>

@@ -93,7 +93,7 @@ namespace ZendaTec.Accessors
 
             try
             {
-                var compression = Compression.Compress(giftCerticate, compress: true);
+                var compression = Compression.Compress(giftCerticate, true);
                 if (!compression.Successful)
                 {
                     throw new Exception("Unable to compress Gift Certificate.");
@@ -116,7 +116,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                var compression = Compression.Compress(checkRequest, compress: true);
+                var compression = Compression.Compress(checkRequest, true);
                 if (!compression.Successful)
                 {
                     throw new Exception("Unable to compress Refund Check Request.");
@@ -276,7 +276,7 @@ namespace ZendaTec.Accessors
             bool success = false;
             try
             {
-                var result = Compression.Compress(settings, compress: true);
+                var result = Compression.Compress(settings, true);
                 if (result.Successful)
                 {
                     success = AccessorUtility.RD.SaveStoreInfo(InstallIdentity, result.Result);
@@ -304,7 +304,7 @@ namespace ZendaTec.Accessors
             bool success = false;
             try
             {
-                var result = Compression.Compress(settings, compress: true);
+                var result = Compression.Compress(settings, true);
                 if (result.Successful)
                 {
                     success = AccessorUtility.RD.UpdateStoreInfo(InstallIdentity, result.Result);
@@ -332,7 +332,7 @@ namespace ZendaTec.Accessors
             bool success = false;
             try
             {
-                var result = Compression.Compress(settings, compress: true);
+                var result = Compression.Compress(settings, true);
                 if (result.Successful)
                 {
                     success = AccessorUtility.RD.SaveTerminalSettings(InstallIdentity, result.Result);
@@ -573,7 +573,7 @@ namespace ZendaTec.Accessors
             bool success = false;
             try
             {
-                var result = Compression.Compress(settings, compress: true);
+                var result = Compression.Compress(settings, true);
                 if (result.Successful)
                 {
                     success = AccessorUtility.RD.SaveWiresFilesSavingSettings(InstallIdentity, storeId, result.Result);
@@ -695,7 +695,7 @@ namespace ZendaTec.Accessors
 
                 ServerResponse response;
 
-                var result = Compression.Compress(itemsLookupCodes, compress: true);
+                var result = Compression.Compress(itemsLookupCodes, true);
 
                 if (result.Successful)
                 {
@@ -894,7 +894,7 @@ namespace ZendaTec.Accessors
             try
             {
 
-                var result = Compression.Compress(fulfillmentIds, compress: true);
+                var result = Compression.Compress(fulfillmentIds, true);
 
                 if (result.Successful)
                 {
@@ -1011,7 +1011,7 @@ namespace ZendaTec.Accessors
 
             try
             {
-                var result = Compression.Compress(searchParameters, compress: true);
+                var result = Compression.Compress(searchParameters, true);
 
                 if (result.Successful)
                 {
@@ -1081,7 +1081,7 @@ namespace ZendaTec.Accessors
             try
             {
 
-                var result = Compression.Compress(storebatch, compress: true);
+                var result = Compression.Compress(storebatch, true);
 
                 if (result.Successful)
                 {
@@ -1162,7 +1162,7 @@ namespace ZendaTec.Accessors
             try
             {
 
-                var result = Compression.Compress(batches, compress: true);
+                var result = Compression.Compress(batches, true);
 
                 if (result.Successful)
                 {
@@ -1282,7 +1282,7 @@ namespace ZendaTec.Accessors
             
             try
             {
-                var result = Compression.Compress(entries, compress: true);
+                var result = Compression.Compress(entries, true);
 
                 if (result.Successful)
                 {

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Xml;
-using ZendaTec.Accessors.DataSetTableAdapters;
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Humans;
 using ZendaTec.RDClasses.Locations;
@@ -22,28 +21,8 @@ namespace ZendaTec.Accessors
     /// some return -1, null, false or an empty collection, some rethrow. Callers must follow each
     /// method's own contract.
     /// </summary>
-    [Serializable]
     public partial class RDCoreCustomerAccessor : RDCoreCommonAccessor
     {
-        public IRDShell ShellUI { get; set; }
-        public RDAccess.RDAccess RD
-        {
-            get { return this.AccessorUtility.RD; }
-        }
-
-        public System.Guid InstallIdentity { get; set; }
-
-        /// <summary>
-        /// Sent as the caller identity by the calls that take machine context instead of
-        /// InstallIdentity.
-        /// </summary>
-        public byte[] CompressedContext
-        {
-            get
-            {
-                return this.AccessorUtility.MachineContext.Result;
-            }
-        }
         #region customer
         /// <summary>
         /// Returns the new customer id, or -1 on any failure. serverMessage holds the server's text
@@ -57,7 +36,7 @@ namespace ZendaTec.Accessors
             {
                 byte[] nonrdcustomerrecord = Compression.Compress(nonRDCustomerRecord, true).Result;
 
-                RDAccess.ServerResponse srvRes = this.AccessorUtility.RD.CreateQuickCustomerFromNonRDCustomer(this.InstallIdentity, nonrdcustomerrecord);
+                RDAccess.ServerResponse srvRes = AccessorUtility.RD.CreateQuickCustomerFromNonRDCustomer(this.InstallIdentity, nonrdcustomerrecord);
 
                 if (srvRes == null)
                     throw new Exception("Call to RD Core CreateQuickCustomerFromNonRDCustomer method returned null.");
@@ -111,7 +90,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                RDAccess.ServerResponse srvRes = this.AccessorUtility.RD.CreateQuickCustomer(this.InstallIdentity, firstName, lastName);
+                RDAccess.ServerResponse srvRes = AccessorUtility.RD.CreateQuickCustomer(this.InstallIdentity, firstName, lastName);
 
                 if (srvRes == null)
                     throw new Exception("Call to RD Core CreateQuickCustomer method returned null.");
@@ -229,7 +208,7 @@ namespace ZendaTec.Accessors
             {
                 // The enum travels as its numeric value, so renumbering DownloadableTypes changes
                 // what the server looks up.
-                return this.AccessorUtility.RD.GetDownloadChecksum((int)downloadType, relativeFilePath);
+                return AccessorUtility.RD.GetDownloadChecksum((int)downloadType, relativeFilePath);
             }
             catch (Exception ex)
             {
@@ -258,7 +237,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                byte[] result = this.AccessorUtility.RD.GetDownload((int)downloadType, relativeFilePath);
+                byte[] result = AccessorUtility.RD.GetDownload((int)downloadType, relativeFilePath);
 
                 byte[] download = null;
                 if (result != null)
@@ -286,13 +265,13 @@ namespace ZendaTec.Accessors
         /// A default instance is created first, so the catch always has an object to mark
         /// unsuccessful. Callers read Successful and ExceptionString instead of catching.
         /// </summary>
-        protected RDAgentAccess.WebServiceCall CallAndDecompressRDType(RDClasses.RDTypes type, object[] args)
+        protected RDAgentAccess.WebServiceCall CallAndDecompressRDType(RDClasses.RDTypes type, params object[] args)
         {
             var retVal = new RDAgentAccess.WebServiceCall();
 
             try
             {
-                retVal = this.AccessorUtility.RDA.GetCompressedRDType(this.InstallIdentity, (int)type, args);
+                retVal = AccessorUtility.RDA.GetCompressedRDType(this.InstallIdentity, (int)type, args);
             }
             catch (Exception ex)
             {
@@ -412,7 +391,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                return this.AccessorUtility.RDA.UseRDGlobalStoreAccess();
+                return AccessorUtility.RDA.UseRDGlobalStoreAccess();
             }
             catch (Exception ex)
             {
@@ -437,7 +416,7 @@ namespace ZendaTec.Accessors
                 if (result.Successful)
                 {
                     byte[] compressedLogData = result.Result;
-                    return this.AccessorUtility.RD.LogEntryToFile(this.InstallIdentity, fileName, subject, compressedLogData);
+                    return AccessorUtility.RD.LogEntryToFile(this.InstallIdentity, fileName, subject, compressedLogData);
                 }
                 throw new CompressionException("LogData could not be compressed");
             }
@@ -456,7 +435,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                return this.AccessorUtility.RD.LogXMLToFile(this.InstallIdentity, fileName, newXmlDoc);
+                return AccessorUtility.RD.LogXMLToFile(this.InstallIdentity, fileName, newXmlDoc);
             }
             catch (Exception ex)
             {
@@ -763,7 +742,7 @@ namespace ZendaTec.Accessors
                 if (!compressedCustomerMembership.Successful)
                     throw new Exception("Unable to compress customer membership.");
 
-                retVal = this.AccessorUtility.RD.UpdateCustomerCall(this.CompressedContext, compressedCustomer.Result, compressedCustomerMembership.Result, out message);
+                retVal = AccessorUtility.RD.UpdateCustomerCall(this.CompressedContext, compressedCustomer.Result, compressedCustomerMembership.Result, out message);
             }
             catch (Exception ex)
             {
@@ -787,7 +766,7 @@ namespace ZendaTec.Accessors
         {
             CompressionResult compressed = Compression.Compress(customer, true);
 
-            return this.AccessorUtility.RD.InsertRESTAPILog(this.InstallIdentity, status, message, compressed.Result, membershipname, passstatus);
+            return AccessorUtility.RD.InsertRESTAPILog(this.InstallIdentity, status, message, compressed.Result, membershipname, passstatus);
         }
 
         /// <summary>
@@ -799,7 +778,7 @@ namespace ZendaTec.Accessors
             var stores = new List<KeyValuePair<int, string>>();
             try
             {
-                RDAccess.ServerResponse srvResponse = this.AccessorUtility.RD.GetStores(this.InstallIdentity);
+                RDAccess.ServerResponse srvResponse = AccessorUtility.RD.GetStores(this.InstallIdentity);
                 if (srvResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult result = Compression.Decompress(srvResponse.CompressedResult, typeof(List<KeyValuePair<int, string>>), true);
@@ -827,7 +806,7 @@ namespace ZendaTec.Accessors
             var proofTypes = new Dictionary<int, string>();
             try
             {
-                RDAccess.ServerResponse srvResponse = this.AccessorUtility.RD.GetProofTypes(this.InstallIdentity);
+                RDAccess.ServerResponse srvResponse = AccessorUtility.RD.GetProofTypes(this.InstallIdentity);
                 if (srvResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult result = Compression.Decompress(srvResponse.CompressedResult, typeof(Dictionary<int, string>), true);
@@ -855,7 +834,7 @@ namespace ZendaTec.Accessors
             List<WaiverItem> waiverItems = null;
             try
             {
-                RDAccess.ServerResponse srvResponse = this.AccessorUtility.RD.GetAllLightWaiver(this.InstallIdentity);
+                RDAccess.ServerResponse srvResponse = AccessorUtility.RD.GetAllLightWaiver(this.InstallIdentity);
                 if (srvResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult result = Compression.Decompress(srvResponse.CompressedResult, typeof(List<WaiverItem>), true);

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Web;
-using ZendaTec.RDClasses.Common;
 using ZendaTec.RDClasses.Context;
-using ZendaTec.RDClasses.Enum;
 using ZendaTec.RDClasses.Gateways;
 using ZendaTec.RDClasses.Humans;
 using ZendaTec.RDClasses.ShoppingCart;
@@ -12,7 +10,6 @@ using ZendaTec.RDClasses.Setup;
 using ZendaTec.RDClasses.Store;
 using ZendaTec.RDClasses.Collections;
 using ZendaTec.RDClasses.Tickets;
-using ZendaTec.RDClasses.Vouchers;
 using ZendaTec.RDShellClasses;
 
 namespace ZendaTec.Accessors
@@ -40,11 +37,11 @@ namespace ZendaTec.Accessors
                 var result = AccessorUtility.RD.SearchCustomerTickets(this.InstallIdentity,
                     compressed.Result);
 
-                if (result.Response == Accessors.RDAccess.ServerResponses.Unsuccessful)
+                if (result.Response == RDAccess.ServerResponses.Unsuccessful)
                 {
                     return returnList;
                 }
-                else if (result.Response == Accessors.RDAccess.ServerResponses.Successful &&
+                else if (result.Response == RDAccess.ServerResponses.Successful &&
                     result.CompressedResult != null)
                 {
                     returnList = Compression.Decompress(result.CompressedResult,
@@ -52,7 +49,7 @@ namespace ZendaTec.Accessors
                         List<TicketDetails>;
                     return returnList;
                 }
-                else if (result.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (result.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(result.ExceptionString);
                 }
@@ -79,14 +76,14 @@ namespace ZendaTec.Accessors
                 // sees the current user context.
                 CompressionResult compressed =
                     Compression.Compress(searchParams, true);
-                Accessors.RDAccess.ServerResponse serverResponse =
+                RDAccess.ServerResponse serverResponse =
                     AccessorUtility.RD.GetCustomerTicketCarts(CompressedContext, compressed.Result);
                 if (serverResponse == null)
                 {
                     throw new Exception("GetCustomerTicketCarts RD Core call returned null!");
                 }
 
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
@@ -134,15 +131,15 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                Accessors.RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetStoresToSellTicket(this.InstallIdentity, itemId);
+                RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetStoresToSellTicket(this.InstallIdentity, itemId);
                 // A null response causes a NullReferenceException that is reported and rethrown
                 // like any other failure.
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
 
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful &&
+                else if (serverResponse.Response == RDAccess.ServerResponses.Successful &&
                     serverResponse.CompressedResult != null)
                 {
                     return Compression.Decompress(serverResponse.CompressedResult,
@@ -241,11 +238,11 @@ namespace ZendaTec.Accessors
 
                 // Callers can get null when no payload came back, or an empty result when an
                 // exception was caught. Both have to be handled.
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful &&
+                else if (serverResponse.Response == RDAccess.ServerResponses.Successful &&
                     serverResponse.CompressedResult != null)
                 {
                     return Compression.Decompress(serverResponse.CompressedResult,
@@ -275,11 +272,11 @@ namespace ZendaTec.Accessors
 
                 var serverResponse = AccessorUtility.RD.SearchLoginHistory(this.InstallIdentity, compressedParams.Result);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful &&
+                else if (serverResponse.Response == RDAccess.ServerResponses.Successful &&
                     serverResponse.CompressedResult != null)
                 {
                     return Compression.Decompress(serverResponse.CompressedResult,
@@ -352,17 +349,17 @@ namespace ZendaTec.Accessors
             List<LoyaltyProgramMerchandiseSetup> returnVal = null;
             try
             {
-                Accessors.RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyaltyProgramMerchandiseForSetup(this.InstallIdentity);
+                RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyaltyProgramMerchandiseForSetup(this.InstallIdentity);
                 // A non-Successful, non-Exception response, or a missing payload, returns null. An
                 // Exception response is rethrown after being reported.
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful &&
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful &&
                     serverResponse.CompressedResult != null)
                 {
                     returnVal = Compression.Decompress(serverResponse.CompressedResult,
                         typeof(List<LoyaltyProgramMerchandiseSetup>), true).ResultAsObject as
                             List<LoyaltyProgramMerchandiseSetup>;
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
@@ -448,15 +445,15 @@ namespace ZendaTec.Accessors
             List<LoyaltyProgramMerchandiseSetup> returnVal = null;
             try
             {
-                Accessors.RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyaltyProgramPointsForSetup(this.InstallIdentity);
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful &&
+                RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyaltyProgramPointsForSetup(this.InstallIdentity);
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful &&
                     serverResponse.CompressedResult != null)
                 {
                     returnVal = Compression.Decompress(serverResponse.CompressedResult,
                         typeof(List<LoyaltyProgramMerchandiseSetup>), true).ResultAsObject as
                             List<LoyaltyProgramMerchandiseSetup>;
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
@@ -541,15 +538,15 @@ namespace ZendaTec.Accessors
             List<LoyaltyProgramRewardSetup> returnVal = null;
             try
             {
-                Accessors.RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyaltyProgramMilestoneForSetup(this.InstallIdentity);
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful &&
+                RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyaltyProgramMilestoneForSetup(this.InstallIdentity);
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful &&
                     serverResponse.CompressedResult != null)
                 {
                     returnVal = Compression.Decompress(serverResponse.CompressedResult,
                         typeof(List<LoyaltyProgramRewardSetup>), true).ResultAsObject as
                             List<LoyaltyProgramRewardSetup>;
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
@@ -635,18 +632,18 @@ namespace ZendaTec.Accessors
             List<LoyaltyProgramBlackOutDatesDetail> returnVal = null;
             try
             {
-	            Accessors.RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyaltyBlackoutDatesDetail(this.InstallIdentity, startDate, endDate);
+	            RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyaltyBlackoutDatesDetail(this.InstallIdentity, startDate, endDate);
                 
                     // Null is returned when no payload arrives without an Exception response,
                     // while Exception responses are rethrown.
-                    if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful &&
+                    if (serverResponse.Response == RDAccess.ServerResponses.Successful &&
                         serverResponse.CompressedResult != null)
                     {
                         returnVal = Compression.Decompress(serverResponse.CompressedResult,
                             typeof(List<LoyaltyProgramBlackOutDatesDetail>), true).ResultAsObject as
                                 List<LoyaltyProgramBlackOutDatesDetail>;
                     }
-                    else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                    else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                     {
                         throw new Exception(serverResponse.ExceptionString);
                     }
@@ -676,15 +673,15 @@ namespace ZendaTec.Accessors
             LoyaltyProgramRewardSetup returnVal;
             try
             {
-                Accessors.RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyalCustomerPossibleRewards(this.InstallIdentity, customerId);
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful &&
+                RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyalCustomerPossibleRewards(this.InstallIdentity, customerId);
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful &&
                     serverResponse.CompressedResult != null)
                 {
                     returnVal = Compression.Decompress(serverResponse.CompressedResult,
                         typeof(LoyaltyProgramRewardSetup), true).ResultAsObject as
                             LoyaltyProgramRewardSetup;
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
@@ -713,15 +710,15 @@ namespace ZendaTec.Accessors
             List<LoyaltyProgramRewardSetup> returnVal;
             try
             {
-                Accessors.RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyalCustomerPossibleRewardsIncludingFutureRewards(this.InstallIdentity, customerId);
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful &&
+                RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyalCustomerPossibleRewardsIncludingFutureRewards(this.InstallIdentity, customerId);
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful &&
                     serverResponse.CompressedResult != null)
                 {
                     returnVal = Compression.Decompress(serverResponse.CompressedResult,
                         typeof(List<LoyaltyProgramRewardSetup>), true).ResultAsObject as
                             List<LoyaltyProgramRewardSetup>;
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
@@ -750,15 +747,15 @@ namespace ZendaTec.Accessors
             LoyaltyProgramRewardSetup returnVal;
             try
             {
-                Accessors.RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyalCustomerCollectedRewards(this.InstallIdentity, customerId);
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful &&
+                RDAccess.ServerResponse serverResponse = AccessorUtility.RD.GetLoyalCustomerCollectedRewards(this.InstallIdentity, customerId);
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful &&
                     serverResponse.CompressedResult != null)
                 {
                     returnVal = Compression.Decompress(serverResponse.CompressedResult,
                         typeof(LoyaltyProgramRewardSetup), true).ResultAsObject as
                             LoyaltyProgramRewardSetup;
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
@@ -811,18 +808,18 @@ namespace ZendaTec.Accessors
             {
                 CompressionResult cr = Compression.Compress(shoppingCart, true);
                 CompressionResult rr = Compression.Compress(rewardToApply, true);
-                Accessors.RDAccess.ServerResponse serverResponse = AccessorUtility.RD.ApplyLoyalCustomerRewardsToShoppingCart(this.CompressedContext, cr.Result, rr.Result);
+                RDAccess.ServerResponse serverResponse = AccessorUtility.RD.ApplyLoyalCustomerRewardsToShoppingCart(this.CompressedContext, cr.Result, rr.Result);
                 // The method returns a new cart deserialized from the response. Callers need to
                 // use the returned cart to see the reward applied, and null means it was not
                 // applied.
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful &&
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful &&
                     serverResponse.CompressedResult != null)
                 {
                     returnVal = Compression.Decompress(serverResponse.CompressedResult,
                         typeof(ShoppingCart), true).ResultAsObject as
                             ShoppingCart;
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
@@ -857,15 +854,15 @@ namespace ZendaTec.Accessors
                 CompressionResult cer = Compression.Compress(cartEntry, true);
                 // The service takes cart, entry, reward in that order, which differs from the
                 // order the three payloads are compressed in.
-                Accessors.RDAccess.ServerResponse serverResponse = AccessorUtility.RD.ApplyLoyalCustomerRewardsToCartEntry(this.CompressedContext, cr.Result, cer.Result, rr.Result);
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful &&
+                RDAccess.ServerResponse serverResponse = AccessorUtility.RD.ApplyLoyalCustomerRewardsToCartEntry(this.CompressedContext, cr.Result, cer.Result, rr.Result);
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful &&
                     serverResponse.CompressedResult != null)
                 {
                     returnVal = Compression.Decompress(serverResponse.CompressedResult,
                         typeof(ShoppingCart), true).ResultAsObject as
                             ShoppingCart;
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
@@ -900,7 +897,7 @@ namespace ZendaTec.Accessors
             {
                 var cr = Compression.Compress(customer, true);
 
-                Accessors.RDAccess.ServerResponse serverResponse =
+                RDAccess.ServerResponse serverResponse =
                     AccessorUtility.RD.SaveCustomerGroupInHousehold(CompressedContext, cr.Result);
 
                 // A null response is turned into an exception so it is handled by the same catch
@@ -909,11 +906,11 @@ namespace ZendaTec.Accessors
                 {
                     throw new Exception("Call to RD Core SaveCustomerGroup method returned null.");
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Unsuccessful)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Unsuccessful)
                 {
                     serverMessage = serverResponse.Message;
                     return false;
@@ -933,8 +930,8 @@ namespace ZendaTec.Accessors
                     // SuccessfulWithMessage counts as success, and its text reaches the caller
                     // through serverMessage. Any response code not handled above returns false
                     // with whatever message was copied.
-                    if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful ||
-                        serverResponse.Response == Accessors.RDAccess.ServerResponses.SuccessfulWithMessage)
+                    if (serverResponse.Response == RDAccess.ServerResponses.Successful ||
+                        serverResponse.Response == RDAccess.ServerResponses.SuccessfulWithMessage)
                     {
 
                         var returnedCustomerDecomp = Compression.Decompress(serverResponse.CompressedResult,
@@ -981,20 +978,20 @@ namespace ZendaTec.Accessors
 
             try
             {
-                Accessors.RDAccess.ServerResponse serverResponse =
+                RDAccess.ServerResponse serverResponse =
                     AccessorUtility.RD.GetLorberioPushPinProperties(installIdentity, storeId);
 
                 // Every failure path ends in the bare catch below and comes back as null with
                 // nothing reported. Callers cannot tell an error from a missing configuration.
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Unsuccessful)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Unsuccessful)
                 {
                     throw new Exception(serverResponse.Message);
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     returnVal = Compression.Decompress(serverResponse.CompressedResult,
                         typeof(RDLorberioPushPinProperties), true).ResultAsObject as RDLorberioPushPinProperties;
@@ -1021,18 +1018,18 @@ namespace ZendaTec.Accessors
 
             try
             {
-                Accessors.RDAccess.ServerResponse serverResponse =
+                RDAccess.ServerResponse serverResponse =
                     AccessorUtility.RD.GetPushPinProperties(installIdentity, registerId, enterpriseId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Unsuccessful)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Unsuccessful)
                 {
                     throw new Exception(serverResponse.Message);
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     returnVal = Compression.Decompress(serverResponse.CompressedResult,
                         typeof(List<PushPinProperties>), true).ResultAsObject as List<PushPinProperties>;

@@ -2,18 +2,10 @@ using System;
 using System.Collections.Generic;
 using ZendaTec.Logging;
 using ZendaTec.RDClasses;
-using ZendaTec.RDClasses.Serialization;
 using ZendaTec.RDClasses.Confirmations;
 using ZendaTec.RDClasses.Collections;
-using ZendaTec.RDClasses.Verification;
 using ZendaTec.RDClasses.Tickets;
-using ZendaTec.RDClasses.Sessions;
-using ZendaTec.RDClasses.Events;
-using ZendaTec.RDClasses.Merchandise;
-using ZendaTec.RDClasses.Users;
-using ZendaTec.RDClasses.CustomerManagement;
 using ZendaTec.RDClasses.ShoppingCart;
-using ZendaTec.RDClasses.Places;
 using ZendaTec.RDClasses.Reporting;
 
 namespace ZendaTec.Accessors

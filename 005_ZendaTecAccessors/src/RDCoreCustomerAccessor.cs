@@ -7,12 +7,8 @@ using System.Text.RegularExpressions;
 using ZendaTec.RDClasses;
 
 using ZendaTec.RDClasses.AccountsReceivable;
-using ZendaTec.RDClasses.Ecommerce;
 using ZendaTec.RDClasses.Humans;
-using ZendaTec.RDClasses.Products;
-using ZendaTec.RDClasses.Reports;
 using ZendaTec.RDClasses.Validation;
-using ZendaTec.RDClasses.Wellness;
 using ZendaTec.RDShellClasses;
 
 namespace ZendaTec.Accessors
@@ -491,7 +487,7 @@ namespace ZendaTec.Accessors
 			List<int> lstCustomPasswordRulesCode = new List<int>();
 			// Employees get the cashier rule set; every other user type gets the customer rule
 			// set.
-			List<PasswordRules> passwordRulesForCustomer = userType == UserTypes.Employee ? PasswordRulesForCashier : PasswordRulesForCustomer;
+			List<PasswordRules> passwordRulesForCustomer = userType == UserTypes.Cashier ? PasswordRulesForCashier : PasswordRulesForCustomer;
 
 			try
 			{
@@ -618,7 +614,7 @@ namespace ZendaTec.Accessors
 											returnValues.RulesErrorMessage.Add(new KeyValuePair<int, string>(rule.RulesCode, rule.RulesErrorMessage));
 										}
 
-										if (restrictPasswordFlag.HasFlag(PasswordRuleConsistOf.Username) && nameDob.Length > 1)
+										if (restrictPasswordFlag.HasFlag(PasswordRuleConsistOf.UserName) && nameDob.Length > 1)
 										{
 											if (newPassword.Contains(nameDob[1]))
 											{
@@ -628,7 +624,7 @@ namespace ZendaTec.Accessors
 										}
 
 										// The last-name check applies only to non-employees.
-										if (userType != UserTypes.Employee && restrictPasswordFlag.HasFlag(PasswordRuleConsistOf.LastName) && nameDob.Length > 2)
+										if (userType != UserTypes.Cashier && restrictPasswordFlag.HasFlag(PasswordRuleConsistOf.LastName) && nameDob.Length > 2)
 										{
 											if (newPassword.Contains(nameDob[2]))
 											{

@@ -12,7 +12,6 @@ using ZendaTec.RDClasses.Store;
 using ZendaTec.RDShellClasses;
 using System.Diagnostics; 
 using ZendaTec.Accessors.RDAccess;
-using ZendaTec.Accessors.RDAgentAccess;
 using System.Drawing;
 using System;
 using System.Collections.Generic;
@@ -851,7 +850,7 @@ namespace ZendaTec.Accessors
             {
                 // The typed call's payload is decompressed again into a Customer, and any failure
                 // along the way gives null.
-                WebServiceCall result = CallAndDecompressRDType(RDClasses.RDTypes.CRMCustomer, customerId);
+                RDAgentAccess.WebServiceCall result = CallAndDecompressRDType(RDClasses.RDTypes.CRMCustomer, customerId);
 
                 if (result.Successful)
                 {

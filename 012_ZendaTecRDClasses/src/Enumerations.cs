@@ -285,7 +285,8 @@ namespace ZendaTec.RDClasses
         Active = 0,
         Expired = 1,
         Hold = 2,
-        Suspended = 3
+        Suspended = 3,
+        Closed = 4
     }
 
     [Serializable]
@@ -980,7 +981,8 @@ namespace ZendaTec.RDClasses
         Sold,
         Mailed,
         Voided,
-        Unknown
+        Unknown,
+        NonExistant
     }
 
     [Serializable]

@@ -139,7 +139,8 @@ namespace ZendaTec.RDClasses
         Unit,
         Customer,
         WebCustomer,
-        Enterprise_FR
+        Enterprise_FR,
+        CRMCustomer
     }
 
     /// <summary>

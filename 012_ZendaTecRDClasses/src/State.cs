@@ -5,5 +5,6 @@ namespace ZendaTec.RDClasses
     [Serializable]
     public class State
     {
+        public string Abbreviation { get; set; }
     }
 }

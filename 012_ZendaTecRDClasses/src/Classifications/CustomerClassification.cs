@@ -12,6 +12,7 @@ namespace ZendaTec.RDClasses.Classifications
         public int ClassificationId { get; set; }
         public string ClassificationName { get; set; }
         public CustomerClassificationStatuses Status { get; set; }
+        public bool IsManual { get; set; }
 
         public object Clone()
         {

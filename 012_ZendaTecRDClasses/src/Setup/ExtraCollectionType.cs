@@ -10,6 +10,7 @@ namespace ZendaTec.RDClasses.Setup
         /// </summary>
         All = 0,
         CollectOnSell = 1,
-        CollectOnValidation = 2
+        CollectOnValidation = 2,
+        Store = 3
     }
 }

@@ -10,6 +10,6 @@ namespace ZendaTec.RDClasses.ShoppingCart.PD
     public class Permit
     {
         public PhysicalPermitType PhysicalPermitType { get; set; }
-        public string SerialNumber { get; set; }
+        public long SerialNumber { get; set; }
     }
 }

@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Store
+{
+    [Serializable]
+    public class TransactionSearch
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.ShoppingCart
+{
+    [Serializable]
+    public class WaiverItem
+    {
+    }
+}

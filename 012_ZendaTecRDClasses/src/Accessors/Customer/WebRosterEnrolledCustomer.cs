@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Roster
+{
+    [Serializable]
+    public class WebRosterEnrolledCustomer
+    {
+    }
+}
