@@ -36,6 +36,7 @@ namespace RDCoreServer
                 return SoapAnswer.Of(files == null ? ServerResponse.Unsuccessful("No files uploaded for deposit slip " + c.String("depositSlipNumber")) : ServerResponse.Successful(files, false));
             };
 
+            HandlersCustomer.Add(ops, store);
             return ops;
         }
     }
