@@ -37,6 +37,7 @@ namespace RDCoreServer
             };
 
             HandlersCustomer.Add(ops, store);
+            HandlersJobs.Add(ops, store);
             TerminalHubOperations.Add(ops);
             return ops;
         }

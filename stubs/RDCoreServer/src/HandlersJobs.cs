@@ -1,0 +1,163 @@
+// Stand-in operations of the RD Core server for the accessors' jobs: store cashiers, item stock, confirmation mails, report files and sold carts, kept as sent and answered from.
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using PagedConfirmations = ZendaTec.RDClasses.Collections.PagedSearchResults<ZendaTec.RDClasses.Confirmations.ConfirmationMail>;
+using ZendaTec.RDClasses.Confirmations;
+using ZendaTec.RDClasses.Store;
+
+namespace RDCoreServer
+{
+    public static class HandlersJobs
+    {
+        public static void Add(Dictionary<string, Func<SoapCall, SoapAnswer>> ops, Store store)
+        {
+            // StoreAccess: the store's cashiers (SOAP-packed), per installation.
+            var cashiers = new Dictionary<string, List<RmsCashier>>();
+            Func<SoapCall, List<RmsCashier>> cashiersOf = c =>
+            {
+                List<RmsCashier> list;
+                string key = c.String("installIdentity");
+                if (!cashiers.TryGetValue(key, out list)) cashiers[key] = list = new List<RmsCashier>();
+                return list;
+            };
+            ops["StoreAccess/SaveRmsCashier"] = c =>
+            {
+                var cashier = Packing.Unpack(c.Bytes("cashier"), false) as RmsCashier;
+                if (cashier == null) return SoapAnswer.Of(false);
+                lock (cashiers)
+                {
+                    var list = cashiersOf(c);
+                    list.RemoveAll(x => x.Id == cashier.Id);
+                    list.Add(cashier);
+                }
+                return SoapAnswer.Of(true);
+            };
+            ops["StoreAccess/ExistsCashier"] = c =>
+            {
+                lock (cashiers) return SoapAnswer.Of(cashiersOf(c).Any(x => x.Number == c.String("userName")));
+            };
+            ops["StoreAccess/GetCashierName"] = c =>
+            {
+                lock (cashiers) return SoapAnswer.Of(cashiersOf(c).Where(x => x.Id == c.Int("depositCashierId")).Select(x => x.Name).FirstOrDefault() ?? string.Empty);
+            };
+            ops["StoreAccess/GetRmsCashiers"] = c =>
+            {
+                lock (cashiers) return SoapAnswer.Of(ServerResponse.Successful(cashiersOf(c).ToList(), false));
+            };
+
+            // RDAccess: an item's quantity on hand, from the back office's inventory file.
+            ops["RDAccess/GetItemInventoryCount"] = c =>
+            {
+                var id = Packing.Unpack(c.Bytes("compressedInput"), false) as int?;
+                string file = ConfigurationManager.AppSettings["TerminalHubInventory"] ?? "TerminalHubInventory.xml";
+                XElement item = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file)).Root.Elements("item")
+                    .FirstOrDefault(i => (int)i.Attribute("inventoryItemId") == id);
+                if (item == null)
+                    return SoapAnswer.Of(ServerResponse.Unsuccessful("No inventory item " + id + ".")).Out("errorMessage", "No inventory item " + id + ".");
+                return SoapAnswer.Of(ServerResponse.Successful((int)item.Attribute("locationQoh"), false)).Out("errorMessage", string.Empty);
+            };
+
+            // RDAccess: confirmation mails queued for sending, their sent flag and the delivery history, per installation.
+            var mails = new Dictionary<string, Dictionary<int, ConfirmationMail>>();
+            Func<SoapCall, Dictionary<int, ConfirmationMail>> mailsOf = c =>
+            {
+                Dictionary<int, ConfirmationMail> m;
+                string key = c.String("installIdentity");
+                if (!mails.TryGetValue(key, out m)) mails[key] = m = new Dictionary<int, ConfirmationMail>();
+                return m;
+            };
+            ops["RDAccess/UpdateConfirmationMailStatus"] = c =>
+            {
+                var mail = c.Bytes("compressedMail") == null ? null : Packing.Unpack(c.Bytes("compressedMail")) as ConfirmationMail;
+                if (mail == null) return SoapAnswer.Of(false);
+                lock (mails)
+                {
+                    var m = mailsOf(c);
+                    if (mail.ConfirmationMailId <= 0) mail.ConfirmationMailId = m.Count == 0 ? 1 : m.Keys.Max() + 1;
+                    m[mail.ConfirmationMailId] = mail;
+                }
+                return SoapAnswer.Of(true);
+            };
+            ops["RDAccess/GetPendingConfirmationsByPage"] = c =>
+            {
+                const int perPage = 10;
+                DateTime from = DateTime.Parse(c.String("from"), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
+                DateTime to = DateTime.Parse(c.String("to"), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
+                List<ConfirmationMail> pending;
+                lock (mails)
+                    pending = mailsOf(c).Values.Where(x => !x.Processed && x.PurchasedDate >= from && x.PurchasedDate <= to).OrderBy(x => x.ConfirmationMailId).ToList();
+                int page = Math.Max(1, c.Int("page"));
+                return SoapAnswer.Of(ServerResponse.Successful(new PagedConfirmations
+                {
+                    CurrentPageNumber = page,
+                    HitsPerPage = perPage,
+                    TotalResults = pending.Count,
+                    TotalPages = (pending.Count + perPage - 1) / perPage,
+                    CurrentPageResults = pending.Skip((page - 1) * perPage).Take(perPage).ToList()
+                }));
+            };
+            ops["RDAccess/UpdateSentMailFlag"] = c =>
+            {
+                var ids = c.Bytes("compressedMailIds") == null ? null : Packing.Unpack(c.Bytes("compressedMailIds")) as List<int>;
+                if (ids == null) return SoapAnswer.Of(false);
+                lock (mails)
+                {
+                    var m = mailsOf(c);
+                    if (!ids.All(m.ContainsKey)) return SoapAnswer.Of(false);
+                    foreach (int id in ids) { m[id].Processed = true; m[id].ProcessedDate = DateTime.Now; }
+                }
+                return SoapAnswer.Of(true);
+            };
+            ops["RDAccess/LogToConfirmationMailHistory"] = c =>
+            {
+                var entry = Packing.Unpack(c.Bytes("compressedHistoryEntry")) as ConfirmationMailHistoryEntry;
+                if (entry == null) return SoapAnswer.Of(false);
+                lock (store) (store.Get<List<ConfirmationMailHistoryEntry>>("MailHistory", c.Guid("installIdentity")) ?? Put(store, new List<ConfirmationMailHistoryEntry>(), "MailHistory", c.Guid("installIdentity"))).Add(entry);
+                return SoapAnswer.Of(true);
+            };
+
+            // RDAccess: the server's report files (folder Reports of the stand-in); nothing outside it is served.
+            ops["RDAccess/DownloadReportFile"] = c =>
+            {
+                string folder = ReportFolder();
+                string file = Path.GetFullPath(Path.Combine(folder, (c.String("relativePath") ?? string.Empty).Replace('/', Path.DirectorySeparatorChar)));
+                if (!file.StartsWith(folder + Path.DirectorySeparatorChar))
+                    return SoapAnswer.Of(new ServerResponse { Response = "Denied", Message = "Only report files are served." });
+                if (!File.Exists(file))
+                    return SoapAnswer.Of(new ServerResponse { Response = "Exception", ExceptionString = "No report file " + c.String("relativePath") + "." });
+                return SoapAnswer.Of(new ServerResponse { Response = "Successful", CompressedResult = ZendaTec.Compression.Compress(File.ReadAllBytes(file)).Result });
+            };
+
+            // RDAccess: a sold cart is kept as sent and handed back in the reservation result.
+            ops["RDAccess/SellShoppingCart"] = c =>
+            {
+                var cart = Packing.Unpack(c.Bytes("compressedShoppingCart")) as ZendaTec.RDClasses.ShoppingCart.ShoppingCart;
+                if (cart == null) return SoapAnswer.Of(new WebCompressionResult());
+                store.Put(cart, "SoldCart", c.Guid("webMethodCallId"));
+                var result = new ZendaTec.RDClasses.Bookings.ReservationResult { Successful = true, ShoppingCartRD = cart };
+                return SoapAnswer.Of(new WebCompressionResult { Successful = true, Result = Packing.Pack(result) });
+            };
+        }
+
+        private static T Put<T>(Store store, T value, params object[] key)
+        {
+            store.Put(value, key);
+            return value;
+        }
+
+        /// <summary>The Reports folder beside the stand-in, or in its project folder when run from bin.</summary>
+        private static string ReportFolder()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
+            for (int up = 0; dir != null && up < 4; up++, dir = Path.GetDirectoryName(dir))
+                if (Directory.Exists(Path.Combine(dir, "Reports")))
+                    return Path.GetFullPath(Path.Combine(dir, "Reports"));
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports");
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.IO;
+using System.Linq;
+using Xunit;
+using ZendaTec.Accessors;
+using ZendaTec.RDClasses.Context;
+using ZendaTec.RDClasses.Humans;
+using ZendaTec.RDClasses.Store;
+
+namespace ZendaTec.Tests.P005
+{
+    /// <summary>Runs in an application domain of its own, whose config file holds the addresses, so the proxies are found afresh.</summary>
+    public class DiscoveryProbe : MarshalByRefObject
+    {
+        public string[] Discover()
+        {
+            // the addresses first, as the proxies are found from them
+            var found = new[] { AccessorUtility.RDAccessUrl, AccessorUtility.RDStoreAccessUrl, AccessorUtility.RD.Url, AccessorUtility.RDStore.Url };
+            var accessor = new RDCoreCustomerAccessor();
+            var customer = new Customer { FirstName = "Ivo", LastName = "Marchetti" };
+            string message;
+            accessor.SaveCustomerInHousehold(ref customer, out message);
+            var till = new RDStoreCommonAccessor { Context = new DynamicsContext { Installation = new DynamicsInstallation { InstallationIdentity = Guid.NewGuid() } } };
+            till.SaveRmsCashier(new RmsCashier { Id = 3, Number = "C3", Name = "Ivo" });
+            return found.Concat(new[] { accessor.CustomerSearch("marchetti").CustomerHits[0].FirstName, till.GetCashierName(3) }).ToArray();
+        }
+    }
+
+    [Collection("RD Core stand-in")]
+    public class JobsDiscoveryTests : IClassFixture<JobsServerFixture>
+    {
+        [Fact]
+        public void AddressesComeFromAppSettingsAndGetTheirTrailingSlash()
+        {
+            string config = Path.Combine(Path.GetTempPath(), "p005-discovery-" + Guid.NewGuid() + ".config");
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"WebMode\" value=\"True\" />" +
+                "<add key=\"RdAccessUrl\" value=\"http://127.0.0.1:18070\" /><add key=\"StoreAccessUrl\" value=\"http://127.0.0.1:18070\" />" +
+                "</appSettings></configuration>");
+            AppDomain domain = AppDomain.CreateDomain("P005 discovery", null,
+                new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                var probe = (DiscoveryProbe)domain.CreateInstanceAndUnwrap(typeof(DiscoveryProbe).Assembly.FullName, typeof(DiscoveryProbe).FullName);
+                Assert.Equal(new[] { "http://127.0.0.1:18070/", "http://127.0.0.1:18070/", "http://127.0.0.1:18070/RDAccess.asmx", "http://127.0.0.1:18070/StoreAccess.asmx", "Ivo", "Ivo" },
+                    probe.Discover());
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                File.Delete(config);
+            }
+        }
+    }
+}
