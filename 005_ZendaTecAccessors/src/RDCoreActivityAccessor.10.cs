@@ -4,7 +4,6 @@ using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Activity;
 using ZendaTec.RDClasses.ShoppingCart.AD;
 using ZendaTec.RDClasses.ShoppingCart.CartEntries.AD;
-using ZendaTec.RDClasses.Configuration;
 using ZendaTec.RDClasses.Roster;
 using ZendaTec.Accessors.RDAccess;
 using ZendaTec.RDClasses.Reporting;

@@ -119,7 +119,7 @@ namespace ZendaTec.Accessors
                 // only to debug output, and null is returned either way.
                 if (ShellUI != null)
                 {
-                    AccessorUtility.ProcessException("GetWaitListSignUpHistory", ex, null, null);
+                    AccessorUtility.ProcessException("GetWaitListSignUpHistory", ex);
                 }
                 Debug.WriteLine(ex.ToString());
                 return null;
@@ -183,7 +183,7 @@ namespace ZendaTec.Accessors
             {
                 if (ShellUI != null)
                 {
-                    AccessorUtility.ProcessException("GetCanoeType", ex, null, null);
+                    AccessorUtility.ProcessException("GetCanoeType", ex);
                 }
                 Debug.WriteLine(ex.ToString());
             }
@@ -206,7 +206,7 @@ namespace ZendaTec.Accessors
             {
                 if (ShellUI != null)
                 {
-                    AccessorUtility.ProcessException("GetCouponCodeByEnrollmentId", ex, null, null);
+                    AccessorUtility.ProcessException("GetCouponCodeByEnrollmentId", ex);
                 }
                 Debug.WriteLine(ex.ToString());
             }
@@ -230,7 +230,7 @@ namespace ZendaTec.Accessors
             {
                 if (ShellUI != null)
                 {
-                    AccessorUtility.ProcessException("GetCouponCodeByRegisterId", ex, null, null);
+                    AccessorUtility.ProcessException("GetCouponCodeByRegisterId", ex);
                 }
                 Debug.WriteLine(ex.ToString());
             }
@@ -259,7 +259,7 @@ namespace ZendaTec.Accessors
                 // Written to the out parameter before rethrowing, so the caller's variable holds
                 // the exception text even though the call throws.
                 message = ex.Message;
-                AccessorUtility.ProcessException("GetAlreadyUsedApplicationQuestion", ex, null, null);
+                AccessorUtility.ProcessException("GetAlreadyUsedApplicationQuestion", ex);
                 throw;
             }
         }
@@ -282,7 +282,7 @@ namespace ZendaTec.Accessors
                 // As in GetAlreadyUsedApplicationQuestion, the caller's message variable holds the
                 // exception text when the rethrow reaches it.
                 message = ex.Message;
-                AccessorUtility.ProcessException("DeleteApplicationQuestionnaire", ex, null, null);
+                AccessorUtility.ProcessException("DeleteApplicationQuestionnaire", ex);
                 throw;
             }
         }

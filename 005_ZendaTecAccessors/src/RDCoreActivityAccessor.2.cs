@@ -2,18 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ZendaTec.RDClasses;
-using ZendaTec.RDClasses.Staff;
-using ZendaTec.RDClasses.Configuration;
 using ZendaTec.RDClasses.Roster;
-using ZendaTec.RDClasses.PlaceFacility;
-using ZendaTec.RDClasses.CustomLabel;
-using ZendaTec.RDClasses.Region;
-using ZendaTec.RDClasses.LocationAccess;
-using ZendaTec.RDClasses.Contractor;
 using ZendaTec.RDClasses.ShoppingCart;
-using ZendaTec.RDClasses.Reservation;
-using ZendaTec.RDClasses.Refund;
-using ZendaTec.RDClasses.SignIn;
 using ZendaTec.Accessors;
 using ZendaTec.RDClasses.Activity;
 
@@ -84,7 +74,7 @@ namespace ZendaTec.Accessors
 
 				if(response.Successful)
 				{
-					CompressionResult r = ZendaTec.Accessors.Compression.Decompress(response.Result, typeof(string), true);
+					CompressionResult r = ZendaTec.Compression.Decompress(response.Result, typeof(string), true);
 
 					if(r.Successful)
 					{						
@@ -125,7 +115,7 @@ namespace ZendaTec.Accessors
 
 				if(response.Successful)
 				{
-					CompressionResult r = ZendaTec.Accessors.Compression.Decompress(response.Result, typeof(KeyValuePair<string, MeetingArrivalStatuses>), true);
+					CompressionResult r = ZendaTec.Compression.Decompress(response.Result, typeof(KeyValuePair<string, MeetingArrivalStatuses>), true);
 
 					if(r.Successful)
 					{						

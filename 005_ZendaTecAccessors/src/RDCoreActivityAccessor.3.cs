@@ -31,7 +31,7 @@ namespace ZendaTec.Accessors
                 if (webResult.Successful)
                 {
                     //The following code illustrates how to extract the object from a ServerResponse response
-                    CompressionResult result = ZendaTec.Accessors.Compression.Decompress(webResult.Result,
+                    CompressionResult result = ZendaTec.Compression.Decompress(webResult.Result,
                         typeof(System.Collections.Generic.Dictionary<int, string>), true);
 
                     if (result.Successful)
@@ -68,7 +68,7 @@ namespace ZendaTec.Accessors
                 if (webResult.Successful)
                 {
                     //The following code illustrates how to extract the object from a ServerResponse response
-                    CompressionResult result = ZendaTec.Accessors.Compression.Decompress(webResult.Result,
+                    CompressionResult result = ZendaTec.Compression.Decompress(webResult.Result,
                         typeof(System.Collections.Generic.Dictionary<int, string>), true);
 
                     if (result.Successful)
@@ -101,7 +101,7 @@ namespace ZendaTec.Accessors
                 if (webResult.Successful)
                 {
                     //The following code illustrates how to extract the object from a ServerResponse response
-                    CompressionResult result = ZendaTec.Accessors.Compression.Decompress(webResult.Result,
+                    CompressionResult result = ZendaTec.Compression.Decompress(webResult.Result,
                         typeof(System.Collections.Generic.Dictionary<int, string>), true);
 
                     if (result.Successful)
@@ -130,7 +130,7 @@ namespace ZendaTec.Accessors
                 if (webResult.Successful)
                 {
                     //The following code illustrates how to extract the object from a ServerResponse response
-                    CompressionResult result = ZendaTec.Accessors.Compression.Decompress(webResult.Result,
+                    CompressionResult result = ZendaTec.Compression.Decompress(webResult.Result,
                         typeof(System.Collections.Generic.Dictionary<int, string>), true);
 
                     if (result.Successful)
@@ -163,7 +163,7 @@ namespace ZendaTec.Accessors
                 //The following code illustrates how to extract the object from a ServerResponse response
                 if (webResult.Successful)
                 {
-                    CompressionResult result = ZendaTec.Accessors.Compression.Decompress(webResult.Result,
+                    CompressionResult result = ZendaTec.Compression.Decompress(webResult.Result,
                         typeof(System.Collections.Generic.Dictionary<int, string>), true);
 
                     if (result.Successful)
@@ -192,7 +192,7 @@ namespace ZendaTec.Accessors
                 if (webResult.Successful)
                 {
                     //The following code illustrates how to extract the object from a ServerResponse response
-                    CompressionResult result = ZendaTec.Accessors.Compression.Decompress(webResult.Result,
+                    CompressionResult result = ZendaTec.Compression.Decompress(webResult.Result,
                         typeof(System.Collections.Generic.Dictionary<int, string>), true);
 
                     if (result.Successful)
@@ -221,7 +221,7 @@ namespace ZendaTec.Accessors
                 if (webResult.Successful)
                 {
                     //The following code illustrates how to extract the object from a ServerResponse response
-                    CompressionResult result = ZendaTec.Accessors.Compression.Decompress(webResult.Result,
+                    CompressionResult result = ZendaTec.Compression.Decompress(webResult.Result,
                         typeof(System.Collections.Generic.Dictionary<int, string>), true);
 
                     if (result.Successful)
@@ -318,7 +318,7 @@ namespace ZendaTec.Accessors
                 if (webResult.Successful)
                 {
                     //The following code illustrates how to extract the object from a ServerResponse response
-                    CompressionResult result = ZendaTec.Accessors.Compression.Decompress(webResult.Result,
+                    CompressionResult result = ZendaTec.Compression.Decompress(webResult.Result,
                         typeof(System.Collections.Generic.Dictionary<int, string>), true);
 
                     if (result.Successful)
@@ -347,7 +347,7 @@ namespace ZendaTec.Accessors
                 if (webResult.Successful)
                 {
                     //The following code illustrates how to extract the object from a ServerResponse response
-                    CompressionResult result = ZendaTec.Accessors.Compression.Decompress(webResult.Result,
+                    CompressionResult result = ZendaTec.Compression.Decompress(webResult.Result,
                         typeof(System.Collections.Generic.Dictionary<int, string>), true);
 
                     if (result.Successful)
@@ -380,7 +380,7 @@ namespace ZendaTec.Accessors
 
                 if (sr.Response == RDAccess.ServerResponses.Successful)
                 {
-                    ZendaTec.Accessors.CompressionResult result = ZendaTec.Accessors.Compression.Decompress(sr.CompressedResult,
+                    ZendaTec.CompressionResult result = ZendaTec.Compression.Decompress(sr.CompressedResult,
                         typeof(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<int, string>>), true);
 
                     if (result.Successful)
@@ -905,7 +905,7 @@ namespace ZendaTec.Accessors
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     //The following code illustrates how to extract the object from a ServerResponse response
-                    CompressionResult result = ZendaTec.Accessors.Compression.Decompress(serverResponse.CompressedResult,
+                    CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult,
                         typeof(System.Collections.Generic.List<ZendaTec.RDClasses.Payments.TenderType>), true);
 
                     if (result.Successful)
@@ -1127,7 +1127,7 @@ namespace ZendaTec.Accessors
                 if (sr.Response == RDAccess.ServerResponses.Successful)
                 {
                     //The following code illustrates how to extract the object from a ServerResponse response
-                    CompressionResult result = ZendaTec.Accessors.Compression.Decompress(sr.CompressedResult,
+                    CompressionResult result = ZendaTec.Compression.Decompress(sr.CompressedResult,
                         typeof(System.Collections.Generic.List<ZendaTec.RDClasses.Activity.SimpleMeetingTime>), true);
 
                     if (result.Successful)

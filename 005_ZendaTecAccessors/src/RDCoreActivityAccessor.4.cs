@@ -9,17 +9,11 @@ using System.Xml.Schema;
 
 using ZendaTec.Accessors.RDAccess;
 
-using ZendaTec.Logging.LogViewer;
 
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Activity;
-using ZendaTec.RDClasses.Classes.Util.Logging;
-using ZendaTec.RDClasses.Control;
-using ZendaTec.RDClasses.Customer;
-using ZendaTec.RDClasses.File;
 using ZendaTec.RDClasses.Inventory;
 using ZendaTec.RDClasses.Roster;
-using ZendaTec.RDClasses.Sales;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.ShoppingCart.AD;
 

@@ -4,6 +4,7 @@ using ZendaTec.Accessors.RDAccess;
 using ZendaTec.RDClasses.Activity;
 using ZendaTec.RDClasses.Confirmations;
 using ZendaTec.RDClasses.EventTickets;
+using TicketPrint = ZendaTec.RDClasses.EventTickets.TicketPrint;
 
 namespace ZendaTec.Accessors
 {
@@ -946,7 +947,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                ServerResponse serverResponse = AccessorUtility.RD.GetSessionDataForPelberixCastleTour(this.InstallIdentity, storeId,
+                ServerResponse serverResponse = AccessorUtility.RD.GetSessionDataForHearstCastleTour(this.InstallIdentity, storeId,
                                                                                         categoryId, subcategoryId, searchText, startDate);
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
@@ -988,7 +989,7 @@ namespace ZendaTec.Accessors
             {
                 // This call returns a WebCompressionResult rather than a ServerResponse, so
                 // success is read from Successful and the payload from Result.
-                WebCompressionResult result = AccessorUtility.RD.GetAllCategoriesForPelberixCastle(this.InstallIdentity, StorId, herstplaceIDs);
+                WebCompressionResult result = AccessorUtility.RD.GetAllCategoriesForHearstCastle(this.InstallIdentity, StorId, herstplaceIDs);
 
                 if (result.Successful)
                 {

@@ -5,7 +5,6 @@ using System;
 using ZendaTec.RDClasses.Activity;
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Setup;
-using ZendaTec.RDClasses.Customer;
 
 namespace  ZendaTec.Accessors
 {

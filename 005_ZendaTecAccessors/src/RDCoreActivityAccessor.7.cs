@@ -1,5 +1,4 @@
 using ZendaTec.RDClasses;
-using ZendaTec.RDClasses.Income;
 using System;
 using System.Collections.Generic;
 using ZendaTec.RDClasses.Activity;
@@ -8,8 +7,6 @@ using ZendaTec.RDClasses.EventTickets;
 using System.Diagnostics;
 using ZendaTec.RDClasses.Reporting;
 using ZendaTec.RDClasses.Tickets;
-using ZendaTec.RDClasses.Utility;
-using AutoCompleteLoader = ZendaTec.RDClasses.Utility.AutoCompleteLoader;
 using ZendaTec.Logging;
 
 namespace ZendaTec.Accessors

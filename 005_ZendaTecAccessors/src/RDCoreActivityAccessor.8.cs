@@ -6,13 +6,9 @@ using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.EntityRoles.Customers;
 using ZendaTec.RDClasses.Payments;
 using ZendaTec.RDClasses.Classifications;
-using ZendaTec.RDClasses.Sessions;
-using ZendaTec.RDClasses.Pricing;
 using ZendaTec.RDClasses.Setup;
-using ZendaTec.RDClasses.Payments.MoneyManagement;
 using ZendaTec.RDClasses.Activity;
 using System.Collections.Generic;
-using ZendaTec.RDClasses.SchoolFees;
 
 namespace ZendaTec.Accessors
 {

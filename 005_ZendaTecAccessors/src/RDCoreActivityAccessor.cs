@@ -1,5 +1,3 @@
-using ZendaTec.Logging.Services;
-using ZendaTec.Logging.Messages;
 using ZendaTec.RDClasses;
 using ZendaTec.Accessors.RDAccess;
 using System;
@@ -499,7 +497,6 @@ namespace ZendaTec.Accessors
 
         #endregion
 
-        private OrderedDictionary<int, AdUsageClassification> _adUsageClassifications;
 
         #region QPermit
 
@@ -691,7 +688,7 @@ namespace ZendaTec.Accessors
                     {
                         // StartRequest here is paired with FinishedRequest in the finally block,
                         // so the loading display is closed even if polling throws.
-                        this.Loading.StartRequest(true, "Saving your rpermit sessions. This will just take a minute.");
+                        Loading.StartRequest(true, "Saving your rpermit sessions. This will just take a minute.");
                         // requestGuid is the key used to poll for this call's result. The trailing
                         // Guid.NewGuid() passed to the async call is a separate value.
                         var requestGuid = Guid.NewGuid();
@@ -723,13 +720,13 @@ namespace ZendaTec.Accessors
                                 success = response.FinalResponse as bool?;
                                 // Progress is updated only from non-null responses, including the
                                 // final one.
-                                this.Loading.UpdateProgress(response.ProgressPercentage);
+                                Loading.UpdateProgress(response.ProgressPercentage);
                             }
                         }
                     }
                     finally
                     {
-                        this.Loading.FinishedRequest();
+                        Loading.FinishedRequest();
                     }
                     msg = "";
                     // success is always set here, because the loop exits only once it has a value.
