@@ -9,6 +9,7 @@ using ZendaTec.RDClasses.Humans;
 using ZendaTec.RDClasses.ShoppingCart.FD;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.Units;
+using UnitTypes = ZendaTec.RDClasses.Units.UnitTypes;
 using ZendaTec.RDClasses.Warnings;
 using ZendaTec.Accessors.RDAccess;
 using ServerResponses = ZendaTec.Accessors.RDAccess.ServerResponses;
@@ -37,16 +38,16 @@ namespace ZendaTec.Accessors
             }
 
             // The dictionary is created lazily, so callers may find it null before the first call.
-            if (this.RentalBehaviors == null)
+            if (RentalBehaviors == null)
             {
-                this.RentalBehaviors = new Dictionary<int, RentalBehavior>();
+                RentalBehaviors = new Dictionary<int, RentalBehavior>();
             }
 
             if (!forceRefresh)
             {
-                if (this.RentalBehaviors.ContainsKey(unitId))
+                if (RentalBehaviors.ContainsKey(unitId))
                 {
-                    return this.RentalBehaviors[unitId];
+                    return RentalBehaviors[unitId];
                 }
             }
 
@@ -68,7 +69,7 @@ namespace ZendaTec.Accessors
                 }
 
                 // decompress the bytes
-                CompressionResult r = Accessors.Compression.Decompress(
+                CompressionResult r = Compression.Decompress(
                     response.CompressedResult, typeof(ZendaTec.RDClasses.Locations.Enterprise), true);
 
                 if (!r.Successful)
@@ -81,7 +82,7 @@ namespace ZendaTec.Accessors
 
                 // The new value overwrites any cached entry for the unit, even when forceRefresh
                 // was set.
-                this.RentalBehaviors[unitId] = rentalbehavior;
+                RentalBehaviors[unitId] = rentalbehavior;
 
                 return rentalbehavior;
             }
@@ -129,9 +130,9 @@ namespace ZendaTec.Accessors
 
                     if (result.Successful)
                     {
-                        CompressionResult r = Accessors.Compression.Decompress(result.Result.Result,
+                        CompressionResult r = Compression.Decompress(result.Result.Result,
                             typeof(ZendaTec.RDClasses.Locations.Enterprise),
-                            (result.Result.CoDecType == (int)CoDecType.ArithmeticGZip));
+                            (result.Result.CoDecType == (int)CoDecTypes.CoDecBinaryObject));
 
                         if (r.Successful)
                         {
@@ -162,9 +163,9 @@ namespace ZendaTec.Accessors
 
                     if (result.Successful)
                     {
-                        CompressionResult r = Accessors.Compression.Decompress(result.Result.Result,
+                        CompressionResult r = Compression.Decompress(result.Result.Result,
                             typeof(ZendaTec.RDClasses.Locations.Enterprise_FR),
-                            (result.Result.CoDecType == (int)CoDecType.ArithmeticGZip));
+                            (result.Result.CoDecType == (int)CoDecTypes.CoDecBinaryObject));
 
                         if (r.Successful)
                         {

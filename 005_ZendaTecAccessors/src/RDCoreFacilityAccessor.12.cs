@@ -90,7 +90,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                RDAccess.ServerResponse response = this.AccessorUtility.RD.GetUnitTypesVehicleInformation(this.InstallIdentity);
+                RDAccess.ServerResponse response = AccessorUtility.RD.GetUnitTypesVehicleInformation(this.InstallIdentity);
 
                 if (response.Response != RDAccess.ServerResponses.Successful)
                 {
@@ -822,7 +822,7 @@ namespace ZendaTec.Accessors
             {
                 // The installation identity is read from Context.Installation here, where other
                 // calls use InstallIdentity.
-                RDAccess.ServerResponse response = this.AccessorUtility.RD.GetSleepingUnitTypes(this.Context.Installation.InstallationIdentity, unitId);
+                RDAccess.ServerResponse response = AccessorUtility.RD.GetSleepingUnitTypes(this.Context.Installation.InstallationIdentity, unitId);
 
                 if (response.Response != RDAccess.ServerResponses.Successful)
                 {
@@ -853,7 +853,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                RDAccess.ServerResponse response = this.AccessorUtility.RD.GetSleepingUnitTypes_FR(this.Context.Installation.InstallationIdentity, unitId);
+                RDAccess.ServerResponse response = AccessorUtility.RD.GetSleepingUnitTypes_FR(this.Context.Installation.InstallationIdentity, unitId);
 
                 if (response.Response != RDAccess.ServerResponses.Successful)
                 {
@@ -885,7 +885,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                RDAccess.ServerResponse response = this.AccessorUtility.RD.GetAllSleepingUnitTypes(this.Context.Installation.InstallationIdentity);
+                RDAccess.ServerResponse response = AccessorUtility.RD.GetAllSleepingUnitTypes(this.Context.Installation.InstallationIdentity);
 
                 if (response.Response != RDAccess.ServerResponses.Successful)
                 {
@@ -920,7 +920,7 @@ namespace ZendaTec.Accessors
             {
                 CompressionResult comp = Compression.Compress(Confirmations, true);
                 byte[] compStuff = comp.Result;
-                RDAccess.ServerResponse response = this.AccessorUtility.RD.GetReservationIdFromconfirmation(this.InstallIdentity, compStuff);
+                RDAccess.ServerResponse response = AccessorUtility.RD.GetReservationIdFromconfirmation(this.InstallIdentity, compStuff);
 
                 // Only Successful yields a result. Exception and every other status are turned
                 // into exceptions, which the catch below converts to null.

@@ -9,45 +9,14 @@ using System.Web;
 using System.Data;
 
 using ZendaTec.RDClasses;
-using ZendaTec.RDClasses.Accounting;
-using ZendaTec.RDClasses.AdminAlert;
-using ZendaTec.RDClasses.Category;
-using ZendaTec.RDClasses.CEProcedure;
-using ZendaTec.RDClasses.Communications;
-using ZendaTec.RDClasses.Discount;
-using ZendaTec.RDClasses.Events;
-using ZendaTec.RDClasses.EzPermit;
-using ZendaTec.RDClasses.Fees;
-using ZendaTec.RDClasses.Hours;
 using ZendaTec.RDClasses.Locations;
-using ZendaTec.RDClasses.Membership;
-using ZendaTec.RDClasses.Online;
 using ZendaTec.RDClasses.Passes;
-using ZendaTec.RDClasses.Printing;
-using ZendaTec.RDClasses.Procedure;
-using ZendaTec.RDClasses.Receipt;
-using ZendaTec.RDClasses.Rent;
-using ZendaTec.RDClasses.Reports;
-using ZendaTec.RDClasses.Resource;
-using ZendaTec.RDClasses.Sales;
-using ZendaTec.RDClasses.SaleSession;
 using ZendaTec.RDClasses.ShoppingCart;
-using ZendaTec.RDClasses.ShoppingCart.OnlineEvents;
-using ZendaTec.RDClasses.Session;
-using ZendaTec.RDClasses.Shift;
-using ZendaTec.RDClasses.Taxes;
-using ZendaTec.RDClasses.Teetime;
-using ZendaTec.RDClasses.Transport;
 using ZendaTec.RDClasses.Units;
-using ZendaTec.RDClasses.Users;
-using ZendaTec.RDClasses.Work;
+using UnitTypes = ZendaTec.RDClasses.Units.UnitTypes;
 
-using ZendaTec.RDClientClasses;
-using ZendaTec.RDClientClasses.Station;
-using ZendaTec.RDEnums;
 
 using ZendaTec.RDShellClasses;
-using ZendaTec.RDShellClasses.Reports;
 
 namespace ZendaTec.Accessors
 {
@@ -78,7 +47,7 @@ namespace ZendaTec.Accessors
                 CompressionResult cr = Compression.Compress(reservationIds, true);
                 byte[] bytes = cr.Result;
 
-                Accessors.RDAccess.ServerResponse response = AccessorUtility.RD.SetUnitReservationArrivalStatus(InstallIdentity, bytes, (int)arrivalStatus, CompressedContext);
+                RDAccess.ServerResponse response = AccessorUtility.RD.SetUnitReservationArrivalStatus(InstallIdentity, bytes, (int)arrivalStatus, CompressedContext);
 
                 // A non-successful response with an empty message leaves serverMessage null.
                 // Callers cannot tell that case apart from success.
@@ -120,7 +89,7 @@ namespace ZendaTec.Accessors
                 // new Guid(null) throws ArgumentNullException, and a badly formatted value throws
                 // FormatException. Both end up in the catch block.
                 Guid installGuid = new Guid(System.Configuration.ConfigurationManager.AppSettings["InstallIdentity"]);
-                Accessors.RDAccess.ServerResponse response = AccessorUtility.RD.SetUnitReservationArrivalStatus(installGuid, bytes, (int)arrivalStatus, CompressedContext);
+                RDAccess.ServerResponse response = AccessorUtility.RD.SetUnitReservationArrivalStatus(installGuid, bytes, (int)arrivalStatus, CompressedContext);
 
                 if (response.Response != RDAccess.ServerResponses.Successful)
                 {
@@ -418,7 +387,7 @@ namespace ZendaTec.Accessors
 
             try
             {
-                Accessors.RDAccess.ServerResponse response = AccessorUtility.RD.GetUnits(InstallIdentity, (int)useFlags, regionId, placeId, facilityId, unitCategoryId, unitTypeId);
+                RDAccess.ServerResponse response = AccessorUtility.RD.GetUnits(InstallIdentity, (int)useFlags, regionId, placeId, facilityId, unitCategoryId, unitTypeId);
 
                 if (response.Response == RDAccess.ServerResponses.Successful)
                 {
@@ -468,7 +437,7 @@ namespace ZendaTec.Accessors
                    _unitArgCache.UnitCategoryId = unitCategoryId;
                    _unitArgCache.UnitTypeId = unitTypeId;
 
-                   Accessors.RDAccess.ServerResponse response = AccessorUtility.RD.GetUnits(InstallIdentity, (int)UseFlags.Active, regionId, placeId, facilityId, unitCategoryId, unitTypeId);
+                   RDAccess.ServerResponse response = AccessorUtility.RD.GetUnits(InstallIdentity, (int)UseFlags.Active, regionId, placeId, facilityId, unitCategoryId, unitTypeId);
 
                     if (response.Response == RDAccess.ServerResponses.Successful)
                     {
@@ -1205,7 +1174,7 @@ namespace ZendaTec.Accessors
 
                 // Only a null response or a response of type Exception is treated as failure. Any
                 // other non-successful value counts as success.
-                Accessors.RDAccess.ServerResponse response = AccessorUtility.RD.SaveUnitWebSettings(CompressedContext, bytes);
+                RDAccess.ServerResponse response = AccessorUtility.RD.SaveUnitWebSettings(CompressedContext, bytes);
 
                 if (response == null)
                 {
@@ -1251,7 +1220,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                Accessors.RDAccess.ServerResponse response = AccessorUtility.RD.GetFacilityExtras(InstallIdentity, unitId);
+                RDAccess.ServerResponse response = AccessorUtility.RD.GetFacilityExtras(InstallIdentity, unitId);
 
                 if (response.Response == RDAccess.ServerResponses.Successful)
                 {
@@ -1301,7 +1270,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                Accessors.RDAccess.ServerResponse response = AccessorUtility.RD.GetFacilityExtras_FR(InstallIdentity, unitId);
+                RDAccess.ServerResponse response = AccessorUtility.RD.GetFacilityExtras_FR(InstallIdentity, unitId);
 
                 if (response.Response == RDAccess.ServerResponses.Successful)
                 {

@@ -19,7 +19,6 @@ namespace ZendaTec.Accessors
     /// <summary>
     /// Provides access to the facility properties, and related, for the RDCore in a convienient, client-friendly way
     /// </summary>
-    [Serializable]
     public partial class RDCoreFacilityAccessor : RDCoreCustomerAccessor
     {
         /// <summary>

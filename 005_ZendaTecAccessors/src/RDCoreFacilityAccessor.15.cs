@@ -3,26 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Diagnostics;
 using ZendaTec.RDClasses.Availability;
-using ZendaTec.RDClasses.Common.ServiceResponses;
-using ZendaTec.RDClasses.Common;
 using ZendaTec.RDClasses.FacilityPrices;
-using ZendaTec.RDClasses.Fees;
 using ZendaTec.RDClasses.Payments;
-using ZendaTec.RDClasses.Prices;
-using ZendaTec.RDClasses.Reservations;
-using ZendaTec.RDClasses.Licensee;
-using ZendaTec.RDClasses.Products;
-using ZendaTec.RDClasses.Receipts;
-using ZendaTec.RDClasses.GetPriceRequests;
-using ZendaTec.RDClasses.GetPriceResponses;
 using ZendaTec.RDClasses.Locations;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.ShoppingCart.FD;
 using ZendaTec.RDClasses.Units;
-using ZendaTec.RDClasses.Events;
-using ZendaTec.RDClasses.Promotions;
-using ZendaTec.RDClasses.Licensee.BookFrom;
-using ZendaTec.RDClasses.Licensee.Web;
 
 
 namespace ZendaTec.Accessors

@@ -7,16 +7,11 @@ using ZendaTec.RDClasses.Humans;
 using ZendaTec.RDClasses.Units;
 using ZendaTec.RDClasses.Trip;
 using ZendaTec.RDClasses.MatrixBuilder;
-using ZendaTec.RDClasses.Availability.Chart;
-using AUnitLine = ZendaTec.RDClasses.Availability.Chart.UnitLine;
 using ZendaTec.Accessors.RDAccess;
 using ZendaTec.RDClasses.Availability;
 using System.Xml.Serialization;
 using System.Configuration;
 using ZendaTec.Accessors;
-using ZendaTec.RDClasses.Places;
-using ZendaTec.RDClasses.Facilities;
-using ZendaTec.RDClasses.Trip.Web;
 
 namespace ZendaTec.Accessors
 {

@@ -6,7 +6,6 @@ namespace ZendaTec.Accessors
     using System.Reflection;
     using RDA = ZendaTec.Accessors.RDAccess;
     using ZendaTec.RDClasses;
-    using ZendaTec.RDClasses.Membership;
     using ZendaTec.RDClasses.WebMenu;
     using ShoppingCart = ZendaTec.RDClasses.ShoppingCart.ShoppingCart;
     using ZendaTec.RDClasses.ShoppingCart;
@@ -15,10 +14,7 @@ namespace ZendaTec.Accessors
     using System.Linq;
     using Newtonsoft.Json;
     using ZendaTec.RDClasses.Availability;
-    using ZendaTec.RDClasses.MiscClasses;
     using System.Runtime.Serialization.Formatters.Binary;
-    using ZendaTec.RDClasses.ReservationJournal;
-    using USE.DISOrdinances;
     using System.Web;
 
     #region RDCoreFacilityAccessor

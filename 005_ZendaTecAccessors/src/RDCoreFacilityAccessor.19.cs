@@ -8,31 +8,17 @@ using System.Web;
 using Newtonsoft.Json;
 using ZendaTec;
 using ZendaTec.RDClasses;
-using ZendaTec.RDClasses.DirectResources;
 using ZendaTec.RDClasses.FacilityPrices;
-using ZendaTec.RDClasses.Logging;
-using ZendaTec.RDClasses.RDLogging;
-using ZendaTec.RDClasses.Inventory.AD;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.Units;
-using ZendaTec.RDAClasses;
 using ZendaTec.RDClasses.Availability;
-using ZendaTec.RDClasses.DirectResources.Resources;
 using ZendaTec.RDClasses.ShoppingCart.CartEntries;
-using ZendaTec.RDClasses.ShoppingCart.Printing;
 using ZendaTec.RDShellClasses;
 using ZendaTec.RDClasses.Offline;
-using ZendaTecRS.CommonClasses.CreditCardGateWay;
 using Microsoft.SqlServer.Server;
-using ZendaTec.RDClasses.RetailReservation;
 using System.Data.SqlClient;
 #if !DESIGN
-using ZendaTecRS;
-using ZendaTecRS.CommonClasses;
 using System.Diagnostics;
-using ZendaTecRS.CommonClasses.RetailReservation;
-using ZendaTecRS.CommonClasses.SharedClasses;
-using ZendaTecRS.SharedClasses.General;
 #else
 using ZendaTecRS.CommonClasses;
 using ZendaTecRS.CommonClasses.RetailReservation;
@@ -258,54 +244,6 @@ namespace ZendaTec.Accessors
 			string bytearrStr = Encoding.UTF8.GetString(byteArray);
 			var bytearrObj = JsonConvert.DeserializeObject<T>(bytearrStr, jsonSerializerSettings);
 			return bytearrObj;
-		}
-
-		/// <summary>
-		/// Restricts the binary deserialization of pending transaction data to the program's own types and the base library's value and collection types
-		/// </summary>
-		private sealed class TrancationTempByteDataBinder : System.Runtime.Serialization.SerializationBinder
-		{
-			public override Type BindToType(string assemblyName, string typeName)
-			{
-				Type type = Type.GetType(typeName + ", " + assemblyName, false);
-				if (type == null || !IsPermittedType(type))
-				{
-					throw new System.Runtime.Serialization.SerializationException("Unexpected type in pending transaction data: " + typeName);
-				}
-				return type;
-			}
-
-			private static bool IsPermittedType(Type type)
-			{
-				if (type.IsArray)
-				{
-					return IsPermittedType(type.GetElementType());
-				}
-				if (typeof(Delegate).IsAssignableFrom(type))
-				{
-					return false;
-				}
-				if (type.IsGenericType && !type.GetGenericArguments().All(IsPermittedType))
-				{
-					return false;
-				}
-				string assembly = type.Assembly.GetName().Name;
-				if (assembly.StartsWith("ZendaTec", StringComparison.Ordinal))
-				{
-					return true;
-				}
-				if (assembly != "mscorlib")
-				{
-					return false;
-				}
-				if (type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime)
-					|| type == typeof(DateTimeOffset) || type == typeof(TimeSpan) || type == typeof(Guid))
-				{
-					return true;
-				}
-				Type definition = type.IsGenericType ? type.GetGenericTypeDefinition() : type;
-				return definition == typeof(Nullable<>) || definition.Namespace == "System.Collections.Generic";
-			}
 		}
 		#endregion
 

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ZendaTec.Accessors.RDAccess;
-using ZendaTec.RDAClasses;
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.FacilityMapSetting;
 using ZendaTec.RDClasses.Locations;
@@ -12,7 +11,6 @@ using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.Units;
 namespace ZendaTec.Accessors
 {
-	[Serializable]
 	public partial class RDCoreFacilityAccessor : RDCoreCustomerAccessor
 	{
 		/// <summary>

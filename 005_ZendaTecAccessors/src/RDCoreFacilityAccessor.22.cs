@@ -2,15 +2,11 @@ namespace ZendaTec.Accessors
 {
     using Newtonsoft.Json;
     using RDClasses;
-    using RDClasses.Accessors;
     using RDClasses.FacilityPrices;
     using RDClasses.Humans;
     using RDClasses.Locations;
     using RDClasses.Offline;
-    using RDClasses.OfflineFD;
-    using RDClasses.Properties;
     using RDClasses.Restrictions;
-    using RDClasses.ScoreCard;
     using RDClasses.ShoppingCart;
     using RDClasses.Vehicles;
     using System;
@@ -394,7 +390,7 @@ namespace ZendaTec.Accessors
                     CompressionResult compRes = Compression.Decompress(response.CompressedResult, typeof(List<FdVehiclePriceType>), true);
                     VehiclePrice = compRes.ResultAsObject as List<FdVehiclePriceType>;
                 }
-                else if (response.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (response.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(response.ExceptionString);
                 }
@@ -468,7 +464,7 @@ namespace ZendaTec.Accessors
                     CompressionResult compRes = Compression.Decompress(response.CompressedResult, typeof(List<FdVehicleTypeCancelRules>), true);
                     VehicleCancelRules = compRes.ResultAsObject as List<FdVehicleTypeCancelRules>;
                 }
-                else if (response.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (response.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(response.ExceptionString);
                 }
@@ -542,7 +538,7 @@ namespace ZendaTec.Accessors
                     CompressionResult compRes = Compression.Decompress(response.CompressedResult, typeof(FdVehicleTypeCancelRules), true);
                     VehicleCancelRule = compRes.ResultAsObject as FdVehicleTypeCancelRules;
                 }
-                else if (response.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (response.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(response.ExceptionString);
                 }
@@ -689,7 +685,7 @@ namespace ZendaTec.Accessors
                     CompressionResult compRes = Compression.Decompress(response.CompressedResult, typeof(List<FeeScheduleEntry>), true);
                     fdFeeSchedulesList = compRes.ResultAsObject as List<FeeScheduleEntry>;
                 }
-                else if (response.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (response.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(response.ExceptionString);
                 }
@@ -720,7 +716,7 @@ namespace ZendaTec.Accessors
                     CompressionResult compRes = Compression.Decompress(response.CompressedResult, typeof(List<KeyValuePair<int, String>>), true);
                     classifications = compRes.ResultAsObject as List<KeyValuePair<int, String>>;
                 }
-                else if (response.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (response.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(response.ExceptionString);
                 }
@@ -746,7 +742,7 @@ namespace ZendaTec.Accessors
                     CompressionResult compRes = Compression.Decompress(response.CompressedResult, typeof(List<KeyValuePair<int, String>>), true);
                     classifications = compRes.ResultAsObject as List<KeyValuePair<int, String>>;
                 }
-                else if (response.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (response.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(response.ExceptionString);
                 }
@@ -773,7 +769,7 @@ namespace ZendaTec.Accessors
                     CompressionResult compRes = Compression.Decompress(response.CompressedResult, typeof(List<KeyValuePair<int, String>>), true);
                     classifications = compRes.ResultAsObject as List<KeyValuePair<int, String>>;
                 }
-                else if (response.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (response.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(response.ExceptionString);
                 }
@@ -837,7 +833,7 @@ namespace ZendaTec.Accessors
                     CompressionResult compRes = Compression.Decompress(response.CompressedResult, typeof(List<KeyValuePair<int, String>>), true);
                     unitTypes = compRes.ResultAsObject as List<KeyValuePair<int, String>>;
                 }
-                else if (response.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (response.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(response.ExceptionString);
                 }
@@ -865,7 +861,7 @@ namespace ZendaTec.Accessors
                     CompressionResult compRes = Compression.Decompress(response.CompressedResult, typeof(List<KeyValuePair<int, String>>), true);
                     unitTypes = compRes.ResultAsObject as List<KeyValuePair<int, String>>;
                 }
-                else if (response.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (response.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new Exception(response.ExceptionString);
                 }

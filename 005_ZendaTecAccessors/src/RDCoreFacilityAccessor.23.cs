@@ -11,7 +11,6 @@ using ZendaTec.Accessors.RDAccess;
 
 namespace ZendaTec.Accessors
 {
-    [Serializable]
     public partial class RDCoreFacilityAccessor : RDCoreCustomerAccessor
     {
 
@@ -594,7 +593,7 @@ namespace ZendaTec.Accessors
             ZendaTec.RDClasses.Locations.Place[] ret = null;
             try
             {
-                Accessors.RDAccess.ServerResponse SR = AccessorUtility.RD.GetRestrictedPlacesForRegion(InstallIdentity, regionId, (int)facilityType);
+                RDAccess.ServerResponse SR = AccessorUtility.RD.GetRestrictedPlacesForRegion(InstallIdentity, regionId, (int)facilityType);
                 // Any failure, whether a thrown error, an unsuccessful response or a decompression
                 // failure, ends as null. Nothing is reported beyond the debug output.
                 if (SR.Response == ServerResponses.Successful)
@@ -693,7 +692,7 @@ namespace ZendaTec.Accessors
             ZendaTec.RDClasses.OrderedDictionary<int, string> ret = new ZendaTec.RDClasses.OrderedDictionary<int, string>();
             try
             {
-                Accessors.RDAccess.ServerResponse SR = AccessorUtility.RD.GetPlaces(InstallIdentity, regionId);
+                RDAccess.ServerResponse SR = AccessorUtility.RD.GetPlaces(InstallIdentity, regionId);
                 if (SR.Response == ServerResponses.Successful)
                 {
                     CompressionResult SRCD = Compression.Decompress(SR.CompressedResult, typeof(OrderedDictionary<int, string>), true);
@@ -723,7 +722,7 @@ namespace ZendaTec.Accessors
             ZendaTec.RDClasses.OrderedDictionary<int, string> ret = new ZendaTec.RDClasses.OrderedDictionary<int, string>();
             try
             {
-                Accessors.RDAccess.ServerResponse SR = AccessorUtility.RD.GetPlaces_FR(InstallIdentity, regionId);
+                RDAccess.ServerResponse SR = AccessorUtility.RD.GetPlaces_FR(InstallIdentity, regionId);
                 if (SR.Response == ServerResponses.Successful)
                 {
                     CompressionResult SRCD = Compression.Decompress(SR.CompressedResult, typeof(OrderedDictionary<int, string>), true);
@@ -953,7 +952,7 @@ namespace ZendaTec.Accessors
             List<PlaceEntry> ret = new List<PlaceEntry>();
             try
             {
-                Accessors.RDAccess.ServerResponse SR = AccessorUtility.RD.GetPlacesInRegion(InstallIdentity, regionId);
+                RDAccess.ServerResponse SR = AccessorUtility.RD.GetPlacesInRegion(InstallIdentity, regionId);
                 if (SR.Response == ServerResponses.Successful)
                 {
                     CompressionResult SRCD = Compression.Decompress(SR.CompressedResult, typeof(List<PlaceEntry>), true);
@@ -978,7 +977,7 @@ namespace ZendaTec.Accessors
             List<PlaceEntry> ret = new List<PlaceEntry>();
             try
             {
-                Accessors.RDAccess.ServerResponse SR = AccessorUtility.RD.GetPlacesInRegion_FR(InstallIdentity, regionId);
+                RDAccess.ServerResponse SR = AccessorUtility.RD.GetPlacesInRegion_FR(InstallIdentity, regionId);
                 if (SR.Response == ServerResponses.Successful)
                 {
                     CompressionResult SRCD = Compression.Decompress(SR.CompressedResult, typeof(List<PlaceEntry>), true);

@@ -2,18 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ZendaTec.RDClasses;
-using ZendaTec.Security;
 using ZendaTec.RDClasses.Units;
 using ZendaTec.RDClasses.Setup;
-using ZendaTec.RDClasses.Report;
-using ZendaTec.Security.Authentication;
 using ZendaTec.Accessors.RDAccess;
 using Newtonsoft.Json;
 using ZendaTec.RDClasses.Collections;
 
 namespace ZendaTec.Accessors
 {
-    [Serializable()]
     public partial class RDCoreFacilityAccessor : RDCoreCustomerAccessor
     {
         #region Amenity

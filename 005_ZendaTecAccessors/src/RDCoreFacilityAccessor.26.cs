@@ -7,7 +7,6 @@ using ZendaTec.Logging;
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.FacilityPrices;
 using ZendaTec.RDClasses.Setup;
-using ZendaTec.RDClasses.Search;
 using ZendaTec.Accessors.RDAccess;
 
 namespace ZendaTec.Accessors

@@ -1,9 +1,7 @@
 namespace ZendaTec.Accessors {
 	using System;
     using System.Collections.Generic;
-    using ZendaTec.RDClasses.Humans.Instructors;
     using RD = ZendaTec.RDClasses;
-    using RDAccess = global::ZendaTec.Accessors.RDAccess;
     using Util = global::ZendaTec.Accessors.AccessorUtility;
 
     /// <summary>
@@ -13,7 +11,6 @@ namespace ZendaTec.Accessors {
     /// reporting. SearchInstructors, GetHelpTextByIndex, the waiver methods and
     /// GetInformationByPlace instead swallow the error and return a fallback value.
     /// </summary>
-    [Serializable]
     public partial class RDCoreFacilityAccessor : RDCoreCustomerAccessor {
 
         /// <summary>

@@ -10,11 +10,11 @@ using ZendaTec.RDClasses.Dashboard;
 using ZendaTec.RDClasses.FacilityPrices;
 using ZendaTec.RDClasses.Locations;
 using ZendaTec.RDClasses.Locations.NSS;
+using Reservation = ZendaTec.RDClasses.Bookings.Reservation;
 using ZendaTec.RDClasses.Offline;
 using ZendaTec.RDClasses.Setup;
 using ZendaTec.RDClasses.TemplateManagement;
 using ZendaTec.RDClasses.Units;
-using ZendaTec.RDClasses.UnitLocations;
 
 namespace ZendaTec.Accessors
 {

@@ -10,7 +10,6 @@ using ZendaTec.Accessors;
 
 namespace ZendaTec.Accessors
 {
-    [Serializable]
     public partial class RDCoreFacilityAccessor : RDCoreCustomerAccessor
     {
         /// <summary>

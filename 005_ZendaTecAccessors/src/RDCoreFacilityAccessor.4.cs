@@ -19,7 +19,6 @@ namespace ZendaTec.Accessors
     /// return false. Most of the others log only when a shell is attached, then rethrow, so the
     /// caller always sees the exception.
     /// </summary>
-    [Serializable]
     public partial class RDCoreFacilityAccessor: RDCoreCustomerAccessor
     {
         #region GetUnitTypeRmsProperties

@@ -18,40 +18,18 @@ using ZendaTec.RDClasses.Store;
 using ZendaTec.RDClasses.Bookings;
 using ZendaTec.RDClasses.Units;
 using ZendaTec.RDClasses.Inventory;
-using ZendaTec.RDClasses.Facilities;
-using ZendaTec.RDClasses.Customers;
-using ZendaTec.RDClasses.Logging;
-using ZendaTec.RDClasses.PaintBall;
-using ZendaTec.RDClasses.Districts;
-using ZendaTec.RDClasses.Offices;
-using ZendaTec.RDClasses.Administration;
-using ZendaTec.RDClasses.Providers;
 using ZendaTec.RDClasses.Collections;
-using ZendaTec.RDClasses.ChildCare;
-using ZendaTec.RDClasses.Reports;
-using ZendaTec.Logging.LogEntries;
-using ZendaTec.RDClasses.Authenticated;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.ShoppingCart.CartEntries;
 using ZendaTec.RDClasses.ShoppingCart.FD;
-using ZendaTec.RDClasses.Winrock;
-using ZendaTec.RDClasses.Bus;
-using ZendaTec.RDClasses.ProviderBilling;
-using ZendaTec.RDClasses.Kiosk;
 using ZendaTec.RDClasses.Offline;
-using ZendaTec.RDClasses.OurLittleVacation;
 using ZendaTec.RDClasses.RefundProcess;
 
-using ZendaTec.Accessors.ZendaTecWS;
-using ZendaTec.Accessors.ZendaTecWSP;
 using ZendaTec.Accessors.RDAccess;
 using ZendaTec.Accessors.Internal;
-using ZendaTec.Accessors.Interfaces;
-using ZendaTec.Accessors.RecAssist;
 
 using Newtonsoft.Json.Linq;
 
-using CancelationRequestArgs = ZendaTec.RDClasses.ShoppingCart.FD.CancelationRequestArgs;
 
 namespace ZendaTec.Accessors
 {
@@ -143,9 +121,9 @@ namespace ZendaTec.Accessors
         /// </summary>
         /// <param name="reservationIds">All the reservation identity to be modified</param>
         /// <returns>The shoppingcart record with modification greater modification dates</returns>
-        public ShoppingCart.ShoppingCart GetCartEntryModifications(IList<int> reservationIds)
+        public RDClasses.ShoppingCart.ShoppingCart GetCartEntryModifications(IList<int> reservationIds)
         {
-            ShoppingCart.ShoppingCart ret;
+            RDClasses.ShoppingCart.ShoppingCart ret;
             try
             {
                 // The ids are sent to the server as one compressed payload. The Successful flag of
@@ -168,8 +146,8 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart.ShoppingCart), true);
-                    ret = compressionResult.ResultAsObject as ShoppingCart.ShoppingCart;
+                    CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(RDClasses.ShoppingCart.ShoppingCart), true);
+                    ret = compressionResult.ResultAsObject as RDClasses.ShoppingCart.ShoppingCart;
 
                     if (ret != null && ret.Count > 0)
                     {
@@ -242,9 +220,9 @@ namespace ZendaTec.Accessors
         /// </summary>
         /// <param name="reservationId">The reservation identity to be modified</param>
         /// <returns>The shoppingcart record with modification greater modification date</returns>
-        public ShoppingCart.ShoppingCart GetCartEntryModification(int reservationId)
+        public RDClasses.ShoppingCart.ShoppingCart GetCartEntryModification(int reservationId)
         {
-            ShoppingCart.ShoppingCart ret;
+            RDClasses.ShoppingCart.ShoppingCart ret;
             try
             {
                 ServerResponse serverResponse;
@@ -261,8 +239,8 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart.ShoppingCart), true);
-                    ret = compressionResult.ResultAsObject as ShoppingCart.ShoppingCart;
+                    CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(RDClasses.ShoppingCart.ShoppingCart), true);
+                    ret = compressionResult.ResultAsObject as RDClasses.ShoppingCart.ShoppingCart;
 
                     if (ret != null && ret.Count > 0)
                     {
@@ -347,9 +325,9 @@ namespace ZendaTec.Accessors
         /// </summary>
         /// <param name="reservationId"></param>
         /// <returns></returns>
-        public ShoppingCart.ShoppingCart GetCartEntryModificationApi(int reservationId)
+        public RDClasses.ShoppingCart.ShoppingCart GetCartEntryModificationApi(int reservationId)
         {
-            ShoppingCart.ShoppingCart ret;
+            RDClasses.ShoppingCart.ShoppingCart ret;
             try
             {
                 ServerResponse serverResponse;
@@ -366,8 +344,8 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart.ShoppingCart), true);
-                    ret = compressionResult.ResultAsObject as ShoppingCart.ShoppingCart;
+                    CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(RDClasses.ShoppingCart.ShoppingCart), true);
+                    ret = compressionResult.ResultAsObject as RDClasses.ShoppingCart.ShoppingCart;
 
                     if (ret != null && ret.Count > 0)
                     {
@@ -481,10 +459,10 @@ namespace ZendaTec.Accessors
         /// It sets hasMessage and message and still returns the cart. The method returns null when
         /// the server sends no result bytes.
         /// </summary>
-        public ShoppingCart.ShoppingCart GetPreCancellationShoppingCart(ShoppingCart.ShoppingCart shoppingCart, CartEntry optionalCartEntry, out bool hasMessage, out string message)
+        public RDClasses.ShoppingCart.ShoppingCart GetPreCancellationShoppingCart(RDClasses.ShoppingCart.ShoppingCart shoppingCart, CartEntry optionalCartEntry, out bool hasMessage, out string message)
         {
             Stopwatch sw = Stopwatch.StartNew();
-            ShoppingCart.ShoppingCart ret = null;
+            RDClasses.ShoppingCart.ShoppingCart ret = null;
             hasMessage = false;
             message = null;
             try
@@ -518,9 +496,9 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.CompressedResult != null && serverResponse.CompressedResult.Length > 0)
                 {
-                    CompressionResult resShoppingCartResult = Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart.ShoppingCart), true);
+                    CompressionResult resShoppingCartResult = Compression.Decompress(serverResponse.CompressedResult, typeof(RDClasses.ShoppingCart.ShoppingCart), true);
                     if (!resShoppingCartResult.Successful) throw new Exception("Unable to decompress ShoppingCart after RD Core GetPreCancellationShoppingCart method call.");
-                    ret = resShoppingCartResult.ResultAsObject as ShoppingCart.ShoppingCart;
+                    ret = resShoppingCartResult.ResultAsObject as RDClasses.ShoppingCart.ShoppingCart;
                 }
             }
             catch (Exception ex)
@@ -546,10 +524,10 @@ namespace ZendaTec.Accessors
         /// Same contract as GetPreCancellationShoppingCart, but the second payload is a list of
         /// vehicle entries. A null list is sent as null, and an empty list is compressed and sent.
         /// </summary>
-        public ShoppingCart.ShoppingCart GetExtraVehicleCancellationShoppingCart(ShoppingCart.ShoppingCart shoppingCart, List<CartEntryReservationVehicle> lstCartEntryReservationVehicle, out bool hasMessage, out string message)
+        public RDClasses.ShoppingCart.ShoppingCart GetExtraVehicleCancellationShoppingCart(RDClasses.ShoppingCart.ShoppingCart shoppingCart, List<CartEntryReservationVehicle> lstCartEntryReservationVehicle, out bool hasMessage, out string message)
         {
             Stopwatch sw = Stopwatch.StartNew();
-            ShoppingCart.ShoppingCart ret = null;
+            RDClasses.ShoppingCart.ShoppingCart ret = null;
             hasMessage = false;
             message = null;
             try
@@ -579,9 +557,9 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.CompressedResult != null && serverResponse.CompressedResult.Length > 0)
                 {
-                    CompressionResult resShoppingCartResult = Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart.ShoppingCart), true);
+                    CompressionResult resShoppingCartResult = Compression.Decompress(serverResponse.CompressedResult, typeof(RDClasses.ShoppingCart.ShoppingCart), true);
                     if (!resShoppingCartResult.Successful) throw new Exception("Unable to decompress ShoppingCart after RD Core GetExtraVehicleCancellationShoppingCart method call.");
-                    ret = resShoppingCartResult.ResultAsObject as ShoppingCart.ShoppingCart;
+                    ret = resShoppingCartResult.ResultAsObject as RDClasses.ShoppingCart.ShoppingCart;
                 }
             }
             catch (Exception ex)
@@ -603,10 +581,10 @@ namespace ZendaTec.Accessors
         /// Returns null when the server sends no result bytes. Server exceptions and decompression
         /// failures are rethrown to the caller.
         /// </summary>
-        public ShoppingCart.ShoppingCart[] GetCustomerSignupReservationCarts(int customerId, DateTime startDate, DateTime endDate, int Confirmationnumber)
+        public RDClasses.ShoppingCart.ShoppingCart[] GetCustomerSignupReservationCarts(int customerId, DateTime startDate, DateTime endDate, int Confirmationnumber)
         {
             Stopwatch sw = Stopwatch.StartNew();
-            ShoppingCart.ShoppingCart[] ret = null;
+            RDClasses.ShoppingCart.ShoppingCart[] ret = null;
 
             try
             {
@@ -616,9 +594,9 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.CompressedResult != null && serverResponse.CompressedResult.Length > 0)
                 {
-                    CompressionResult resShoppingCartResult = Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart.ShoppingCart[]), true);
+                    CompressionResult resShoppingCartResult = Compression.Decompress(serverResponse.CompressedResult, typeof(RDClasses.ShoppingCart.ShoppingCart[]), true);
                     if (!resShoppingCartResult.Successful) throw new Exception("Unable to decompress ShoppingCarts after RD Core GetCustomerSignupReservationCarts method call.");
-                    ret = resShoppingCartResult.ResultAsObject as ShoppingCart.ShoppingCart[];
+                    ret = resShoppingCartResult.ResultAsObject as RDClasses.ShoppingCart.ShoppingCart[];
                 }
             }
             catch (Exception ex)
@@ -642,7 +620,7 @@ namespace ZendaTec.Accessors
         /// and returned. Errors are only reported, never rethrown, so a partly updated cart can
         /// come back.
         /// </summary>
-        public ShoppingCart.ShoppingCart SetExtra(ShoppingCart.ShoppingCart ret)
+        public RDClasses.ShoppingCart.ShoppingCart SetExtra(RDClasses.ShoppingCart.ShoppingCart ret)
         {
             try
             {
@@ -692,12 +670,12 @@ namespace ZendaTec.Accessors
         /// <param name="status">status</param>
         /// <param name="message">The message returned by the server</param>
         /// <returns>The updated shopping cart</returns>
-        public ShoppingCart.ShoppingCart UpdateShoopingcartTransactionEntry(ShoppingCart.ShoppingCart cart, RefundReservationdata PriceData, int status, out string message)
+        public RDClasses.ShoppingCart.ShoppingCart UpdateShoopingcartTransactionEntry(RDClasses.ShoppingCart.ShoppingCart cart, RefundReservationdata PriceData, int status, out string message)
         {
             // Message is set only on Successful. SuccessfulWithMessage is treated as a failure
             // here, and the method returns null.
             message = string.Empty;
-            ShoppingCart.ShoppingCart ret;
+            RDClasses.ShoppingCart.ShoppingCart ret;
             try
             {
                 // The .Result of Compress is used without checking Successful, so a failed
@@ -720,8 +698,8 @@ namespace ZendaTec.Accessors
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
                     message = serverResponse.Message;
-                    CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart.ShoppingCart), true);
-                    ret = compressionResult.ResultAsObject as ShoppingCart.ShoppingCart;
+                    CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(RDClasses.ShoppingCart.ShoppingCart), true);
+                    ret = compressionResult.ResultAsObject as RDClasses.ShoppingCart.ShoppingCart;
                 }
                 else if (serverResponse.Response == ServerResponses.SuccessfulWithMessage)
                 {
@@ -755,7 +733,7 @@ namespace ZendaTec.Accessors
         /// <param name="status">status</param>
         /// <param name="message">message</param>
         /// <returns>EnhanceRefundShoppingCart Object.</returns>
-        public EnhanceRefundShoppingCart PopulateReservationEnhancedRefundCartEntry(ShoppingCart.ShoppingCart cart, ShoppingCart.ShoppingCart originalCartTemp, EnhancedRefundProcessBatchDetails enhancedRefundBatchDetails, int status, DateTime batchStartDate, DateTime batchEndDate, out string message)
+        public EnhanceRefundShoppingCart PopulateReservationEnhancedRefundCartEntry(RDClasses.ShoppingCart.ShoppingCart cart, RDClasses.ShoppingCart.ShoppingCart originalCartTemp, EnhancedRefundProcessBatchDetails enhancedRefundBatchDetails, int status, DateTime batchStartDate, DateTime batchEndDate, out string message)
         {
             // The three objects are compressed without checking Successful. The message is filled
             // only on a plain Successful response.

@@ -13,7 +13,7 @@ using ZendaTec.RDClasses.Maintenance;
 using ZendaTec.RDClasses.Reporting.Housekeeping;
 using ZendaTec.RDClasses.Reporting.Maintenance;
 using ZendaTec.RDClasses.Units;
-using ZendaTec.RDClasses.Website;
+using ZendaTec.RDClasses.ShoppingCart.FD;
 
 #pragma warning disable 1591
 

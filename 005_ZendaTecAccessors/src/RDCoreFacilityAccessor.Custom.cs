@@ -18,35 +18,22 @@ using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Bookings;
 using ZendaTec.RDClasses.Classifications;
 using ZendaTec.RDClasses.Collections;
-using ZendaTec.RDClasses.ComplexMaintenance;
-using ZendaTec.RDClasses.FacilityClasses;
 using ZendaTec.RDClasses.Humans;
 using ZendaTec.RDClasses.Locations;
 using ZendaTec.RDClasses.Packages;
 using ZendaTec.RDClasses.Restrictions;
-using ZendaTec.RDClasses.UnitLocations;
 using ZendaTec.RDClasses.Units;
-using ZendaTec.RDClasses.Utilities;
+using UnitTypes = ZendaTec.RDClasses.Units.UnitTypes;
 using ZendaTec.RDClasses.Warnings;
 
 #endregion ZendaTec.Distributed
 using ZendaTec.RDClasses.Dashboard;
 using ZendaTec.Logging;
-using EnterpriseName = ZendaTec.RDClasses.Settings.EnterpriseName;
-using ZendaTec.RDClasses.Settings;
 using System.Windows.Forms;
-using CalendarDetail = ZendaTec.RDClasses.FacilityClasses.CalendarDetail;
-using FacilityConverterDto = ZendaTec.RDClasses.FacilityClasses.FacilityConverterDto;
 using Slice = ZendaTec.RDClasses.Units.Slice;
-using PhoneDeviceType = ZendaTec.RDClasses.Humans.PhoneDeviceType;
-using ZendaTec.RDClasses.Restrictions.Panel;
 using ZendaTec.RDClasses.FacilityDraw;
-using ZendaTec.RDClasses.WebUsers;
-using ExternalReferences = ZendaTec.RDClasses.ExternalReferences;
 using ZendaTec.RDClasses.FacilityPrices;
 using ZendaTec.RDClasses.ShoppingCart;
-using ZendaTec.RDClasses.WalkUpRate;
-using ZendaTec.RDClasses.PlanCollection;
 
 #endregion Directive
 

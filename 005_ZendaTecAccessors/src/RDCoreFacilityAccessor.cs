@@ -9,24 +9,12 @@ using System.Windows.Forms;
 
 using ZendaTec.Accessors.RDAccess;
 using ZendaTec.RDClasses.Availability;
-using ZendaTec.RDClasses.Common;
 using ZendaTec.RDClasses.Discounts;
-using ZendaTec.RDClasses.EFT;
-using ZendaTec.RDClasses.Events;
-using ZendaTec.RDClasses.Facilities;
-using ZendaTec.RDClasses.Forms;
 using ZendaTec.RDClasses.MatrixBuilder;
 using ZendaTec.RDClasses.Packages;
-using ZendaTec.RDClasses.PTO;
-using ZendaTec.RDClasses.Refunds;
 using ZendaTec.RDClasses.Reporting;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.ShoppingCart.FD;
-using ZendaTec.RDClasses.Transactions;
-using ZendaTec.RDClasses.UnitDetail;
-using ZendaTec.RDClasses.Userprofile;
-using ZendaTec.RDClasses.Waivers;
-using ZendaTec.RDClasses.Exclusions;
 
 namespace ZendaTec.Accessors
 {

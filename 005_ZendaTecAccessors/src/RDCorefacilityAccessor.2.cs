@@ -4,18 +4,12 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Bookings;
-using ZendaTec.RDClasses.JDA;
 using ZendaTec.RDClasses.Reporting;
-using ZendaTec.RDClasses.Security;
 using ZendaTec.RDClasses.Units;
-using ZendaTec.RDClasses.Pricing;
 using ZendaTec.RDClasses.Availability;
-using ZendaTec.RDClasses.SeasonalAvailability;
 using ZendaTec.RDClasses.Locations;
-using ZendaTec.RDClasses.General;
-using ZendaTec.RDClasses.Search;
-using ZendaTec.RDClasses.CustomerMessages;
 using ZendaTec.RDClasses.ShoppingCart.FD;
+using ZendaTec.RDClasses.ShoppingCart.CartEntries;
 
 namespace ZendaTec.Accessors
 {
@@ -869,7 +863,7 @@ namespace ZendaTec.Accessors
             List<ZendaTec.Accessors.RDAccess.RDAccessUnitAvailabilityWaitListData> result = null;
 
             CompressionResult cr = null;
-            RDAccess.WebCompressionResult wcr = AccessorUtility.RD.GetCustomerWaitList(InstallIdentity, customerId, customerCommentId, unitListCommentId);
+            RDAccess.WebCompressionResult wcr = AccessorUtility.RD.GetAvailableUnitsWaitlistByCustomeId(InstallIdentity, customerId, customerCommentId, unitListCommentId);
 
             if (wcr.Successful)
             {

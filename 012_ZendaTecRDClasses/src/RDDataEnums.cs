@@ -634,7 +634,8 @@ namespace ZendaTec.RDClasses
         Nightly = 4,          
         DayUse = 8,   
         TimeBased = 16, 
-        All = Golf | Tennis | Nightly | DayUse | TimeBased
+        All = Golf | Tennis | Nightly | DayUse | TimeBased,
+        Active = 64
     }
 
     /// <summary>
@@ -650,6 +651,7 @@ namespace ZendaTec.RDClasses
         Nightly = 4,          
         DayUse = 8,   
         TimeBased = 16,                
+        FD = 32
     }
 
     /// <summary>

@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Bookings
+{
+    [Serializable]
+    public class Booking
+    {
+    }
+}
