@@ -1,9 +1,0 @@
-using System;
-
-namespace ZendaTec.RDClasses
-{
-    [Serializable]
-    public class AlertDynamicNameResponse
-    {
-    }
-}

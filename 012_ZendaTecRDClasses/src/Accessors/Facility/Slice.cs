@@ -1,9 +1,0 @@
-using System;
-
-namespace ZendaTec.RDClasses.Units
-{
-    [Serializable]
-    public class Slice
-    {
-    }
-}
