@@ -20,10 +20,6 @@ using System.Data.SqlClient;
 #if !DESIGN
 using System.Diagnostics;
 #else
-using ZendaTecRS.CommonClasses;
-using ZendaTecRS.CommonClasses.RetailReservation;
-using ZendaTecRS.CommonClasses.SharedClasses;
-using ZendaTecRS.SharedClasses.General;
 #endif
 namespace ZendaTec.Accessors
 {
