@@ -36,7 +36,7 @@ namespace ZendaTec.Tests.P005
 
         public void Dispose()
         {
-            _server.Kill();
+            if (!_server.HasExited) _server.Kill();
             _server.WaitForExit();
         }
     }
