@@ -1,37 +1,15 @@
 using ZendaTec.RDClasses;
 using System.Collections.Generic;
-using ZendaTec.RDClasses.User;
 using ZendaTec.RDClasses.Store;
 using System.Diagnostics;
-using ZendaTec.RDClasses.Product;
 using ZendaTec.RDShellClasses;
-using ZendaTec.RDClasses.Admin;
-using ZendaTec.RDClasses.Cashier;
-using ZendaTec.RDClasses.Reservation;
-using ZendaTec.RDClasses.Payment;
-using ZendaTec.RDClasses.EODReconciliation;
-using ZendaTec.RDClasses.POSDevice;
-using ZendaTec.RDClasses.Commission;
-using ZendaTec.RDClasses.KitchenPrinter;
-using ZendaTec.RDClasses.Schedule;
-using ZendaTec.RDClasses.Shift;
-using ZendaTec.RDClasses.KitchenDisplay;
-using ZendaTec.RDClasses.DepositRequest;
-using ZendaTec.RDClasses.Settings.ConnectionString;
-using ZendaTec.RDClasses.RestaurantLayout;
 using ZendaTec.RDClasses.ShoppingCart;
-using ZendaTec.RDClasses.Membership;
-using ZendaTec.RDClasses.Widget;
-using ZendaTec.RDClasses.Currency;
 using System;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using static System.Net.WebRequestMethods;
 using System.Net;
-using ZendaTec.RDClasses.ApplicationConfiguration;
-using ZendaTec.RDClasses.RestaurantManagement;
 using ZendaTec.RDClasses.Context;
-using ZendaTec.RDClasses.Geography;
 using ZendaTec.RDClasses.Application;
 using ZendaTec.RDClasses.ApplicationDetail;
 using ZendaTec.RDClasses.ApplicationRequest;
@@ -83,7 +61,7 @@ namespace ZendaTec.Accessors
         /// <summary>
         /// Provides access to the IRDAccess interface that has been loaded by ANY DLLs in the current AppDomain.
         /// </summary>
-        public Accessors.RDAccess.RDAccess RD
+        public RDAccess.RDAccess RD
         {
             get
             {
@@ -196,7 +174,7 @@ namespace ZendaTec.Accessors
                 compSearchParam = Compression.Compress(searchParam, true);
                 var searchParamsSr = RD.SearchApplicationRequestDetails(InstallIdentity, compSearchParam.Result);
 
-                if (searchParamsSr.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (searchParamsSr.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult decompressed = Compression.Decompress(searchParamsSr.CompressedResult, typeof(List<ApplicationRequestDetails>), true);
 
@@ -216,7 +194,7 @@ namespace ZendaTec.Accessors
                         throw new System.Exception("Decompression of the ServerResponse failed.");
                     }
                 }
-                else if (searchParamsSr.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (searchParamsSr.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(searchParamsSr.ExceptionString);
                 }
@@ -254,13 +232,13 @@ namespace ZendaTec.Accessors
                 var compSearchParam = Compression.Compress(searchParams, true).Result;
                 var productSearchResponse = RD.GetAllApplications(InstallIdentity, compSearchParam);
 
-                if (productSearchResponse.Response == Accessors.RDAccess.ServerResponses.Successful && productSearchResponse.CompressedResult != null)
+                if (productSearchResponse.Response == RDAccess.ServerResponses.Successful && productSearchResponse.CompressedResult != null)
                 {
                     // The direct cast throws InvalidCastException if the payload is of another
                     // type. The catch below turns that into a null return.
                     result = (PagedSearchResults<ApplicationDetail>)Compression.Decompress(productSearchResponse.CompressedResult, typeof(PagedSearchResults<ApplicationDetail>), true).ResultAsObject;
                 }
-                else if (productSearchResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (productSearchResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(productSearchResponse.ExceptionString);
                 }
@@ -291,7 +269,7 @@ namespace ZendaTec.Accessors
                 // by the server.
                 var serverResponse = RD.GetDocumentListByApplication(InstallIdentity, CompressedContext, applicationId, customerId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationDocumentSection>), true);
                     if (!compressedData.Successful)
@@ -332,7 +310,7 @@ namespace ZendaTec.Accessors
             {
                 var getTiers = RD.GetAllApplicationName(InstallIdentity);
 
-                if (getTiers.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (getTiers.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult decompressed = Compression.Decompress(getTiers.CompressedResult, typeof(List<KeyValuePair<int, string>>), true);
 
@@ -345,7 +323,7 @@ namespace ZendaTec.Accessors
                         throw new System.Exception("Decompression of the ServerResponse failed.");
                     }
                 }
-                else if (getTiers.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (getTiers.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(getTiers.ExceptionString);
                 }
@@ -442,7 +420,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetApplicationGeneralDetailById(InstallIdentity, applicationId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(ApplicationDetail), true);
 
@@ -461,7 +439,7 @@ namespace ZendaTec.Accessors
                     }
 
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(serverResponse.ExceptionString);
                 }
@@ -493,7 +471,7 @@ namespace ZendaTec.Accessors
             {
                 var getTiers = RD.GetAllStoresByApplicationId(InstallIdentity, applicationId);
 
-                if (getTiers.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (getTiers.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult decompressed = Compression.Decompress(getTiers.CompressedResult, typeof(List<KeyValuePair<int, string>>), true);
 
@@ -506,7 +484,7 @@ namespace ZendaTec.Accessors
                         throw new System.Exception("Decompression of the ServerResponse failed.");
                     }
                 }
-                else if (getTiers.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (getTiers.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(getTiers.ExceptionString);
                 }
@@ -537,7 +515,7 @@ namespace ZendaTec.Accessors
             {
                 var getTiers = RD.GetAllCashierByStoreId(InstallIdentity, storeId, applicationId);
 
-                if (getTiers.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (getTiers.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult decompressed = Compression.Decompress(getTiers.CompressedResult, typeof(List<KeyValuePair<int, string>>), true);
 
@@ -550,7 +528,7 @@ namespace ZendaTec.Accessors
                         throw new System.Exception("Decompression of the ServerResponse failed.");
                     }
                 }
-                else if (getTiers.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (getTiers.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(getTiers.ExceptionString);
                 }
@@ -608,7 +586,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetCustomerApplication(InstallIdentity, applicationId, customerApplicationId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(CustomerApplication), true);
 
@@ -627,7 +605,7 @@ namespace ZendaTec.Accessors
                     }
 
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(serverResponse.ExceptionString);
                 }
@@ -658,7 +636,7 @@ namespace ZendaTec.Accessors
             {
                 var getHistory = RD.GetAllDocumentCommentHistory(InstallIdentity, customerDocumentApplicationId);
 
-                if (getHistory.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (getHistory.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult decompressed = Compression.Decompress(getHistory.CompressedResult, typeof(List<CustomerApplicationDocumentCommentHistory>), true);
 
@@ -676,7 +654,7 @@ namespace ZendaTec.Accessors
                         throw new System.Exception("Decompression of the ServerResponse failed.");
                     }
                 }
-                else if (getHistory.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (getHistory.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(getHistory.ExceptionString);
                 }
@@ -714,7 +692,7 @@ namespace ZendaTec.Accessors
                 // the server text on failure as well as on success.
                 message = saveDocCommentSr.Message;
 
-                if (saveDocCommentSr.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (saveDocCommentSr.Response == RDAccess.ServerResponses.Successful)
                 {
                     return true;
                 }
@@ -743,7 +721,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetAvailableApplicationPass(InstallIdentity, CompressedContext, customerId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationDetail>), true);
                     if (!compressedData.Successful)
@@ -832,7 +810,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetCustApplicationFinalizeDetails(InstallIdentity, custApplicationId, ReferenceNumber);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(CustomerApplicationFinalizeDetail), true);
                     if (!compressedData.Successful)
@@ -893,7 +871,7 @@ namespace ZendaTec.Accessors
             {
                 var getApplicationsInputField = RD.GetApplicationGlobalInputField(InstallIdentity, applicationId);
 
-                if (getApplicationsInputField.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (getApplicationsInputField.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult decompressed = Compression.Decompress(getApplicationsInputField.CompressedResult, typeof(List<KeyValuePair<int, string>>), true);
 
@@ -906,7 +884,7 @@ namespace ZendaTec.Accessors
                         throw new System.Exception("Decompression of the ServerResponse failed.");
                     }
                 }
-                else if (getApplicationsInputField.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (getApplicationsInputField.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(getApplicationsInputField.ExceptionString);
                 }
@@ -936,7 +914,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetAllCustomerApplicationDocumentDetails(InstallIdentity, applicationId, customerApplicationId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(List<CustomerApplicationDocument>), true);
 
@@ -954,7 +932,7 @@ namespace ZendaTec.Accessors
                         throw new System.Exception("Decompression of the ServerResponse failed.");
                     }
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(serverResponse.ExceptionString);
                 }
@@ -1058,7 +1036,7 @@ namespace ZendaTec.Accessors
 
                 var saveCustomerAppDocumentInfosSr = RD.SaveCustomerAppDocumentInfos(InstallIdentity, compCustomerAppDocument, applicationId, cashierId, storeId, approveQuestion, customerQuestionApproveAllow, customerApplicationId);
 
-                if (saveCustomerAppDocumentInfosSr.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (saveCustomerAppDocumentInfosSr.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult decompressed = Compression.Decompress(saveCustomerAppDocumentInfosSr.CompressedResult, typeof(bool), true);
 
@@ -1124,7 +1102,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetAppGlobalInputFieldsListByApplicationId(InstallIdentity, applicationId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationInputFieldDetail>), true);
                     if (!compressedData.Successful)
@@ -1181,7 +1159,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetApplicationPassDetails(InstallIdentity, customerId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationPassDetails>), true);
                     if (!compressedData.Successful)
@@ -1274,7 +1252,7 @@ namespace ZendaTec.Accessors
             {
                 var getApplicationsInputField = RD.GetApplicationDetailsByCustomerId(InstallIdentity, applicationId, customerId, membershipId);
 
-                if (getApplicationsInputField.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (getApplicationsInputField.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult decompressed = Compression.Decompress(getApplicationsInputField.CompressedResult, typeof(ApplicationPassDetails), true);
 
@@ -1290,7 +1268,7 @@ namespace ZendaTec.Accessors
                         throw new System.Exception("Decompression of the ServerResponse failed.");
                     }
                 }
-                else if (getApplicationsInputField.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (getApplicationsInputField.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(getApplicationsInputField.ExceptionString);
                 }
@@ -1319,7 +1297,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetCustomerApplicationHistorys(InstallIdentity, customerApplicationId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(List<CustomerApplicationHistory>), true);
 
@@ -1337,7 +1315,7 @@ namespace ZendaTec.Accessors
                         throw new System.Exception("Decompression of the ServerResponse failed.");
                     }
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(serverResponse.ExceptionString);
                 }
@@ -1368,7 +1346,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetAllApplicationByCustomerId(InstallIdentity, customerId, securitylevel, storedId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(List<Tuple<int, int, string>>), true);
 
@@ -1382,7 +1360,7 @@ namespace ZendaTec.Accessors
                     }
 
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(serverResponse.ExceptionString);
                 }
@@ -1457,7 +1435,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetAllApplicationStatusDate(InstallIdentity, custApplicationId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(List<Tuple<int, DateTime>>), true);
 
@@ -1471,7 +1449,7 @@ namespace ZendaTec.Accessors
                     }
 
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(serverResponse.ExceptionString);
                 }
@@ -1502,7 +1480,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetApplicationDescription(InstallIdentity, applicationId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(ApplicationDocument), true);
                     if (!compressedData.Successful)
@@ -1541,7 +1519,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetSSOConfigurationSetting(InstallIdentity);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<SSOConfigurationSetting>), true);
                     if (!compressedData.Successful)
@@ -1579,7 +1557,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetSSOConfigurationSettingById(InstallIdentity, id);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(SSOConfigurationSetting), true);
                     if (!compressedData.Successful)
@@ -1618,7 +1596,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetSSOCashierMappingWithSSOKey(InstallIdentity, ssoExternalId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(SSOCashierMapping), true);
                     if (!compressedData.Successful)
@@ -1710,7 +1688,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetSSOCashierMapping(InstallIdentity);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<SSOCashierMapping>), true);
                     if (!compressedData.Successful)
@@ -1748,7 +1726,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetSSOCashierMappingById(InstallIdentity, id);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(SSOCashierMapping), true);
                     if (!compressedData.Successful)
@@ -1861,7 +1839,7 @@ namespace ZendaTec.Accessors
             {
                 // This call is keyed by the compressed context, not by InstallIdentity.
                 var serverResponse = RD.GetApplicationQuestion(CompressedContext, applicationId);
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(List<QuestionAnswerDefination>), true);
 
@@ -1874,7 +1852,7 @@ namespace ZendaTec.Accessors
                         throw new System.Exception("Decompression of the ServerResponse failed.");
                     }
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(serverResponse.ExceptionString);
                 }
@@ -1906,7 +1884,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.SearchApplicationQuestions(InstallIdentity, searchText);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(List<QuestionAnswerDefination>), true);
 
@@ -1924,7 +1902,7 @@ namespace ZendaTec.Accessors
                         throw new System.Exception("Decompression of the ServerResponse failed.");
                     }
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(serverResponse.ExceptionString);
                 }
@@ -1954,7 +1932,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetApplicationDepartmentAndCategory(InstallIdentity, applicationId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(KeyValuePair<int, int>), true);
 
@@ -2003,7 +1981,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetPermitDepartmentAndCategory(InstallIdentity, applicationId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(KeyValuePair<int, int>), true);
 
@@ -2046,7 +2024,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetApplicationFeeDetails(InstallIdentity, applicationId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationFeeDetails>), true);
                     if (!compressedData.Successful)
@@ -2108,7 +2086,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetApplicationFee(InstallIdentity, applicationId, classificationId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(KeyValuePair<bool, string>), true);
                     if (!compressedData.Successful)
@@ -2149,7 +2127,7 @@ namespace ZendaTec.Accessors
             {
                 var serverResponse = RD.GetPermitFeeDetails(InstallIdentity, applicationId);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationPermitFeeDetails>), true);
                     if (!compressedData.Successful)
@@ -2187,7 +2165,7 @@ namespace ZendaTec.Accessors
                 // Answers are sent with the compressed context, not with InstallIdentity.
                 var serverResponse = RD.SaveApplicationQuestionAnswer(CompressedContext, compResponse.Result);
 
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     // message is set here and then set again to the same text in the catch below,
                     // once the throw is caught.
@@ -2195,7 +2173,7 @@ namespace ZendaTec.Accessors
 
                     throw new System.Exception(serverResponse.ExceptionString);
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     return true;
                 }
@@ -2233,7 +2211,7 @@ namespace ZendaTec.Accessors
                 // The context is compressed once per call, and customerApplicationId scopes the
                 // answers to one application instance.
                 var serverResponse = RD.GetApplicationQuestionAnswer(CompressedContext, customerId, applicationId,customerApplicationId);
-                if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Successful)
+                if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
                     CompressionResult decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(List<AnswerSetup>), true);
 
@@ -2246,7 +2224,7 @@ namespace ZendaTec.Accessors
                         throw new System.Exception("Decompression of the ServerResponse failed.");
                     }
                 }
-                else if (serverResponse.Response == Accessors.RDAccess.ServerResponses.Exception)
+                else if (serverResponse.Response == RDAccess.ServerResponses.Exception)
                 {
                     throw new System.Exception(serverResponse.ExceptionString);
                 }

@@ -454,7 +454,7 @@ namespace ZendaTec.Accessors
             CompressionResult itemsCompressed = Items != null ? Compression.Compress(Items) : null;
             try
             {
-                result = ZendaTec.Accessors.RDAccess.AccessorUtility.RD.SaveItemCreateHistory(this.InstallIdentity,
+                result = AccessorUtility.RD.SaveItemCreateHistory(this.InstallIdentity,
                     itemLookUpCode, storeId, price, description, extendedDescription, taxHolidayPercentage, cashierId, cashierName, registerId, itemsCompressed != null ? itemsCompressed.Result : null, out errorMessage);
             }
             catch (Exception ex)
@@ -487,7 +487,7 @@ namespace ZendaTec.Accessors
                
                 CompressionResult compressedParameters = Compression.Compress(searchParameters);
 
-                ServerResponse response = ZendaTec.Accessors.RDAccess.AccessorUtility.RD.SearchInventoryCounts(this.InstallIdentity, compressedParameters.Result);
+                ServerResponse response = AccessorUtility.RD.SearchInventoryCounts(this.InstallIdentity, compressedParameters.Result);
 
                 if (response.Response == ServerResponses.Exception)
                 {
@@ -527,7 +527,7 @@ namespace ZendaTec.Accessors
             {
                 CompressionResult itemIdsCompressed = Compression.Compress(itemIds);
 
-                ServerResponse response = ZendaTec.Accessors.RDAccess.AccessorUtility.RD.GetItemsStoreAndLocationQohByDate(this.InstallIdentity, itemIdsCompressed.Result, storeId, locationId, inventoryDate);
+                ServerResponse response = AccessorUtility.RD.GetItemsStoreAndLocationQohByDate(this.InstallIdentity, itemIdsCompressed.Result, storeId, locationId, inventoryDate);
 
                 // The success check comes before the exception check. Any other status leaves the
                 // empty dictionary created above in place.
@@ -564,7 +564,7 @@ namespace ZendaTec.Accessors
             {
                 CompressionResult itemIdsCompressed = Compression.Compress(itemIds);
 
-                ServerResponse response = ZendaTec.Accessors.RDAccess.AccessorUtility.RD.GetItemsStoreAndLocationQoh(this.InstallIdentity, itemIdsCompressed.Result,storeId,locationId);
+                ServerResponse response = AccessorUtility.RD.GetItemsStoreAndLocationQoh(this.InstallIdentity, itemIdsCompressed.Result,storeId,locationId);
 
                 if (response.Response == ServerResponses.Successful && response.CompressedResult != null)
                 {
@@ -966,7 +966,7 @@ namespace ZendaTec.Accessors
 
             try
             {
-                ServerResponse response = ZendaTec.Accessors.RDAccess.AccessorUtility.RD.GetOnlineSaleShippingCost(this.InstallIdentity, preTaxTotal, isShippingAddressOutState);
+                ServerResponse response = AccessorUtility.RD.GetOnlineSaleShippingCost(this.InstallIdentity, preTaxTotal, isShippingAddressOutState);
 
                 if (response.Response == ServerResponses.Successful && response.CompressedResult != null)
                 {

@@ -1,6 +1,5 @@
 namespace ZendaTec.Accessors
 {
-    using HQCommonClasses;
     using ZendaTec.Accessors.RDAccess;
     using ZendaTec.RDClasses;
     using ZendaTec.RDClasses.Inventory;
@@ -10,9 +9,7 @@ namespace ZendaTec.Accessors
     using ZendaTec.RDClasses.Collections;
     using System;
     using System.Collections.Generic;
-    using ZendaTec.ShellClasses;
     using ZendaTec.RDShellClasses;
-    using Interfaces;
 
     public partial class RDCoreBackOfficeAccessor : RDCoreCommonAccessor
     {

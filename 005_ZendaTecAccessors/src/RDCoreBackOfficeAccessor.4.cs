@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using ZendaTec.RDAClasses;
 using ZendaTec.RDClasses;
 using System.Windows.Forms;
-using ZendaTec.RDClasses.Reports;
 using System.Runtime.Serialization.Formatters.Binary;
-using ZendaTec.RDClasses.Customers;
 using ZendaTec.RDClasses.Tools;
 using ZendaTec.Logging;
 using ZendaTec.RDShellClasses;
@@ -14,14 +11,9 @@ using ZendaTec.Accessors.RDAccess;
 using ZendaTec.RDClasses.AccountInvoice;
 using ZendaTec.RDClasses.Setup;
 using ZendaTec.RDClasses.Items;
-using ZendaTec.RDClasses.Export;
 using ZendaTec.RDClasses.Collections;
-using ZendaTec.RDClasses.RDO;
 using System.Data;
-using ZendaTec.RDClasses.Transaction;
 using ZendaTec.RDClasses.Inventory;
-using ZendaTec.RDClasses.Address;
-using ZendaTec.RDClasses.Accounting;
 using ZendaTec.RDClasses.Context;
 
 namespace ZendaTec.Accessors

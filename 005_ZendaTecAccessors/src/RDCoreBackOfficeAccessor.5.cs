@@ -9,9 +9,6 @@ namespace ZendaTec.Accessors
     using System.Collections.Specialized;
     using ZendaTec.Accessors.RDAccess;
 	using ZendaTec.RDClasses;
-    using ZendaTec.RDClasses.UI;
-    using C = ZendaTec.RDClasses.Constants;
-    using E = ZendaTec.RDClasses.Helper.Enumeration;
     using ZendaTec.RDShellClasses;
     using System.Collections.Generic;
     using Newtonsoft.Json;

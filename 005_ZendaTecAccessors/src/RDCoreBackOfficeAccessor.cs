@@ -5,15 +5,10 @@ using ZendaTec.RDShellClasses;
 using ZendaTec.RDClasses.Context;
 using ZendaTec.RDClasses.Collections;
 using ZendaTec.RDClasses.FacilityPrices;
-using ZendaTec.RDClasses.FacilityPrices.Utility;
 using ZendaTec.RDClasses.HQPurchaseOrders;
 using ZendaTec.RDClasses.Inventory;
-using ZendaTec.RDClasses.StoreSetup.Halo;
 using ZendaTec.RDClasses.Items;
-using ZendaTec.RDClasses.StoreSetup;
-using ZendaTec.RDClasses.DataSources;
 using ZendaTec.RDClasses.Setup;
-using ZendaTec.RDClasses.Tables;
 using System.Windows.Forms;
 
 

@@ -8,27 +8,13 @@ using ZendaTec;
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.Activity;
 using ZendaTec.RDClasses.Collections;
-using ZendaTec.RDClasses.Connections;
-using ZendaTec.RDClasses.Customers;
 using ZendaTec.RDClasses.GiftcardDiscount;
 using ZendaTec.RDClasses.Payments;
-using ZendaTec.RDClasses.Quotes;
-using ZendaTec.RDClasses.Receipts;
-using ZendaTec.RDClasses.Reports;
-using ZendaTec.RDClasses.Rules;
 using ZendaTec.RDClasses.Setup;
-using ZendaTec.RDClasses.TransferDays;
 using ZendaTec.RDClasses.UnitInventory;
 using ZendaTec.RDClasses.Units;
-using ZendaTec.RDClasses.UserAccessControl;
-using ZendaTec.RDClasses.Vouchers;
-using ZendaTec.RDClasses.Waivers;
 using ZendaTec.RDClasses.Reporting;
-using ZendaTec.RDClasses.Competitions;
 using ZendaTec.Accessors;
-using ZendaTec.RDClasses.ReservationPricing;
-using ZendaTec.Core.Accessors.Cls;
-using ZendaTec.RDClasses.PostTransactions;
 
 namespace ZendaTec.Accessors
 {
@@ -946,7 +932,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                RDAccess.ServerResponse response = AccessorUtility.RD.GetCustomerClassifications(InstallIdentity);
+                RDAccess.ServerResponse response = AccessorUtility.RD.GetCustomerClassifications(InstallIdentity, null);
                 // A status other than Successful falls through and returns null without any
                 // report.
                 if (response.Response == RDAccess.ServerResponses.Successful)

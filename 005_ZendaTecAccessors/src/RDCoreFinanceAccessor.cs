@@ -11,7 +11,6 @@ using ZendaTec.RDClasses.JobCode;
 using ZendaTec.RDClasses.Collections;
 using ZendaTec.RDClasses.Finance;
 using ZendaTec.RDClasses.GiftCertificates;
-using ZendaTec.RDClasses.GiftCertificates.POS;
 using ZendaTec.RDShellClasses;
 namespace ZendaTec.Accessors
 {

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using ZendaTec.RDClasses.Collections;
 using ZendaTec.RDShellClasses;
 using ZendaTec.Accessors.RDAccess;
-using ZendaTec.RDClasses.Companies;
 using ZendaTec.RDClasses.Items;
-using ZendaTec.RDClasses.Sales;
 using ZendaTec.RDClasses.Warehouse;
-using ZendaTec.RDClasses.WcfService;
-using ZendaTec.RDClasses.Catalog;
 using ZendaTec.RDClasses.Setup;
 
 namespace ZendaTec.Accessors

@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Classifications
+{
+    [Serializable]
+    public class CustomerClassificationDefinition
+    {
+    }
+}

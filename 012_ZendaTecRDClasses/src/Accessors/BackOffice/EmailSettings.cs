@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Reporting
+{
+    [Serializable]
+    public class EmailSettings
+    {
+    }
+}

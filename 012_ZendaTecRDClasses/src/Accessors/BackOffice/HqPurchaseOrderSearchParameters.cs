@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.HQPurchaseOrders
+{
+    [Serializable]
+    public class HqPurchaseOrderSearchParameters
+    {
+    }
+}

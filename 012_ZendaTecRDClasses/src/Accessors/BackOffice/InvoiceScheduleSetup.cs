@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.AccountInvoice
+{
+    [Serializable]
+    public class InvoiceScheduleSetup
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Items
+{
+    [Serializable]
+    public class Modifiers
+    {
+    }
+}

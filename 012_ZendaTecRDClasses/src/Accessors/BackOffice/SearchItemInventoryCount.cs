@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Inventory
+{
+    [Serializable]
+    public class SearchItemInventoryCount
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Setup
+{
+    [Serializable]
+    public class StoreLocation
+    {
+    }
+}

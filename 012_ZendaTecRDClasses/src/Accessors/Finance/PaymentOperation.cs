@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Payments
+{
+    [Serializable]
+    public class PaymentOperation
+    {
+    }
+}
