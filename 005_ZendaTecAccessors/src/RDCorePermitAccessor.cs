@@ -11,6 +11,7 @@ namespace ZendaTec.Accessors
 	using ZendaTec.RDClasses.EntryUI;
 	using ZendaTec.RDClasses.Items;
 	using ZendaTec.RDClasses.Permits;
+	using ZendaTec.RDClasses.ShoppingCart.PD;
 	using ZendaTec.RDClasses.Reporting;
 	using ZendaTec.RDShellClasses;
 

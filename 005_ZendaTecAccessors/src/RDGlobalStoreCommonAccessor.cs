@@ -7,18 +7,13 @@ using ZendaTec.RDClasses.Setup;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.TitanClasses;
 using ZendaTec.RDClasses.Store;
-using ZendaTec.RDClasses.Sale;
 using ZendaTec.RDClasses.Units;
-using ZendaTec.RDClasses.Promotions;
 using System.Diagnostics;
 using ZendaTec.Logging;
 using ZendaTec.RDClasses.Reporting;
-using ZendaTec.RDClasses.Resource;
 using ZendaTec.RDClasses.Enums;
-using ZendaTec.RDClasses.PurchaseOrder;
 using ZendaTec.RDClasses.Collections;
 using ZendaTec.RDShellClasses;
-using ZendaTec.RDClasses.Receiving;
 using ZendaTec.RDClasses.Items;
 using System.Collections.Generic;
 using ZendaTec.RDClasses.Deposit;
@@ -68,8 +63,8 @@ namespace ZendaTec.Accessors
                 // overlay.
                 if (value is Form)
                 {
-                    this.Loading.Enabled = true;
-                    this.Loading.BackgroundForm = (Form)value;
+                    Loading.Enabled = true;
+                    Loading.BackgroundForm = (Form)value;
                 }
             }
         }
@@ -264,7 +259,7 @@ namespace ZendaTec.Accessors
                 RDGlobalStoreAccess.ServerResponse response = null;
                 try
                 {
-                    this.Loading.StartRequest();
+                    Loading.StartRequest();
                     // The cart is compressed before it goes on the wire. The reply is decompressed
                     // back into a ShoppingCart below.
                     CompressionResult compress = Compression.Compress(shoppingCart);
@@ -272,7 +267,7 @@ namespace ZendaTec.Accessors
                     response = this.RDGlobalStore.PopulateCartTaxes_GlobalRD(Context.Installation.InstallationIdentity,
                         Context.Installation.RegisterId, compress.Result, Context.Installation.StoreId);
                 }
-                finally { this.Loading.FinishedRequest(); }
+                finally { Loading.FinishedRequest(); }
 
                 // An Exception response carries its text in ExceptionString, while an Unsuccessful
                 // response carries it in Message. The two checks read different fields for that
@@ -340,14 +335,14 @@ namespace ZendaTec.Accessors
                 RDGlobalStoreAccess.ServerResponse response = null;
                 try
                 {
-                    this.Loading.StartRequest();
+                    Loading.StartRequest();
                     CompressionResult compressCart = Compression.Compress(cart);
                     CompressionResult compressPayments = Compression.Compress(payments);
 
                     response = this.RDGlobalStore.PerformRMSPostTitan_GlobalRD(Context.Installation.InstallationIdentity,
                          Context.Installation.RegisterId, compressCart.Result, compressPayments.Result, cashierId, change, rounding, Context.Installation.StoreId, additionalFees);
                 }
-                finally { this.Loading.FinishedRequest(); }
+                finally { Loading.FinishedRequest(); }
 
                 // These throws land in the catch below, so every server error, compression error
                 // or transport error reaches the caller only as a null cart.
@@ -382,12 +377,12 @@ namespace ZendaTec.Accessors
                 RDGlobalStoreAccess.ServerResponse response = null;
                 try
                 {
-                    this.Loading.StartRequest();
+                    Loading.StartRequest();
                     CompressionResult compressPayments = Compression.Compress(payments);
                     response = this.RDGlobalStore.PerformRMSPaymentTitan_GlobalRD(Context.Installation.InstallationIdentity,
                          Context.Installation.RegisterId, compressPayments.Result, cashierId, customerId, amount, isCredit, StoreId);
                 }
-                finally { this.Loading.FinishedRequest(); }
+                finally { Loading.FinishedRequest(); }
 
                 if (response.Response == RDGlobalStoreAccess.ServerResponses.Exception)
                     throw new Exception(response.ExceptionString);
@@ -419,7 +414,7 @@ namespace ZendaTec.Accessors
                 RDGlobalStoreAccess.ServerResponse response = null;
                 try
                 {
-                    this.Loading.StartRequest();
+                    Loading.StartRequest();
                     CompressionResult compressPayments = Compression.Compress(payments);
                     // The account list and the payment list are compressed separately; the service
                     // receives the account bytes first, then the payments.
@@ -427,7 +422,7 @@ namespace ZendaTec.Accessors
                     response = this.RDGlobalStore.PerformRMSPaymentTitanForAR_GlobalRD(Context.Installation.InstallationIdentity,
                          Context.Installation.RegisterId, compressAccount.Result,compressPayments.Result, cashierId, customerId, amount, isCredit, StoreId,invoiceId);
                 }
-                finally { this.Loading.FinishedRequest(); }
+                finally { Loading.FinishedRequest(); }
 
                 if (response.Response == RDGlobalStoreAccess.ServerResponses.Exception)
                     throw new Exception(response.ExceptionString);
@@ -1733,11 +1728,11 @@ namespace ZendaTec.Accessors
                 RDGlobalStoreAccess.ServerResponse response = null;
                 try
                 {
-                    this.Loading.StartRequest();
+                    Loading.StartRequest();
                     response = this.RDGlobalStore.DistributeAmounts_GlobalRd(Context.Installation.InstallationIdentity,
                         depositSlipNumber, cahscheck, storeId);
                 }
-                finally { this.Loading.FinishedRequest(); }
+                finally { Loading.FinishedRequest(); }
 
                 if (response.Response == RDGlobalStoreAccess.ServerResponses.Exception)
                     throw new Exception(response.ExceptionString);
@@ -2375,7 +2370,7 @@ namespace ZendaTec.Accessors
             var result = false;
             try
             {
-                var compressPermits = ZendaTec.RDClasses.Compression.Compress(permits);
+                var compressPermits = Compression.Compress(permits);
 
                 // Uses InstallIdentity rather than Context, and the permit list goes compressed.
                 result = this.RDGlobalStore.SaveStoreBatchSerializedItemsOpeningDetails(InstallIdentity, compressPermits.Result,
@@ -2401,7 +2396,7 @@ namespace ZendaTec.Accessors
             var result = false;
             try
             {
-                var compressPermits = ZendaTec.RDClasses.Compression.Compress(permits);
+                var compressPermits = Compression.Compress(permits);
 
                 result = this.RDGlobalStore.SaveStoreBatchSerializedItemsClosingDetails(InstallIdentity, compressPermits.Result,
                      storeId, registerId, batchNumber, cashierId);
@@ -2517,13 +2512,13 @@ namespace ZendaTec.Accessors
                 RDGlobalStoreAccess.ServerResponse response = null;
                 try
                 {
-                    this.Loading.StartRequest();
+                    Loading.StartRequest();
 
 
                     // The overlay is released in finally even when the call throws.
                     response = this.RDGlobalStore.CashAndCheckRemainingAmountTotal(Context.Installation.InstallationIdentity, batchNumber, storeId);
                 }
-                finally { this.Loading.FinishedRequest(); }
+                finally { Loading.FinishedRequest(); }
 
                 if (response.Response == RDGlobalStoreAccess.ServerResponses.Exception)
                     throw new Exception(response.ExceptionString);

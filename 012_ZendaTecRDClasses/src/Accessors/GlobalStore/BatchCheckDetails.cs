@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Reporting.BatchReports
+{
+    [Serializable]
+    public class BatchCheckDetails
+    {
+    }
+}

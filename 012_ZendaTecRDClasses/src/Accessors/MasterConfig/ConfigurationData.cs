@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses
+{
+    [Serializable]
+    public class ConfigurationData
+    {
+    }
+}

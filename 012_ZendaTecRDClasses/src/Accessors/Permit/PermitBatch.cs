@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.Permits
+{
+    [Serializable]
+    public class PermitBatch
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace ZendaTec.RDClasses.EntryUI
+{
+    [Serializable]
+    public class TollBoothButtonCollection
+    {
+    }
+}
