@@ -36,6 +36,8 @@ namespace RDCoreServer
                 return SoapAnswer.Of(files == null ? ServerResponse.Unsuccessful("No files uploaded for deposit slip " + c.String("depositSlipNumber")) : ServerResponse.Successful(files, false));
             };
 
+            // Each family's Handlers<Family>.Add(ops, store) adds its own operations.
+            foreach (var h in typeof(Operations).Assembly.GetTypes().Where(t => t.Name.StartsWith("Handlers"))) h.GetMethod("Add").Invoke(null, new object[] { ops, store });
             return ops;
         }
     }

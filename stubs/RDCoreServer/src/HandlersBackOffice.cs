@@ -1,0 +1,48 @@
+// Stand-in back-office operations of the RD Core server: the finance behaviour setup, department setup and the global store's merchandise departments.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using ZendaTec.RDClasses.Setup;
+
+namespace RDCoreServer
+{
+    public static class HandlersBackOffice
+    {
+        public static void Add(Dictionary<string, Func<SoapCall, SoapAnswer>> ops, Store store)
+        {
+            var departments = new List<DepartmentSetup>();
+            store.Put(departments, "Departments");
+
+            ops["RDAccess/SaveFinanceBehaviorSetup"] = c =>
+            {
+                var setup = Packing.Unpack(c.Bytes("compressedFinanceBehavior")) as FinanceBehaviorSetup;
+                if (setup == null) return SoapAnswer.Of(false).Out("error", "No finance behaviour was sent.");
+                store.Put(setup, "FinanceBehavior", c.Guid("installIdentity"));
+                return SoapAnswer.Of(true).Out("error", "");
+            };
+            ops["RDAccess/GetFinanceBehaviorForSetup"] = c =>
+            {
+                var setup = store.Get<FinanceBehaviorSetup>("FinanceBehavior", c.Guid("installIdentity"));
+                return SoapAnswer.Of(setup == null ? ServerResponse.Unsuccessful("No finance behaviour is set up.") : ServerResponse.Successful(setup));
+            };
+
+            // Departments belong to the enterprise: every store and register reads the same list.
+            ops["RDAccess/InsertDepartmentSetup"] = c =>
+            {
+                var department = Packing.Unpack(c.Bytes("compressedDepartmentSetup")) as DepartmentSetup;
+                if (department == null) return SoapAnswer.Of(-1);
+                lock (departments)
+                {
+                    department.DepartmentId = departments.Count + 1;
+                    departments.Add(department);
+                }
+                return SoapAnswer.Of(department.DepartmentId);
+            };
+            ops["RDGlobalStoreAccess/GetStoreMerchandiseDepartments_GlobalRD"] = c =>
+            {
+                lock (departments)
+                    return SoapAnswer.Of(ServerResponse.Successful(departments.Select(d => new KeyValuePair<int, string>(d.DepartmentId, d.Name)).ToList(), false));
+            };
+        }
+    }
+}
