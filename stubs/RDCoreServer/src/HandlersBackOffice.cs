@@ -1,4 +1,4 @@
-// Stand-in back-office operations of the RD Core server: the finance behaviour setup, department setup and the global store's merchandise departments.
+// Stand-in back-office operations of the RD Core server: the merchandise behaviour setup, department setup and the global store's merchandise departments.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,17 +13,18 @@ namespace RDCoreServer
             var departments = new List<DepartmentSetup>();
             store.Put(departments, "Departments");
 
-            ops["RDAccess/SaveFinanceBehaviorSetup"] = c =>
+            // The back office sends the merchandise behaviour SOAP-packed and reads it back binary-packed.
+            ops["RDAccess/SaveMerchandiseBehaviorSetup"] = c =>
             {
-                var setup = Packing.Unpack(c.Bytes("compressedFinanceBehavior")) as FinanceBehaviorSetup;
-                if (setup == null) return SoapAnswer.Of(false).Out("error", "No finance behaviour was sent.");
-                store.Put(setup, "FinanceBehavior", c.Guid("installIdentity"));
+                var setup = Packing.Unpack(c.Bytes("compressedMerchandiseBehavior"), false) as MerchandiseBehaviorSetup;
+                if (setup == null) return SoapAnswer.Of(false).Out("error", "No merchandise behaviour was sent.");
+                store.Put(setup, "MerchandiseBehavior", c.Guid("installationIdentity"));
                 return SoapAnswer.Of(true).Out("error", "");
             };
-            ops["RDAccess/GetFinanceBehaviorForSetup"] = c =>
+            ops["RDAccess/GetMerchandiseBehaviorForSetup"] = c =>
             {
-                var setup = store.Get<FinanceBehaviorSetup>("FinanceBehavior", c.Guid("installIdentity"));
-                return SoapAnswer.Of(setup == null ? ServerResponse.Unsuccessful("No finance behaviour is set up.") : ServerResponse.Successful(setup));
+                var setup = store.Get<MerchandiseBehaviorSetup>("MerchandiseBehavior", c.Guid("installIdentity"));
+                return SoapAnswer.Of(setup == null ? ServerResponse.Unsuccessful("No merchandise behaviour is set up.") : ServerResponse.Successful(setup));
             };
 
             // Departments belong to the enterprise: every store and register reads the same list.

@@ -37,8 +37,9 @@ namespace RDCoreServer
             };
 
             TerminalHubOperations.Add(ops);
-            // Each family's Handlers<Family>.Add(ops, store) adds its own operations.
-            foreach (var h in typeof(Operations).Assembly.GetTypes().Where(t => t.Name.StartsWith("Handlers"))) h.GetMethod("Add").Invoke(null, new object[] { ops, store });
+            // Each family's handlers stand in a class of their own named Handlers<Family>, with Add(ops, store).
+            foreach (var type in typeof(Operations).Assembly.GetTypes().Where(t => t.Name.StartsWith("Handlers")))
+                type.GetMethod("Add").Invoke(null, new object[] { ops, store });
             return ops;
         }
     }
