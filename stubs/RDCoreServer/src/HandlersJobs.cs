@@ -1,4 +1,4 @@
-// Stand-in operations of the RD Core server for the accessors' jobs: store cashiers, item stock, confirmation mails, report files and sold carts, kept as sent and answered from.
+// Stand-in operations of the RD Core server for the accessors' jobs: store cashiers, item stock, confirmation mails and report files, kept as sent and answered from.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -131,16 +131,6 @@ namespace RDCoreServer
                 if (!File.Exists(file))
                     return SoapAnswer.Of(new ServerResponse { Response = "Exception", ExceptionString = "No report file " + c.String("relativePath") + "." });
                 return SoapAnswer.Of(new ServerResponse { Response = "Successful", CompressedResult = ZendaTec.Compression.Compress(File.ReadAllBytes(file)).Result });
-            };
-
-            // RDAccess: a sold cart is kept as sent and handed back in the reservation result.
-            ops["RDAccess/SellShoppingCart"] = c =>
-            {
-                var cart = Packing.Unpack(c.Bytes("compressedShoppingCart")) as ZendaTec.RDClasses.ShoppingCart.ShoppingCart;
-                if (cart == null) return SoapAnswer.Of(new WebCompressionResult());
-                store.Put(cart, "SoldCart", c.Guid("webMethodCallId"));
-                var result = new ZendaTec.RDClasses.Bookings.ReservationResult { Successful = true, ShoppingCartRD = cart };
-                return SoapAnswer.Of(new WebCompressionResult { Successful = true, Result = Packing.Pack(result) });
             };
         }
 
