@@ -10,6 +10,7 @@ using ZendaTec.RDClasses.Confirmations;
 using ZendaTec.RDClasses.Context;
 using ZendaTec.RDClasses.FacilityPrices;
 using ZendaTec.RDClasses.Humans;
+using ZendaTec.RDClasses.MatrixBuilder;
 using ZendaTec.RDClasses.Setup;
 using ZendaTec.RDClasses.ShoppingCart;
 using ZendaTec.RDClasses.Store;
@@ -49,6 +50,14 @@ namespace AccessorsExample
             facilities.SaveUnitTypeRmsProperties(2, 11, 7, new UnitTypeRmsValues { SelectedCategory = new RMSCategoryEntry { CategoryId = 4, CategoryName = "Campsites" } });
             Console.WriteLine("unit type 7 of facility 11 sells in category " + facilities.GetUnitTypeRmsProperties(2, 11, 7).SelectedCategory.CategoryName);
             Try("mistake, facility 12 has no such unit type", () => facilities.GetUnitTypeRmsProperties(2, 12, 7));
+            facilities.Context = context;
+            int site = facilities.InsertUnitSetup(new UnitSetup { FacilityId = 11, Name = "Site 1" });
+            facilities.InsertUnitSetup(new UnitSetup { FacilityId = 11, Name = "Site 2" });
+            bool locked;
+            facilities.LockPreCart(site, DateTime.Today.AddDays(1), 2, out locked, out message);
+            DateMatrix grid = new MatrixFacade { Accessor = facilities }.GetDateMatrix(DateTime.Today, DateTime.Today.AddDays(4), null, 0, 0, 11, 0, 0, null).Matrix;
+            Console.WriteLine("date grid of facility 11 (" + grid.Rows.Count + " units x " + grid.Columns.Count + " days, unit " + site + " locked 2 nights): "
+                + string.Join(", ", Enum.GetValues(typeof(MatrixSliceStates)).Cast<MatrixSliceStates>().Where(s => grid.SliceCountByState(s) > 0).Select(s => grid.SliceCountByState(s) + " " + s)));
 
             Section("Passes, memberships and permits");
             var permits = new RDCorePermitAccessor { InstallIdentity = install };
