@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Threading;
 using Xunit;
 using ZendaTec.Accessors;
 using ZendaTec.RDClasses;
@@ -12,46 +8,12 @@ using ZendaTec.RDClasses.Activity;
 
 namespace ZendaTec.Tests.P005
 {
-    /// <summary>Starts the RD Core stand-in on 18060 and stops it after the tests.</summary>
-    public class ActivityFixture : IDisposable
-    {
-        private readonly Process _rdCore;
-
-        public ActivityFixture()
-        {
-            var root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "ZendaTec.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            var start = new ProcessStartInfo("mono", "RDCoreServer.exe 18060") { WorkingDirectory = Path.Combine(root, "stubs", "RDCoreServer", "bin", "Debug", "net48"), UseShellExecute = false, RedirectStandardOutput = true };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            _rdCore = Process.Start(start);
-            _rdCore.BeginOutputReadLine();
-            for (var i = 0; ; i++)
-            {
-                try { new WebClient().DownloadString("http://127.0.0.1:18060/RDAccess.asmx"); break; }
-                catch (WebException) when (i < 150 && !_rdCore.HasExited) { Thread.Sleep(200); }
-            }
-        }
-
-        public void Dispose()
-        {
-            _rdCore.Kill();
-            _rdCore.WaitForExit();
-        }
-    }
-
-    /// <summary>AccessorUtility.RD is one proxy for the process: this family points it at its own stand-in, alone.</summary>
-    [CollectionDefinition("P005 Activity", DisableParallelization = true)]
-    public class ActivityCollection { }
-
-    [Collection("P005 Activity")]
-    public class ActivityAccessorTests : IClassFixture<ActivityFixture>
+    [Collection("RD Core stand-in")]
+    public class ActivityAccessorTests
     {
         [Fact]
         public void CancellationRulesOfAnActivityComeBackAsSavedAndNoneForAnother()
         {
-            AccessorUtility.RDAccessUrl = "http://127.0.0.1:18060/";
-            AccessorUtility.RD.Url = "http://127.0.0.1:18060/RDAccess.asmx";
             var accessor = new RDCoreActivityAccessor { InstallIdentity = Guid.NewGuid() };
             var rules = new List<ActivityCancellationModificationRules>
             {

@@ -1,9 +1,5 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Threading;
 using Xunit;
 using ZendaTec.Accessors;
 using ZendaTec.RDClasses;
@@ -11,57 +7,6 @@ using ZendaTec.RDClasses.Humans;
 
 namespace ZendaTec.Tests.P005
 {
-    /// <summary>Starts the RD Core stand-in on 127.0.0.1:18020 and points the accessors' proxies at it; the collection runs alone, as the proxies are shared.</summary>
-    public class CustomerServerFixture : IDisposable
-    {
-        public const string Url = "http://127.0.0.1:18020/";
-        private readonly Process _server;
-
-        public CustomerServerFixture()
-        {
-            var root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "ZendaTec.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            var start = new ProcessStartInfo("mono", "RDCoreServer.exe 18020")
-            {
-                WorkingDirectory = Path.Combine(root, "stubs", "RDCoreServer", "bin", "Debug", "net48"),
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            _server = Process.Start(start);
-            _server.BeginOutputReadLine();
-            for (var i = 0; ; i++)
-            {
-                try
-                {
-                    using (var web = new WebClient()) web.DownloadString(Url + "RDAccess.asmx");
-                    break;
-                }
-                catch (Exception) when (i < 150 && !_server.HasExited)
-                {
-                    Thread.Sleep(200);
-                }
-            }
-            AccessorUtility.RDAccessUrl = Url;
-            AccessorUtility.RD.Url = Url + "RDAccess.asmx";
-            AccessorUtility.RDA.Url = Url + "RDAgentAccess.asmx";
-        }
-
-        public void Dispose()
-        {
-            if (!_server.HasExited)
-                _server.Kill();
-            _server.WaitForExit();
-            _server.Dispose();
-        }
-    }
-
-    [CollectionDefinition("RD Core stand-in", DisableParallelization = true)]
-    public class RDCoreCollection : ICollectionFixture<CustomerServerFixture>
-    {
-    }
-
     [Collection("RD Core stand-in")]
     public class CustomerTests
     {

@@ -27,21 +27,22 @@ namespace ZendaTec.Tests.P005
     }
 
     [Collection("RD Core stand-in")]
-    public class JobsDiscoveryTests : IClassFixture<JobsServerFixture>
+    public class JobsDiscoveryTests
     {
         [Fact]
         public void AddressesComeFromAppSettingsAndGetTheirTrailingSlash()
         {
+            string site = RDCoreStandIn.BaseUrl.TrimEnd('/');
             string config = Path.Combine(Path.GetTempPath(), "p005-discovery-" + Guid.NewGuid() + ".config");
             File.WriteAllText(config, "<configuration><appSettings><add key=\"WebMode\" value=\"True\" />" +
-                "<add key=\"RdAccessUrl\" value=\"http://127.0.0.1:18070\" /><add key=\"StoreAccessUrl\" value=\"http://127.0.0.1:18070\" />" +
+                "<add key=\"RdAccessUrl\" value=\"" + site + "\" /><add key=\"StoreAccessUrl\" value=\"" + site + "\" />" +
                 "</appSettings></configuration>");
             AppDomain domain = AppDomain.CreateDomain("P005 discovery", null,
                 new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
             try
             {
                 var probe = (DiscoveryProbe)domain.CreateInstanceAndUnwrap(typeof(DiscoveryProbe).Assembly.FullName, typeof(DiscoveryProbe).FullName);
-                Assert.Equal(new[] { "http://127.0.0.1:18070/", "http://127.0.0.1:18070/", "http://127.0.0.1:18070/RDAccess.asmx", "http://127.0.0.1:18070/StoreAccess.asmx", "Ivo", "Ivo" },
+                Assert.Equal(new[] { site + "/", site + "/", site + "/RDAccess.asmx", site + "/StoreAccess.asmx", "Ivo", "Ivo" },
                     probe.Discover());
             }
             finally

@@ -8,7 +8,7 @@ using ZendaTec.RDClasses.Store;
 namespace ZendaTec.Tests.P005
 {
     [Collection("RD Core stand-in")]
-    public class JobsStoreTests : JobsTest, IClassFixture<JobsServerFixture>
+    public class JobsStoreTests
     {
         private static RDStoreCommonAccessor Till()
         {

@@ -8,6 +8,8 @@ using ZendaTec.Accessors;
 
 namespace ZendaTec.Tests.P005
 {
+    // Loading is one overlay for the process, which the accessors' calls also count: it runs with them, alone.
+    [Collection("RD Core stand-in")]
     public class LoadingTests
     {
         private static bool WaitFor(Func<bool> condition, int milliseconds)

@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
-using System.Net;
-using System.Threading;
 using Xunit;
 using ZendaTec.Accessors;
 using RD = ZendaTec.Accessors.RDAccess;
@@ -11,53 +7,8 @@ using Store = ZendaTec.Accessors.RDStoreAccess;
 
 namespace ZendaTec.Tests.P005
 {
-    /// <summary>Starts the RD Core stand-in on 127.0.0.1:18005 and points AccessorUtility at it.</summary>
-    public class RDCoreServerFixture : IDisposable
-    {
-        public const string Url = "http://127.0.0.1:18005/";
-        private readonly Process _server;
-
-        public RDCoreServerFixture()
-        {
-            var root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "ZendaTec.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            var start = new ProcessStartInfo("mono", "RDCoreServer.exe 18005")
-            {
-                WorkingDirectory = Path.Combine(root, "stubs", "RDCoreServer", "bin", "Debug", "net48"),
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            _server = Process.Start(start);
-            _server.BeginOutputReadLine();
-            for (var i = 0; ; i++)
-            {
-                try
-                {
-                    using (var client = new WebClient())
-                        client.DownloadString(Url + "RDAccess.asmx");
-                    break;
-                }
-                catch (WebException) when (i < 150 && !_server.HasExited)
-                {
-                    Thread.Sleep(200);
-                }
-            }
-            AccessorUtility.RDAccessUrl = Url;
-            AccessorUtility.RDStoreAccessUrl = Url;
-        }
-
-        public void Dispose()
-        {
-            if (!_server.HasExited)
-                _server.Kill();
-            _server.WaitForExit();
-            _server.Dispose();
-        }
-    }
-
-    public class ProxiesTests : IClassFixture<RDCoreServerFixture>
+    [Collection("RD Core stand-in")]
+    public class ProxiesTests
     {
         // The proxies derive from SoapHttpClientProtocol (System.Web.Services, which this test project does not
         // reference), so their shared instances are read from AccessorUtility and called late-bound.

@@ -5,7 +5,7 @@ using ZendaTec.RDClasses.Setup;
 
 namespace ZendaTec.Tests.P005
 {
-    [Collection(RDCoreOfficeCollection.Name)]
+    [Collection(RDCoreCollection.Name)]
     public class RDCoreBackOfficeAccessorTests
     {
         [Fact]

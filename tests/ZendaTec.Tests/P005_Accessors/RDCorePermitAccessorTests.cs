@@ -4,7 +4,7 @@ using ZendaTec.Accessors;
 
 namespace ZendaTec.Tests.P005
 {
-    [Collection(RDCoreOfficeCollection.Name)]
+    [Collection(RDCoreCollection.Name)]
     public class RDCorePermitAccessorTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using ZendaTec.RDClasses.Setup;
 
 namespace ZendaTec.Tests.P005
 {
-    [Collection(RDCoreOfficeCollection.Name)]
+    [Collection(RDCoreCollection.Name)]
     public class RDGlobalStoreCommonAccessorTests
     {
         [Fact]
