@@ -137,6 +137,7 @@ namespace ZendaTec
 			{
 				MemoryStream memStream = new MemoryStream(b);
 				SoapFormatter formatter = new SoapFormatter();
+				formatter.SurrogateSelector = MonoSoapDates.Selector;
 				o = formatter.Deserialize(memStream);
 				memStream.Close();
 			}

@@ -40,7 +40,7 @@ namespace ZendaTec.Tests.P004
 		[Fact]
 		public void SoapObjectCompressesAndComesBack()
 		{
-			ArrayList reservation = new ArrayList { "Site 12", 2, 45.5 };
+			ArrayList reservation = new ArrayList { "Site 12", 2, 45.5, new DateTime(2026, 7, 1) };
 			CompressionResult thin = Compression.Compress(reservation);
 			Assert.True(thin.Successful, thin.Excep.Message);
 			Assert.Equal(CoDecTypes.CoDecSerializableObject, thin.CoDecType);

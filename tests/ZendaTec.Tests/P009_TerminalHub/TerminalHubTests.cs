@@ -128,7 +128,7 @@ namespace ZendaTec.Tests.P009
             Assert.Equal(12, (int)configuration["placeId"]);
         }
 
-        [Fact(Skip = "Mono's SoapFormatter cannot read back DateTime fields, so Compression.Decompress(bytes, type) fails on ItemSetup")]
+        [Fact]
         public void TheTimedDownloadBringsTheStoreItemsStockOnHand()
         {
             Assert.Equal("42", _hub.Await(() => (string)_hub.Post("GetItemInventory", "{\"ItemInventoryId\":1001}"), s => s != ""));
