@@ -1,4 +1,5 @@
 // Stand-in for the BIXOLON printer SDK (BXLAPI): a printer named "Bixolon:..." in the PosDevices setting records drawer openings.
+using StandIns;
 namespace BIXOLON_SDK
 {
     /// <summary>Returns 0 for success; a printer that is not open reports status 1 (port closed), and a missing one fails to open with -103.</summary>

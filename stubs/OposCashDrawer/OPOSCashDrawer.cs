@@ -1,4 +1,5 @@
 // Stand-in for the OPOS cash drawer control (COCASHLib): a drawer named in the PosDevices setting records each opening.
+using StandIns;
 namespace COCASHLib
 {
     /// <summary>Result codes follow OPOS: 0 success, 101 closed, 103 not claimed, 105 disabled, 109 no such device.</summary>

@@ -5,7 +5,7 @@ using System.Configuration;
 using System.IO;
 using System.Text;
 
-namespace Microsoft.PointOfService
+namespace StandIns
 {
     internal static class DeviceRecord
     {

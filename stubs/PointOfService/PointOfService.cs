@@ -2,6 +2,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.IO;
+using StandIns;
 
 namespace Microsoft.PointOfService
 {

@@ -2,6 +2,7 @@
 using System.Collections.Generic;
 using System.Text;
 using Com.SharpZebra.Printing;
+using StandIns;
 
 namespace Com.SharpZebra
 {
