@@ -28,6 +28,8 @@ namespace ZendaTec.Tests.P012
             rules.Add(new MaximumStayRestriction(RestrictionTypes.MaximumStay, ContextFlags.POS, 14, 1, 3, 0, 0, 0, SeasonStart, SeasonEnd, false, null, null, null, null, null, null));
             rules.Add(new ArrivalDateRestriction(RestrictionTypes.ArrivalDate, ContextFlags.POS, 0, SeasonStart, SeasonEnd, false, 1, 3, 0, 0,
                 new DatesAllowed { Friday = true, Saturday = true }, false, null, null, null, null, null, null, null));
+            rules.Add(new DepartureDateRestriction(RestrictionTypes.DepartureDate, ContextFlags.POS, 0, SeasonStart, SeasonEnd, false, 1, 3, 0, 0,
+                new DatesAllowed { Sunday = true, Monday = true }, false, null, null, null, null, null, null, null));
             return rules;
         }
 
@@ -81,10 +83,45 @@ namespace ZendaTec.Tests.P012
         }
 
         [Fact]
-        public void MinimumStayOutsideItsSeasonIsRefused()
+        public void DepartureIsAllowedOnlyOnTheAllowedDaysWithinTheArrivalLeadTime()
+        {
+            var rules = Rules();
+            DateTime arrival = new DateTime(2030, 7, 5);
+            Assert.True(rules.IsDepartureDateAllowed(Context(ContextTypes.POS), new DateTime(2030, 7, 7), 1, 3, 0, 0, arrival));
+            Assert.False(rules.IsDepartureDateAllowed(Context(ContextTypes.POS), new DateTime(2030, 7, 9), 1, 3, 0, 0, arrival));
+
+            // A rule refusing every day, but only for arrivals within a month from today.
+            rules.Add(new DepartureDateRestriction(RestrictionTypes.DepartureDate, ContextFlags.POS, 0, null, null, false, 1, 3, 0, 0,
+                new DatesAllowed(), false, null, null, null, 0, 1, 0, 0));
+            Assert.True(rules.IsDepartureDateAllowed(Context(ContextTypes.POS), new DateTime(2030, 7, 7), 1, 3, 0, 0, arrival));
+            Assert.False(rules.IsDepartureDateAllowed(Context(ContextTypes.POS), new DateTime(2030, 7, 7), 1, 3, 0, 0, DateTime.Today.AddDays(3)));
+        }
+
+        [Fact]
+        public void FutureBookingWindowCountsDaysFromTodayAndWidensForListedClassifications()
+        {
+            var rules = new Restrictions(DateTime.Now);
+            var place = new LocationIds(1, 3, 0);
+            rules.Add(new FutureBookingRestriction(RestrictionTypes.FutureBookingStarts, ContextFlags.POS, 2, place, 0, 0, false, null, 0, 0, null, 0, null, null, false, DateTime.MinValue, DateTime.MaxValue));
+            rules.Add(new FutureBookingRestriction(RestrictionTypes.FutureBookingEnds, ContextFlags.POS, 30, place, 0, 0, true, "5,7", 0, 60, null, 0, null, null, false, DateTime.MinValue, DateTime.MaxValue));
+            // Dated to a window long past, so it never applies.
+            rules.Add(new FutureBookingRestriction(RestrictionTypes.FutureBookingEnds, ContextFlags.POS, 90, place, 0, 0, false, null, 0, 0, null, 0, null, null, false, new DateTime(2000, 1, 1), new DateTime(2000, 12, 31)));
+            DateTime starts, ends;
+
+            rules.GetFutureBookingStartsEnds(Context(ContextTypes.POS), 1, 3, 0, 0, 0, 6, out starts, out ends);
+            Assert.Equal(DateTime.Today.AddDays(2), starts);
+            Assert.Equal(DateTime.Today.AddDays(30), ends);
+
+            rules.GetFutureBookingStartsEnds(Context(ContextTypes.POS), 1, 3, 0, 0, 0, 7, out starts, out ends);
+            Assert.Equal(DateTime.Today.AddDays(60), ends);
+        }
+
+        [Fact]
+        public void DayRulesAskedOutsideTheirSeasonAreRefused()
         {
             Assert.Throws<ArgumentOutOfRangeException>(() => MinStay(2, 3, false, null).MinimumStay(new DateTime(2031, 1, 2)));
             Assert.Throws<ArgumentException>(() => MinStay(2, 3, true, null));
+            Assert.Throws<ArgumentOutOfRangeException>(() => ((DepartureDateRestriction)Rules()[4]).DepartureDateAllowed(new DateTime(2031, 1, 5)));
         }
     }
 }

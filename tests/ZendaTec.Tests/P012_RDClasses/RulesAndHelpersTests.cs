@@ -84,6 +84,18 @@ namespace ZendaTec.Tests.P012
         }
 
         [Fact]
+        public void WaitListCandidatesMatchOnTheirFieldsAndEntriesOnTheirId()
+        {
+            Assert.True(new WaitListCandidate { CustomerID = 11, SessionID = 5 } == new WaitListCandidate { CustomerID = 11, SessionID = 5 });
+            Assert.True(new WaitListCandidate { CustomerID = 11, SessionID = 5 } != new WaitListCandidate { CustomerID = 11, SessionID = 6 });
+            Assert.True(new WaitListEntry { WaitListID = 4, CustomerID = 11 } == new WaitListEntry { WaitListID = 4, CustomerID = 12 });
+
+            var list = new WaitList { new WaitListEntry { WaitListID = 1, SessionID = 5 }, new WaitListEntry { WaitListID = 2, SessionID = 6 }, new WaitListEntry { WaitListID = 3, SessionID = 5 } };
+            var bySession = list.Split(WaitListField.Session);
+            Assert.Equal(new[] { 1, 3 }, bySession[5].ConvertAll(e => e.WaitListID));
+        }
+
+        [Fact]
         public void DatesOfTheBookingBeingChangedReadAsReservedForIt()
         {
             var unit = new Unit { UnitId = 301 };
