@@ -38,10 +38,10 @@ namespace ZendaTec.Tests.P004
 						};
 						answerer.Tick += (s, e) =>
 						{
-							foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+							// Only message boxes: other tests' forms (the accessors' loading overlay) may be open in the process.
+							foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form && MessageText(f) != null).ToList())
 							{
-								FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-								d.Messages.Add(text != null ? (string)text.GetValue(box) : box.Text);
+								d.Messages.Add(MessageText(box));
 								box.DialogResult = answer;
 							}
 						};
@@ -62,6 +62,11 @@ namespace ZendaTec.Tests.P004
 			if (d._error != null) throw new Exception("A dialog step failed.", d._error);
 			Assert.True(closed, "The dialog did not close. Messages: " + string.Join(" | ", d.Messages));
 			return d;
+		}
+
+		private static string MessageText(Form box)
+		{
+			return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box);
 		}
 
 		public static T Find<T>(Form form, string name) where T : Control
