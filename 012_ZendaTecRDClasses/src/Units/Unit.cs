@@ -4,29 +4,18 @@ using ZendaTec.RDClasses.Locations;
 namespace ZendaTec.RDClasses.Units
 {
     /// <summary>
-    /// A bookable unit (site, slip, court, ...) of a facility, placed on the facility map.
+    /// What a unit of either location tree is on the facility map; Unit and Unit_FR add their parent facility.
     /// </summary>
     [Serializable]
-    public class Unit : IMappableChild, ICloneable
+    public abstract class UnitBase : IMappableChild, ICloneable
     {
         public int UnitId { get; set; }
         public string Name { get; set; }
         public string ShortName { get; set; }
         public string Row { get; set; }
         public int FacilityId { get; set; }
-        public int UnitTypeId { get; set; }
-        public UnitType UnitType { get; set; }
-        public UseTypes UseType { get; set; }
 
-        /// <summary>
-        /// The facility the unit belongs to.
-        /// </summary>
-        public Facility Parent { get; set; }
-
-        public ILocation ParentLocation
-        {
-            get { return Parent; }
-        }
+        public abstract ILocation ParentLocation { get; }
 
         #region IMappableChild Members
 
@@ -93,6 +82,27 @@ namespace ZendaTec.RDClasses.Units
         public object Clone()
         {
             return this.MemberwiseClone();
+        }
+    }
+
+    /// <summary>
+    /// A bookable unit (site, slip, court, ...) of a facility, placed on the facility map.
+    /// </summary>
+    [Serializable]
+    public class Unit : UnitBase
+    {
+        public int UnitTypeId { get; set; }
+        public UnitType UnitType { get; set; }
+        public UseTypes UseType { get; set; }
+
+        /// <summary>
+        /// The facility the unit belongs to.
+        /// </summary>
+        public Facility Parent { get; set; }
+
+        public override ILocation ParentLocation
+        {
+            get { return Parent; }
         }
     }
 }

@@ -7,89 +7,16 @@ namespace ZendaTec.RDClasses.Units
     /// The unit of the older location tree (the _FR set), under a Facility_FR.
     /// </summary>
     [Serializable]
-    public class Unit_FR : IMappableChild, ICloneable
+    public class Unit_FR : UnitBase
     {
-        public int UnitId { get; set; }
-        public string Name { get; set; }
-        public string ShortName { get; set; }
-        public string Row { get; set; }
-        public int FacilityId { get; set; }
-
         /// <summary>
         /// The facility the unit belongs to.
         /// </summary>
         public Facility_FR Parent { get; set; }
 
-        public ILocation ParentLocation
+        public override ILocation ParentLocation
         {
             get { return Parent; }
-        }
-
-        #region IMappableChild Members
-
-        private string _imagePathPart1;
-        private string _imagePathPart2;
-
-        public int Id
-        {
-            get { return UnitId; }
-            set { UnitId = value; }
-        }
-
-        public bool AllowWebBooking { get; set; }
-        public int OrderBy { get; set; }
-        public System.Drawing.Point AvailabilityBoxCoordinate { get; set; }
-        public string AvailabilityImagePath { get; set; }
-        public bool HasAvailabilityBox { get; set; }
-        public string HoverPolygonCoordinates { get; set; }
-
-        public string ImagePathPart1
-        {
-            set { _imagePathPart1 = value; }
-        }
-
-        public string ImagePathPart2
-        {
-            set { _imagePathPart2 = value; }
-        }
-
-        /// <summary>
-        /// The two parts of the image path joined.
-        /// </summary>
-        public string ImagePath
-        {
-            get { return _imagePathPart1 + _imagePathPart2; }
-        }
-
-        public bool IsHoverable { get; set; }
-        public System.Drawing.Point ImageCoordinate { get; set; }
-        public bool IsDataConfigured { get; set; }
-        public int ImageWidth { get; set; }
-        public int ImageHeight { get; set; }
-        public float FontSize { get; set; }
-
-        /// <summary>
-        /// Orders by OrderBy, then by ShortName.
-        /// </summary>
-        public int CompareTo(object obj)
-        {
-            ILocation other = obj as ILocation;
-            if (other == null)
-            {
-                return 1;
-            }
-            if (this.OrderBy != other.OrderBy)
-            {
-                return this.OrderBy.CompareTo(other.OrderBy);
-            }
-            return string.Compare(this.ShortName, other.ShortName, StringComparison.Ordinal);
-        }
-
-        #endregion
-
-        public object Clone()
-        {
-            return this.MemberwiseClone();
         }
     }
 }
