@@ -8,20 +8,9 @@ namespace ZendaTec.RDClasses.MatrixBuilder
     [Serializable]
     public class DateMatrix : MatrixBase
     {
-        private MatrixDates _columns = new MatrixDates();
-        private MatrixUnits _rows = new MatrixUnits();
+        public MatrixDates Columns { get; set; } = new MatrixDates();
 
-        public MatrixDates Columns
-        {
-            get { return _columns; }
-            set { _columns = value; }
-        }
-
-        public MatrixUnits Rows
-        {
-            get { return _rows; }
-            set { _rows = value; }
-        }
+        public MatrixUnits Rows { get; set; } = new MatrixUnits();
     }
 
     /// <summary>
@@ -31,34 +20,13 @@ namespace ZendaTec.RDClasses.MatrixBuilder
     [Serializable]
     public class TimeMatrix : MatrixBase
     {
-        private MatrixTimes _rows = new MatrixTimes();
-        private MatrixUnits _columns = new MatrixUnits();
-        private DateTime _earliestStartTime;
-        private DateTime _latestEndTime;
+        public MatrixTimes Rows { get; set; } = new MatrixTimes();
 
-        public MatrixTimes Rows
-        {
-            get { return _rows; }
-            set { _rows = value; }
-        }
+        public MatrixUnits Columns { get; set; } = new MatrixUnits();
 
-        public MatrixUnits Columns
-        {
-            get { return _columns; }
-            set { _columns = value; }
-        }
+        public DateTime EarliestStartTime { get; set; }
 
-        public DateTime EarliestStartTime
-        {
-            get { return _earliestStartTime; }
-            set { _earliestStartTime = value; }
-        }
-
-        public DateTime LatestEndTime
-        {
-            get { return _latestEndTime; }
-            set { _latestEndTime = value; }
-        }
+        public DateTime LatestEndTime { get; set; }
     }
 
     /// <summary>
@@ -68,22 +36,9 @@ namespace ZendaTec.RDClasses.MatrixBuilder
     [Serializable]
     public class DateTimeMatrix : MatrixBase
     {
-        private MatrixTimes _rows = new MatrixTimes();
-        private MatrixDateUnits _columns = new MatrixDateUnits();
-        private DateTime _earliestStartTime;
-        private DateTime _latestEndTime;
+        public MatrixTimes Rows { get; set; } = new MatrixTimes();
 
-        public MatrixTimes Rows
-        {
-            get { return _rows; }
-            set { _rows = value; }
-        }
-
-        public MatrixDateUnits Columns
-        {
-            get { return _columns; }
-            set { _columns = value; }
-        }
+        public MatrixDateUnits Columns { get; set; } = new MatrixDateUnits();
 
         /// <summary>
         /// Number of visual columns: the units of every date column added up.
@@ -93,7 +48,7 @@ namespace ZendaTec.RDClasses.MatrixBuilder
             get
             {
                 int count = 0;
-                foreach (MatrixDateUnit column in _columns)
+                foreach (MatrixDateUnit column in Columns)
                 {
                     count += column.Units.Count;
                 }
@@ -101,16 +56,8 @@ namespace ZendaTec.RDClasses.MatrixBuilder
             }
         }
 
-        public DateTime EarliestStartTime
-        {
-            get { return _earliestStartTime; }
-            set { _earliestStartTime = value; }
-        }
+        public DateTime EarliestStartTime { get; set; }
 
-        public DateTime LatestEndTime
-        {
-            get { return _latestEndTime; }
-            set { _latestEndTime = value; }
-        }
+        public DateTime LatestEndTime { get; set; }
     }
 }

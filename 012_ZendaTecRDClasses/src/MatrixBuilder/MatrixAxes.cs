@@ -10,13 +10,7 @@ namespace ZendaTec.RDClasses.MatrixBuilder
     [Serializable]
     public class MatrixUnit
     {
-        private int _unitId;
-
-        public int UnitId
-        {
-            get { return _unitId; }
-            set { _unitId = value; }
-        }
+        public int UnitId { get; set; }
     }
 
     /// <summary>
@@ -26,34 +20,13 @@ namespace ZendaTec.RDClasses.MatrixBuilder
     [Serializable]
     public class MatrixDate
     {
-        private DateTime _date;
-        private bool _opened;
-        private bool _inventoryExists;
-        private Hashtable _openUnitIds = new Hashtable();
+        public DateTime Date { get; set; }
 
-        public DateTime Date
-        {
-            get { return _date; }
-            set { _date = value; }
-        }
+        public bool Opened { get; set; }
 
-        public bool Opened
-        {
-            get { return _opened; }
-            set { _opened = value; }
-        }
+        public bool InventoryExists { get; set; }
 
-        public bool InventoryExists
-        {
-            get { return _inventoryExists; }
-            set { _inventoryExists = value; }
-        }
-
-        public Hashtable OpenUnitIds
-        {
-            get { return _openUnitIds; }
-            set { _openUnitIds = value; }
-        }
+        public Hashtable OpenUnitIds { get; set; } = new Hashtable();
     }
 
     /// <summary>
@@ -62,20 +35,9 @@ namespace ZendaTec.RDClasses.MatrixBuilder
     [Serializable]
     public class MatrixTime
     {
-        private TimeSpan _time;
-        private bool _inventoryExists;
+        public TimeSpan Time { get; set; }
 
-        public TimeSpan Time
-        {
-            get { return _time; }
-            set { _time = value; }
-        }
-
-        public bool InventoryExists
-        {
-            get { return _inventoryExists; }
-            set { _inventoryExists = value; }
-        }
+        public bool InventoryExists { get; set; }
     }
 
     /// <summary>
@@ -84,20 +46,9 @@ namespace ZendaTec.RDClasses.MatrixBuilder
     [Serializable]
     public class MatrixDateUnit
     {
-        private MatrixDate _parent;
-        private MatrixUnits _units = new MatrixUnits();
+        public MatrixDate Parent { get; set; }
 
-        public MatrixDate Parent
-        {
-            get { return _parent; }
-            set { _parent = value; }
-        }
-
-        public MatrixUnits Units
-        {
-            get { return _units; }
-            set { _units = value; }
-        }
+        public MatrixUnits Units { get; set; } = new MatrixUnits();
     }
 
     /// <summary>
