@@ -1,8 +1,5 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Net.Sockets;
-using System.Threading;
 
 namespace ZendaTec.Tests.P001
 {
@@ -13,45 +10,20 @@ namespace ZendaTec.Tests.P001
     {
         public const int Port = 19791;
         public const string Address = "http://127.0.0.1:19791/rest/command";
-        private readonly Process m_Server;
+        private readonly MonoProgram m_Server = new MonoProgram("stubs/PaymentServer", "PaymentServer.exe " + Port);
 
         public PaymentServerFixture()
         {
-            string here = Path.GetDirectoryName(new Uri(typeof(PaymentServerFixture).Assembly.CodeBase).LocalPath);
-            string config = new DirectoryInfo(here).Parent.Name;        // bin/<config>/net48
-            string root = here;
-            while (!File.Exists(Path.Combine(root, "ZendaTec.sln")))
-                root = Path.GetDirectoryName(root);
-            string bin = Path.Combine(root, "stubs", "PaymentServer", "bin", config, "net48");
-            ProcessStartInfo psi = new ProcessStartInfo("mono", "PaymentServer.exe " + Port)
+            if (!m_Server.WaitUntil(() => { using (new TcpClient("127.0.0.1", Port)) return true; }, 15))
             {
-                WorkingDirectory = bin,
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            };
-            psi.EnvironmentVariables["MONO_IOMAP"] = "all";
-            m_Server = Process.Start(psi);
-            for (int i = 0; i < 150; i++)
-            {
-                try
-                {
-                    using (new TcpClient("127.0.0.1", Port))
-                        return;
-                }
-                catch (SocketException)
-                {
-                    Thread.Sleep(100);
-                }
+                Dispose();
+                throw new InvalidOperationException("payment server stand-in did not start");
             }
-            Dispose();
-            throw new InvalidOperationException("payment server stand-in did not start");
         }
 
         public void Dispose()
         {
-            if (!m_Server.HasExited)
-                m_Server.Kill();
-            m_Server.WaitForExit(5000);
+            m_Server.Dispose();
         }
     }
 }

@@ -1,9 +1,6 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Net.Http;
 using System.Text;
-using System.Threading;
 
 namespace ZendaTec.Tests.P002
 {
@@ -12,43 +9,20 @@ namespace ZendaTec.Tests.P002
     {
         public const string BaseAddress = "http://localhost:8002/CloverService/";
         public readonly HttpClient Http = new HttpClient { BaseAddress = new Uri(BaseAddress), Timeout = TimeSpan.FromSeconds(60) };
-        private readonly Process process;
-        private readonly StringBuilder output = new StringBuilder();
+        private readonly MonoProgram service = new MonoProgram("002_ZendaTecCloverServiceService", "ZendaTec.CloverService.exe");
 
         public CloverServiceFixture()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "ZendaTec.sln")))
-                dir = Path.GetDirectoryName(dir);
-            string bin = Path.Combine(dir, "002_ZendaTecCloverServiceService", "bin", "Debug", "net48");
-            var start = new ProcessStartInfo("mono", "ZendaTec.CloverService.exe")
+            if (!service.WaitUntil(() => Http.GetAsync("greetme").Result.IsSuccessStatusCode))
             {
-                WorkingDirectory = bin,
-                UseShellExecute = false,
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-            };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            process = Process.Start(start);
-            process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
-            process.BeginOutputReadLine();
-            for (int i = 0; i < 120; i++)
-            {
-                try
-                {
-                    if (Http.GetAsync("greetme").Result.IsSuccessStatusCode)
-                        return;
-                }
-                catch (AggregateException) { }
-                Thread.Sleep(250);
+                Dispose();
+                throw new InvalidOperationException("CloverService did not answer at " + BaseAddress);
             }
-            Dispose();
-            throw new InvalidOperationException("CloverService did not answer at " + BaseAddress);
         }
 
         public string Output
         {
-            get { lock (output) return output.ToString(); }
+            get { return service.Output; }
         }
 
         public string Get(string path)
@@ -63,9 +37,7 @@ namespace ZendaTec.Tests.P002
 
         public void Dispose()
         {
-            if (!process.HasExited)
-                process.Kill();
-            process.WaitForExit(5000);
+            service.Dispose();
         }
     }
 }

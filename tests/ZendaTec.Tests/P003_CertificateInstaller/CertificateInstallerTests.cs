@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using Xunit;
@@ -46,21 +45,14 @@ namespace ZendaTec.Tests.P003
 
         private static void RunInstaller(string arguments, string driveRoot)
         {
-            var root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "ZendaTec.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            var start = new ProcessStartInfo("mono", "ZendaTec.CertificateInstaller.exe " + arguments)
+            using (var installer = new MonoProgram("003_ZendaTecCertificateInstaller", "ZendaTec.CertificateInstaller.exe " + arguments, start =>
             {
-                WorkingDirectory = Path.Combine(root, "003_ZendaTecCertificateInstaller", "bin", "Debug", "net48"),
-                UseShellExecute = false
-            };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            if (driveRoot != null)
-                start.EnvironmentVariables["CMD_DRIVE_ROOT"] = driveRoot;
-            using (var installer = Process.Start(start))
+                if (driveRoot != null)
+                    start.EnvironmentVariables["CMD_DRIVE_ROOT"] = driveRoot;
+            }))
             {
-                installer.WaitForExit();
-                Assert.Equal(0, installer.ExitCode);
+                installer.Process.WaitForExit();
+                Assert.Equal(0, installer.Process.ExitCode);
             }
         }
 

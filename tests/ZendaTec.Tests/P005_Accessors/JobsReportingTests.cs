@@ -40,7 +40,7 @@ namespace ZendaTec.Tests.P005
             string message;
 
             byte[] report = accessor.DownloadReportFile("DailySales.rdlc", Guid.Empty, out hasMessage, out message);
-            Assert.Equal(File.ReadAllBytes(Path.Combine(RDCoreStandIn.Root, "stubs", "RDCoreServer", "Reports", "DailySales.rdlc")), report);
+            Assert.Equal(File.ReadAllBytes(Path.Combine(MonoProgram.Root, "stubs", "RDCoreServer", "Reports", "DailySales.rdlc")), report);
             Assert.False(hasMessage);
 
             Assert.Null(accessor.DownloadReportFile("../App.config", Guid.Empty, out hasMessage, out message));

@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Reflection;
 using Xunit;
 using ZendaTec.Accessors;
@@ -14,31 +12,23 @@ namespace ZendaTec.Tests.P005
     public sealed class RDCoreStandIn : IDisposable
     {
         public static string BaseUrl { get; private set; }
-        private readonly Process m_Server;
+        private readonly MonoProgram m_Server;
 
         public RDCoreStandIn()
         {
             for (int port = 18005; m_Server == null; port++)
             {
-                ProcessStartInfo psi = new ProcessStartInfo("mono", "RDCoreServer.exe " + port)
-                {
-                    WorkingDirectory = Path.Combine(Root, "stubs", "RDCoreServer", "bin", new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/')).Parent.Name, "net48"),
-                    UseShellExecute = false,
-                    RedirectStandardOutput = true,
-                    RedirectStandardError = true,
-                };
-                psi.EnvironmentVariables["MONO_IOMAP"] = "all";
-                Process server = Process.Start(psi);
+                var server = new MonoProgram("stubs/RDCoreServer", "RDCoreServer.exe " + port);
                 // the stand-in names its address once it listens; a port already taken (another run's stand-in) ends it
-                if ((server.StandardOutput.ReadLine() ?? string.Empty).StartsWith("RD Core stand-in listening"))
+                if (server.WaitUntil(() => server.Output.StartsWith("RD Core stand-in listening")))
                 {
                     m_Server = server;
                     BaseUrl = "http://127.0.0.1:" + port + "/";
                 }
                 else if (port == 18009)
-                    throw new InvalidOperationException("The RD Core stand-in found no free port in 18005-18009: " + server.StandardError.ReadToEnd());
+                    throw new InvalidOperationException("The RD Core stand-in found no free port in 18005-18009: " + server.Output);
                 else
-                    server.WaitForExit();
+                    server.Dispose();
             }
             Forget();
             AccessorUtility.RDAccessUrl = BaseUrl;
@@ -47,18 +37,6 @@ namespace ZendaTec.Tests.P005
             AccessorUtility.RDA.Url = BaseUrl + "RDAgentAccess.asmx";
             AccessorUtility.RDGS.Url = BaseUrl + "RDGlobalStoreAccess.asmx";
             AccessorUtility.RDStore.Url = BaseUrl + "StoreAccess.asmx";
-        }
-
-        /// <summary>The folder that holds ZendaTec.sln.</summary>
-        public static string Root
-        {
-            get
-            {
-                string root = AppDomain.CurrentDomain.BaseDirectory;
-                while (!File.Exists(Path.Combine(root, "ZendaTec.sln")))
-                    root = Path.GetDirectoryName(root.TrimEnd('/'));
-                return root;
-            }
         }
 
         /// <summary>AccessorUtility keeps the proxies it found for the process: they are found again at the next address.</summary>
@@ -71,9 +49,6 @@ namespace ZendaTec.Tests.P005
         public void Dispose()
         {
             Forget();
-            if (!m_Server.HasExited)
-                m_Server.Kill();
-            m_Server.WaitForExit(5000);
             m_Server.Dispose();
         }
     }

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Net.Http;
 using System.Text;
-using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -17,49 +14,17 @@ namespace ZendaTec.Tests.P007
     public class ServiceFixture : IDisposable
     {
         public const string BaseAddress = "http://localhost:8007/FreedomPayLane5000Service/";
-        private readonly List<Process> _processes = new List<Process>();
+        private readonly List<MonoProgram> _programs = new List<MonoProgram>();
         public readonly HttpClient Client = new HttpClient { Timeout = TimeSpan.FromMinutes(6) };
 
         public ServiceFixture()
         {
-            string bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
-            string configuration = Path.GetFileName(Path.GetDirectoryName(bin));
-            string root = bin;
-            while (!File.Exists(Path.Combine(root, "ZendaTec.sln")))
-                root = Path.GetDirectoryName(root);
-            string stub = Path.Combine(root, "stubs", "FreeWayServer", "bin", configuration, "net48");
-            Start(stub, "FreeWayServer.exe", "18007 --decline 66.60");
-            Start(stub, "FreeWayServer.exe", "18008 --no-card");
-            Start(Path.Combine(root, "007_ZendaTecFreedomPayLANE5000", "bin", configuration, "net48"), "ZendaTec.FreedomPayLANE5000.exe", "");
-            for (int i = 0; ; i++)
-            {
-                try
-                {
-                    if (Client.GetAsync(BaseAddress + "greetme").Result.IsSuccessStatusCode)
-                        break;
-                }
-                catch (AggregateException) when (i < 120) { }
-                Thread.Sleep(500);
-            }
-        }
-
-        private void Start(string folder, string exe, string args)
-        {
-            var info = new ProcessStartInfo("mono", "\"" + Path.Combine(folder, exe) + "\" " + args)
-            {
-                WorkingDirectory = folder,
-                UseShellExecute = false,
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-            };
-            info.EnvironmentVariables["MONO_IOMAP"] = "all";
-            Process process = Process.Start(info);
-            process.OutputDataReceived += (s, e) => { };
-            process.ErrorDataReceived += (s, e) => { };
-            process.BeginOutputReadLine();
-            process.BeginErrorReadLine();
-            _processes.Add(process);
+            _programs.Add(new MonoProgram("stubs/FreeWayServer", "FreeWayServer.exe 18007 --decline 66.60"));
+            _programs.Add(new MonoProgram("stubs/FreeWayServer", "FreeWayServer.exe 18008 --no-card"));
+            var service = new MonoProgram("007_ZendaTecFreedomPayLANE5000", "ZendaTec.FreedomPayLANE5000.exe");
+            _programs.Add(service);
+            if (!service.WaitUntil(() => Client.GetAsync(BaseAddress + "greetme").Result.IsSuccessStatusCode, 60))
+                throw new InvalidOperationException("FreedomPay service did not answer");
         }
 
         /// <summary>Posts a wrapped JSON body made from the object's properties and parses the JSON reply.</summary>
@@ -72,10 +37,8 @@ namespace ZendaTec.Tests.P007
 
         public void Dispose()
         {
-            foreach (Process process in _processes)
-            {
-                try { process.Kill(); process.WaitForExit(5000); } catch (InvalidOperationException) { }
-            }
+            foreach (MonoProgram program in _programs)
+                program.Dispose();
         }
     }
 }

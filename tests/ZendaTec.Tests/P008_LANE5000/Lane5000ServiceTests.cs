@@ -1,10 +1,8 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Text;
-using System.Threading;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -15,45 +13,18 @@ namespace ZendaTec.Tests.P008
     {
         public readonly HttpClient Client = new HttpClient { BaseAddress = new Uri("http://localhost:8008/Lane5000Service/") };
         public readonly string LogFile;
-        private readonly Process _service;
+        private readonly MonoProgram _service = new MonoProgram("008_ZendaTecLANE5000", "ZendaTec.LANE5000.exe");
 
         public Lane5000ServiceFixture()
         {
-            var root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "ZendaTec.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            var bin = Path.Combine(root, "008_ZendaTecLANE5000", "bin", "Debug", "net48");
-            LogFile = Path.Combine(bin, "Logs", "Lane5000", "lorberio.log");
-            var start = new ProcessStartInfo("mono", "ZendaTec.LANE5000.exe")
-            {
-                WorkingDirectory = bin,
-                UseShellExecute = false,
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true
-            };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            _service = Process.Start(start);
-            _service.BeginOutputReadLine();
-            for (var i = 0; ; i++)
-            {
-                try
-                {
-                    Client.GetAsync("greetme").Result.EnsureSuccessStatusCode();
-                    return;
-                }
-                catch (Exception) when (i < 150 && !_service.HasExited)
-                {
-                    Thread.Sleep(200);
-                }
-            }
+            LogFile = Path.Combine(MonoProgram.Bin("008_ZendaTecLANE5000"), "Logs", "Lane5000", "lorberio.log");
+            if (!_service.WaitUntil(() => Client.GetAsync("greetme").Result.IsSuccessStatusCode))
+                throw new InvalidOperationException("LANE5000 service did not answer");
         }
 
         public void Dispose()
         {
             Client.Dispose();
-            if (!_service.HasExited)
-                _service.Kill();
-            _service.WaitForExit();
             _service.Dispose();
         }
     }

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Http;
@@ -20,41 +19,18 @@ namespace ZendaTec.Tests.P009
         public const string RdUrl = "http://127.0.0.1:18090/";
         public readonly HttpClient Client = new HttpClient { BaseAddress = new Uri("http://localhost:8009/TerminalHubService/") };
         public readonly string ConfigurationReply;
-        private readonly Process _rdCore;
-        private readonly Process _hub;
+        private readonly MonoProgram _rdCore;
+        private readonly MonoProgram _hub;
 
         public TerminalHubFixture()
         {
-            var root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "ZendaTec.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            _rdCore = Start(Path.Combine(root, "stubs", "RDCoreServer", "bin", "Debug", "net48"), "RDCoreServer.exe 18090");
-            var bin = Path.Combine(root, "009_ZendaTecTerminalHubService", "bin", "Debug", "net48");
-            File.Delete(Path.Combine(bin, "Database", "ZendaTecHub.sdf"));
-            _hub = Start(bin, "ZendaTec.TerminalHubService.exe");
-            for (var i = 0; ; i++)
-            {
-                try
-                {
-                    Client.GetAsync("greetme").Result.EnsureSuccessStatusCode();
-                    break;
-                }
-                catch (Exception) when (i < 150 && !_hub.HasExited)
-                {
-                    Thread.Sleep(200);
-                }
-            }
+            _rdCore = new MonoProgram("stubs/RDCoreServer", "RDCoreServer.exe 18090");
+            File.Delete(Path.Combine(MonoProgram.Bin("009_ZendaTecTerminalHubService"), "Database", "ZendaTecHub.sdf"));
+            _hub = new MonoProgram("009_ZendaTecTerminalHubService", "ZendaTec.TerminalHubService.exe");
+            if (!_hub.WaitUntil(() => Client.GetAsync("greetme").Result.IsSuccessStatusCode))
+                throw new InvalidOperationException("terminal hub did not answer");
             ConfigurationReply = (string)Post("SetConfiguration",
                 "{\"installationId\":\"0f8fad5b-d9cb-469f-a165-70867728950e\",\"storeId\":3,\"registerId\":4,\"rdurl\":\"" + RdUrl + "\",\"place_id\":12}");
-        }
-
-        private static Process Start(string folder, string arguments)
-        {
-            var start = new ProcessStartInfo("mono", arguments) { WorkingDirectory = folder, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            var process = Process.Start(start);
-            process.BeginOutputReadLine();
-            return process;
         }
 
         public JToken Post(string operation, string body)
@@ -90,13 +66,8 @@ namespace ZendaTec.Tests.P009
         public void Dispose()
         {
             Client.Dispose();
-            foreach (var process in new[] { _hub, _rdCore })
-            {
-                if (!process.HasExited)
-                    process.Kill();
-                process.WaitForExit();
-                process.Dispose();
-            }
+            _hub.Dispose();
+            _rdCore.Dispose();
         }
     }
 

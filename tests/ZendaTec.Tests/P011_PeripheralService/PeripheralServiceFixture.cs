@@ -19,14 +19,11 @@ namespace ZendaTec.Tests.P011
         public readonly string RecordFile;
         public readonly string BrowserData;
         private readonly string _work;
-        private readonly Process _service;
+        private readonly MonoProgram _service;
 
         public PeripheralServiceFixture()
         {
-            var root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "ZendaTec.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            Bin = Path.Combine(root, "011_ZendaTecPeripheralService", "bin", "Debug", "net48");
+            Bin = MonoProgram.Bin("011_ZendaTecPeripheralService");
             _work = Path.Combine(Path.GetTempPath(), "p011-" + Guid.NewGuid().ToString("N"));
             BrowserData = Path.Combine(_work, "data");
             RecordFile = Path.Combine(_work, "devices.log");
@@ -36,31 +33,14 @@ namespace ZendaTec.Tests.P011
             if (Directory.Exists(Path.Combine(Bin, "LocalDb")))
                 Directory.Delete(Path.Combine(Bin, "LocalDb"), true);
 
-            var start = new ProcessStartInfo("mono", "ZendaTec.PeripheralService.exe")
+            _service = new MonoProgram("011_ZendaTecPeripheralService", "ZendaTec.PeripheralService.exe", start =>
             {
-                WorkingDirectory = Bin,
-                UseShellExecute = false,
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true
-            };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            start.EnvironmentVariables["ZENDATEC_DEVICE_RECORD"] = RecordFile;
-            start.EnvironmentVariables.Remove("ZENDATEC_POS_DEVICES");
-            start.EnvironmentVariables["XDG_DATA_HOME"] = BrowserData;
-            _service = Process.Start(start);
-            _service.BeginOutputReadLine();
-            for (var i = 0; ; i++)
-            {
-                try
-                {
-                    Client.GetAsync("testme").Result.EnsureSuccessStatusCode();
-                    return;
-                }
-                catch (Exception) when (i < 150 && !_service.HasExited)
-                {
-                    Thread.Sleep(200);
-                }
-            }
+                start.EnvironmentVariables["ZENDATEC_DEVICE_RECORD"] = RecordFile;
+                start.EnvironmentVariables.Remove("ZENDATEC_POS_DEVICES");
+                start.EnvironmentVariables["XDG_DATA_HOME"] = BrowserData;
+            });
+            if (!_service.WaitUntil(() => Client.GetAsync("testme").Result.IsSuccessStatusCode))
+                throw new InvalidOperationException("peripheral service did not answer");
         }
 
         public string Get(string operation)
@@ -136,9 +116,6 @@ namespace ZendaTec.Tests.P011
         public void Dispose()
         {
             Client.Dispose();
-            if (!_service.HasExited)
-                _service.Kill();
-            _service.WaitForExit();
             _service.Dispose();
             Directory.Delete(_work, true);
         }
