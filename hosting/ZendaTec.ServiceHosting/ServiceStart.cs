@@ -16,10 +16,9 @@ namespace ZendaTec.ServiceHosting
     /// </summary>
     public static class ServiceStart
     {
-        public static WebServiceHost Open(Type serviceType, Type contractType, string baseAddress = null)
+        public static WebServiceHost Open(Type serviceType, Type contractType)
         {
-            baseAddress = baseAddress ?? ConfigurationManager.AppSettings["BaseAddress"];
-            var host = new WebServiceHost(serviceType, new Uri(baseAddress));
+            var host = new WebServiceHost(serviceType, new Uri(ConfigurationManager.AppSettings["BaseAddress"]));
             var encoding = new WebMessageEncodingBindingElement { ContentTypeMapper = new RawContentTypeMapper() };
             encoding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             encoding.ReaderQuotas.MaxArrayLength = int.MaxValue;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.ServiceModel.Channels;
@@ -29,21 +28,18 @@ namespace ZendaTec.ServiceHosting
                 return base.GetRequestDispatchFormatter(operationDescription, endpoint);
             WebMessageBodyStyle style = invoke.IsBodyStyleSetExplicitly ? invoke.BodyStyle : DefaultBodyStyle;
             bool wrapped = style == WebMessageBodyStyle.Wrapped || style == WebMessageBodyStyle.WrappedRequest;
-            string template = invoke.UriTemplate ?? operationDescription.Name;
-            return new JsonRequestFormatter(operationDescription, wrapped, new UriTemplate(template));
+            return new JsonRequestFormatter(operationDescription, wrapped);
         }
 
         private class JsonRequestFormatter : IDispatchMessageFormatter
         {
             private readonly OperationDescription _operation;
             private readonly bool _wrapped;
-            private readonly UriTemplate _template;
 
-            public JsonRequestFormatter(OperationDescription operation, bool wrapped, UriTemplate template)
+            public JsonRequestFormatter(OperationDescription operation, bool wrapped)
             {
                 _operation = operation;
                 _wrapped = wrapped;
-                _template = template;
             }
 
             public void DeserializeRequest(Message message, object[] parameters)
