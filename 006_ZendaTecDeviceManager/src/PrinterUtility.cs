@@ -574,7 +574,7 @@ namespace ZendaTec.DeviceManager
                 string fileName = Path.GetFileName(url);
                 string folderName = "Logo";
                 string basePath = AppDomain.CurrentDomain.BaseDirectory.Replace(@"\bin\Debug", "");
-                string filePath = basePath + folderName + @"\" + fileName;
+                string filePath = Path.Combine(basePath, folderName, fileName);
 
                 if (File.Exists(filePath))
                 {

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Text;
 using System.Threading;
@@ -65,7 +66,7 @@ namespace ZendaTec.Tests.P011
             string[] actions = record.Split('\n').Where(l => l.Length > 0).Select(l => string.Join("\t", l.Split('\t').Skip(1))).ToArray();
             Assert.Equal(new[]
             {
-                "PosPrinter\tReceiptPrinter\tPrintBitmap\t" + _service.Bin + "/Logo\\" + logo,
+                "PosPrinter\tReceiptPrinter\tPrintBitmap\t" + Path.Combine(_service.Bin, "Logo", logo),
                 "PosPrinter\tReceiptPrinter\tPrintNormal\tSite 12<LF>",
                 "PosPrinter\tReceiptPrinter\tPrintBarCode Code39 512x48\tRES-77",
                 "PosPrinter\tReceiptPrinter\tPrintBarCode QRCode 180x180\thttps://parks/r/77",
@@ -82,6 +83,27 @@ namespace ZendaTec.Tests.P011
             }, "Marker");
             Assert.Contains("RES-77", record);
             Assert.DoesNotContain("OpenDrawer", record);
+        }
+
+        [Fact]
+        public void ReceiptLogoFetchedFromItsAddressPrintsOnTheFirstCall()
+        {
+            string logo = "p011-fetched-" + Guid.NewGuid().ToString("N") + ".png";
+            var png = new MemoryStream();
+            using (var bitmap = new Bitmap(40, 20))
+                bitmap.Save(png, ImageFormat.Png);
+            var server = new HttpListener();
+            server.Prefixes.Add("http://127.0.0.1:18611/");
+            server.Start();
+            server.BeginGetContext(r => { var c = server.EndGetContext(r); c.Response.OutputStream.Write(png.ToArray(), 0, (int)png.Length); c.Response.Close(); }, null);
+            var receipt = new[] { new[] { new KeyValuePair<string, int>("Site 12\n", 0) } };
+            string record = _service.Recorded(() => _service.Post("PrintReceipts", "{\"lstReceiptString\":" + Q(JsonConvert.SerializeObject(receipt)) + ",\"skipCashDrawerPop\":\"true\",\"imageUrl\":\"http://127.0.0.1:18611/" + logo + "\"}"), "CutPaper");
+            server.Close();
+            string file = Path.Combine(_service.Bin, "Logo", logo);
+            Assert.Contains("PrintBitmap\t" + file + "\n", record);
+            using (var printed = new Bitmap(file))
+                Assert.Equal(new Size(40, 20), printed.Size);
+            File.Delete(file);
         }
 
         [Fact]
