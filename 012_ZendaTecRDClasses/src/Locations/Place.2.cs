@@ -266,7 +266,7 @@ namespace ZendaTec.RDClasses.Locations
                     entRef = curFacility.Parent.Parent.Parent;
                     foreach (Unit curUnit in curFacility)
                     {
-                        entRef.Units.Add(curUnit, null);
+                        entRef.Units.Add(curUnit.UnitId, curUnit);
                     }
                 }
             }
@@ -310,7 +310,7 @@ namespace ZendaTec.RDClasses.Locations
                     entRef = curFacility.Parent.Parent.Parent;
                     foreach (Unit curUnit in curFacility)
                     {
-                        entRef.Units.Add(curUnit, null);
+                        entRef.Units.Add(curUnit.UnitId, curUnit);
                     }
                 }
             }

@@ -256,7 +256,7 @@ namespace ZendaTec.RDClasses.Locations
                             {
                                 // Hashtable.Add throws on a key already present; the catch then
                                 // skips the remaining Units of this Facility.
-                                myEnterprise.Units.Add(u, null);
+                                myEnterprise.Units.Add(u.UnitId, u);
                             }
                         }
                     }
@@ -306,7 +306,7 @@ namespace ZendaTec.RDClasses.Locations
                             Enterprise_FR myEnterprise = f.Parent.Parent.Parent;
                             foreach (Unit_FR u in f)
                             {
-                                myEnterprise.Units.Add(u, null);
+                                myEnterprise.Units.Add(u.UnitId, u);
                             }
                         }
                     }

@@ -13,14 +13,16 @@ namespace ZendaTec.Tests.P012
     public class LocationsAndWarningsTests
     {
         [Fact]
-        public void EnterpriseFindsRegionsPlacesAndFacilitiesOfTheRegionsAdded()
+        public void EnterpriseFindsRegionsPlacesFacilitiesAndUnitsOfTheRegionsAdded()
         {
             var enterprise = new Enterprise(1, "State Parks", "SP");
             var region = new Region(enterprise, 10, "North", "N");
             var place = new Place(region, 3, "Lakeside", "LS");
             var facility = new Facility(place, 30, "Loop A", "A");
             var unit = new Unit { UnitId = 301, ShortName = "A01", Parent = facility };
+            var unit2 = new Unit { UnitId = 302, ShortName = "A02", Parent = facility };
             facility.Add(unit);
+            facility.Add(unit2);
             place.Add(facility);
             region.Add(place);
             enterprise.Add(region);
@@ -28,6 +30,8 @@ namespace ZendaTec.Tests.P012
             Assert.Same(region, enterprise.GetRegionById(10));
             Assert.Same(place, enterprise.GetPlaceById(3));
             Assert.Same(facility, enterprise.GetFacilityById(30));
+            Assert.Same(unit, enterprise.GetUnitById(301));
+            Assert.Same(unit2, enterprise.GetUnitById(302));
             Assert.Same(unit, facility.GetUnitById(301));
             Assert.Same(unit, facility.GetUnitByShortName("A01"));
             Assert.Same(facility, unit.ParentLocation);
@@ -36,7 +40,8 @@ namespace ZendaTec.Tests.P012
             Assert.Null(enterprise.GetRegionById(11));
             Assert.Null(enterprise.GetPlaceById(4));
             Assert.Null(enterprise.GetFacilityById(31));
-            Assert.Null(facility.GetUnitById(302));
+            Assert.Null(facility.GetUnitById(303));
+            Assert.Null(enterprise.GetUnitById(303));
         }
 
         private static DurationWarning FortyFiveMinutesOnly(int placeId)
