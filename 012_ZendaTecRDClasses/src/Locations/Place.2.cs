@@ -342,7 +342,7 @@ namespace ZendaTec.RDClasses.Locations
                     entRef = curFacility.Parent.Parent.Parent;
                     foreach (Unit curUnit in curFacility)
                     {
-                        entRef.Units.Remove(curUnit);
+                        entRef.Units.Remove(curUnit.UnitId);
                     }
                 }
             }

@@ -348,7 +348,7 @@ namespace ZendaTec.RDClasses.Locations
                             Enterprise_FR myEnterprise = f.Parent.Parent.Parent;
                             foreach (Unit_FR u in f)
                             {
-                                myEnterprise.Units.Remove(u);
+                                myEnterprise.Units.Remove(u.UnitId);
                             }
 
                         }
