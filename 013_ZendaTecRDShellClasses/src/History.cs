@@ -56,7 +56,7 @@ namespace ZendaTec.RDShellClasses
         public void MoveBack()
         {
             if (!CanMoveBack)
-                throw new Exception("Cannot move next");
+                throw new Exception("Cannot move back");
 
             _current--;
         }
