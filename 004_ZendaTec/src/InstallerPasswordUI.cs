@@ -211,7 +211,6 @@ namespace ZendaTec
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.BackColor = System.Drawing.Color.White;
 			this.CancelButton = this.bCancel;
-			this.ClientSize = new System.Drawing.Size(454, 188);
 			this.ControlBox = false;
 			this.Controls.Add(this.bCancel);
 			this.Controls.Add(this.bAccept);
@@ -227,6 +226,7 @@ namespace ZendaTec
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Installer Password";
+			this.ClientSize = new System.Drawing.Size(454, 188);
 			this.TopMost = true;
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.InstallerPassword_Closing);
 			this.Load += new System.EventHandler(this.InstallerPasswordUI_Load);

@@ -407,7 +407,6 @@ namespace ZendaTec
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.BackColor = System.Drawing.Color.LightSteelBlue;
 			this.CancelButton = this.bCancel;
-			this.ClientSize = new System.Drawing.Size(498, 512);
 			this.ControlBox = false;
 			this.Controls.Add(this.bNeverMindGreen);
 			this.Controls.Add(this.bChooseGreen);
@@ -423,6 +422,7 @@ namespace ZendaTec
 			this.Name = "SearchResultsUI";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Search Results";
+			this.ClientSize = new System.Drawing.Size(498, 512);
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.SearchResultsUI_Closing);
 			this.panelBorder.ResumeLayout(false);
 			this.panelResults.ResumeLayout(false);
