@@ -15,7 +15,9 @@ namespace CWSExample
             using (CWS cws = new CWS())
             {
                 cws.PollInterval = 100;
-                string gw = cws.OpenPaymentGatewaySync().OpenPaymentData.paymentGatewayId;
+                OpenPaymentGatewayResults open = cws.OpenPaymentGatewaySync();
+                if (open.Error != null) { Console.WriteLine("open payment gateway: " + open.Error); return; }
+                string gw = open.OpenPaymentData.paymentGatewayId;
                 Console.WriteLine("gateway opened: " + gw + ", account: " + cws.ValidateAccountSync(gw).AccountInfo.name);
                 Console.WriteLine("empty gateway id: " + cws.ValidateAccountSync("").Error);
 
