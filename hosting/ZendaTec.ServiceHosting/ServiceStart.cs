@@ -12,13 +12,15 @@ namespace ZendaTec.ServiceHosting
 {
     /// <summary>
     /// The shared start of the self-hosted WCF REST services: opens a WebServiceHost for a service class on its
-    /// contract at the base address named in the program's App.config (appSettings "BaseAddress").
+    /// contract at the base address named in the program's App.config (appSettings "BaseAddress"), a new instance per call.
     /// </summary>
     public static class ServiceStart
     {
         public static WebServiceHost Open(Type serviceType, Type contractType)
         {
             var host = new WebServiceHost(serviceType, new Uri(ConfigurationManager.AppSettings["BaseAddress"]));
+            // A new service instance per call, as .NET Framework gives on a binding without sessions (Mono keeps one).
+            host.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.PerCall;
             var encoding = new WebMessageEncodingBindingElement { ContentTypeMapper = new RawContentTypeMapper() };
             encoding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             encoding.ReaderQuotas.MaxArrayLength = int.MaxValue;

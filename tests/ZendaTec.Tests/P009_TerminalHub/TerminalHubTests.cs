@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
@@ -165,8 +166,14 @@ namespace ZendaTec.Tests.P009
         public void GreetMeAndOptionsAnswer()
         {
             Assert.Equal("Greetings from Sample service Mr. Hello World", (string)_hub.Get("greetme"));
-            var reply = _hub.Client.SendAsync(new HttpRequestMessage(new HttpMethod("OPTIONS"), "LockFacilityInventory")).Result;
+            var preflight = new HttpRequestMessage(new HttpMethod("OPTIONS"), "LockFacilityInventory");
+            preflight.Headers.Add("Origin", "http://pos.local");
+            preflight.Headers.Add("Access-Control-Request-Method", "POST");
+            var reply = _hub.Client.SendAsync(preflight).Result;
             Assert.Equal(HttpStatusCode.OK, reply.StatusCode);
+            Assert.Equal("http://pos.local", reply.Headers.GetValues("Access-Control-Allow-Origin").Single());
+            Assert.Equal("OPTIONS, GET, POST", reply.Headers.GetValues("Access-Control-Allow-Methods").Single());
+            Assert.Equal("Content-Type", reply.Headers.GetValues("Access-Control-Allow-Headers").Single());
         }
     }
 }

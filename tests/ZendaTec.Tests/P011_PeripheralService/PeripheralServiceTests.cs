@@ -140,6 +140,25 @@ namespace ZendaTec.Tests.P011
         }
 
         [Fact]
+        public void EachCallGetsANewServiceSoAPdfReportPrintsAfterAnEmfOne()
+        {
+            string reply;
+            Assert.NotNull(_service.Printed(() => _service.Post("PrintRdlcReceipts", "{\"streams\":" + Q(JsonConvert.SerializeObject(new List<byte[]> { Emf() })) + ",\"printerSetting\":\"PDF\"}"), out reply));
+            string pdf = _service.Printed(() => _service.Post("PrintRdlcsInPDFFormat", "{\"streams\":" + Q(JsonConvert.SerializeObject(new List<byte[]> { Pdf() })) + ",\"printerSetting\":\"PDF\",\"isLandscape\":false}"), out reply);
+            Assert.Equal("\"\"", reply);
+            Assert.True(PeripheralServiceFixture.DarkPixels(pdf) > 100);
+        }
+
+        [Fact]
+        public void AnUnreadableBodyIsAnswered400AndTheServiceGoesOn()
+        {
+            var reply = _service.Client.PostAsync("PrintNow", new StringContent("{\"text\": \"abc\"", Encoding.UTF8, "application/json")).Result;
+            Assert.Equal(400, (int)reply.StatusCode);
+            Assert.StartsWith("\"Could not read the request body: ", reply.Content.ReadAsStringAsync().Result);
+            Assert.Equal("\"hello world over rest with https\"", _service.Get("testme"));
+        }
+
+        [Fact]
         public void PngReceiptPrintsOnThePrinterWhoseNameContainsTheSetting()
         {
             byte[] png;
