@@ -28,7 +28,7 @@ namespace ZendaTec.RDClasses.Humans
     public class PasswordRulesReturnValue
     {
         public bool IsValid { get; set; }
-        public List<KeyValuePair<int, string>> RulesErrorMessage { get; set; }
+        public List<KeyValuePair<int, string>> RulesErrorMessage { get; set; } = new List<KeyValuePair<int, string>>();
     }
 
     /// <summary>
