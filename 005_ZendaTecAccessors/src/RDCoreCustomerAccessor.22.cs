@@ -22,11 +22,12 @@ namespace ZendaTec.Accessors
         /// <summary>
         /// Resends every cart file in localCacheFolder to the server with no payment. A file is
         /// removed only after the server accepts its cart. An empty folder sets the "no local
-        /// cache" message and calls the server for nothing.
+        /// cache" message and calls the server for nothing. Answers false when a cart is not
+        /// accepted or anything throws.
         /// </summary>
         public bool RetransmitLocalCache(string localCacheFolder, out string message)
         {
-            bool success = false;
+            bool success = true;
             FileStream fs = null;
             try
             {
@@ -60,6 +61,7 @@ namespace ZendaTec.Accessors
                         // Cached carts are resold with a null payment request.
                         ZendaTec.RDClasses.Bookings.ReservationResult result = SellShoppingCart(cResult.ResultAsObject as ZendaTec.RDClasses.ShoppingCart.ShoppingCart, null);
 
+                        success &= result.Successful;
                         if (result.Successful)
                         {
                             // Only a cart the server accepted is removed from the cache, so a cart
