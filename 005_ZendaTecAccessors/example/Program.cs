@@ -48,8 +48,8 @@ namespace AccessorsExample
             Section("Facilities, units and reservations");
             var facilities = new RDCoreFacilityAccessor { InstallIdentity = install };
             facilities.SaveUnitTypeRmsProperties(2, 11, 7, new UnitTypeRmsValues { SelectedCategory = new RMSCategoryEntry { CategoryId = 4, CategoryName = "Campsites" } });
-            Console.WriteLine("unit type 7 of facility 11 sells in category " + facilities.GetUnitTypeRmsProperties(2, 11, 7).SelectedCategory.CategoryName);
-            Try("mistake, facility 12 has no such unit type", () => facilities.GetUnitTypeRmsProperties(2, 12, 7));
+            Console.WriteLine("unit type 11 of facility 7 sells in category " + facilities.GetUnitTypeRmsProperties(2, 11, 7).SelectedCategory.CategoryName);
+            Try("mistake, facility 7 has no unit type 12", () => facilities.GetUnitTypeRmsProperties(2, 12, 7));
             facilities.Context = context;
             int site = facilities.InsertUnitSetup(new UnitSetup { FacilityId = 11, Name = "Site 1" });
             facilities.InsertUnitSetup(new UnitSetup { FacilityId = 11, Name = "Site 2" });
