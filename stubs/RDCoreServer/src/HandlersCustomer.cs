@@ -1,11 +1,16 @@
-// Stand-in operations of the RD Core server for the customer accessor: customers kept as sent, found again by name and id; password rules from PasswordRules.xml.
+// Stand-in operations of the RD Core server for the customer accessor: customers and households kept as sent, found again by name and id;
+// password rules from PasswordRules.xml; sales kept as sent.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using System.Xml.Serialization;
+using ZendaTec.RDClasses;
+using ZendaTec.RDClasses.Bookings;
+using ZendaTec.RDClasses.Confirmations;
 using ZendaTec.RDClasses.Humans;
+using ZendaTec.RDClasses.ShoppingCart;
 
 namespace RDCoreServer
 {
@@ -49,12 +54,97 @@ namespace RDCoreServer
             };
 
             // The server's password rules: its settings file PasswordRules.xml beside the program.
-            ops["RDAccess/GetAllPasswordRules"] = c =>
+            string rulesFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PasswordRules.xml");
+            Func<List<PasswordRules>> rules = () =>
             {
-                string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PasswordRules.xml");
-                if (!File.Exists(file)) return SoapAnswer.Of(ServerResponse.Unsuccessful("No password rules are set up."));
-                using (var reader = File.OpenRead(file))
-                    return SoapAnswer.Of(ServerResponse.Successful(new XmlSerializer(typeof(List<PasswordRules>)).Deserialize(reader)));
+                using (var reader = File.OpenRead(rulesFile))
+                    return (List<PasswordRules>)new XmlSerializer(typeof(List<PasswordRules>)).Deserialize(reader);
+            };
+            ops["RDAccess/GetAllPasswordRules"] = c =>
+                SoapAnswer.Of(File.Exists(rulesFile) ? ServerResponse.Successful(rules()) : ServerResponse.Unsuccessful("No password rules are set up."));
+            // The rules sent by id that the server checks against the customer it holds: no recognisable part of them
+            // (RulesCode 9; RuleValueFlag 1 user name, 2 birth date, 8 last name).
+            ops["RDAccess/GetValidateChangePasswordRules"] = c =>
+            {
+                var ids = Packing.Unpack(c.Bytes("lstPasswordRulesInBytes")) as List<int> ?? new List<int>();
+                Customer user = null;
+                lock (customers) if (c.Int("userType") == (int)UserTypes.Customer) customers.TryGetValue(c.Int("userId"), out user);
+                if (user == null) return SoapAnswer.Of(new ServerResponse { Response = "Exception", ExceptionString = "No customer " + c.Int("userId") + " is known." });
+                string password = c.String("newPassword") ?? string.Empty;
+                var result = new PasswordRulesReturnValue { IsValid = true };
+                foreach (PasswordRules rule in rules().Where(r => ids.Contains(r.PasswordRulesId) && r.RulesCode == (int)PasswordRuleCode.RestrictPassword))
+                {
+                    var flags = (PasswordRuleConsistOf)rule.RuleValueFlag;
+                    var parts = new[] { flags.HasFlag(PasswordRuleConsistOf.UserName) ? user.UserName : null, flags.HasFlag(PasswordRuleConsistOf.LastName) ? user.LastName : null,
+                        flags.HasFlag(PasswordRuleConsistOf.Dob) && user.DOB != null ? new string(user.DOB.Where(char.IsDigit).ToArray()) : null };
+                    if (!parts.Any(p => !string.IsNullOrEmpty(p) && password.IndexOf(p, StringComparison.OrdinalIgnoreCase) >= 0)) continue;
+                    result.IsValid = false;
+                    result.RulesErrorMessage.Add(new KeyValuePair<int, string>(rule.RulesCode, rule.RulesErrorMessage));
+                }
+                return SoapAnswer.Of(ServerResponse.Successful(result));
+            };
+
+            // Households: kept as sent; a household's members are the customers that carry its id, the first of them its head.
+            var households = new Dictionary<int, HouseholdInfo>();
+            Func<HouseholdInfo, ServerResponse> keep = info =>
+            {
+                if (info == null) return ServerResponse.Unsuccessful("No household was sent.");
+                lock (customers)
+                {
+                    if (info.HouseholdId <= 0) info.HouseholdId = households.Count == 0 ? 1 : households.Keys.Max() + 1;
+                    households[info.HouseholdId] = info;
+                }
+                return ServerResponse.Successful(info);
+            };
+            ops["RDAccess/SaveHouseholdInfo"] = c => SoapAnswer.Of(keep(Packing.Unpack(c.Bytes("householdInfoBytes")) as HouseholdInfo));
+            // A new household for a customer held: its details copied from the customer, who moves into it.
+            ops["RDAccess/CreateNewHouseholdFromExistingCustomer"] = c =>
+            {
+                var member = Packing.Unpack(c.Bytes("householdMemberBytes")) as HouseholdMember;
+                Customer customer = null;
+                lock (customers)
+                {
+                    if (member != null) customers.TryGetValue(member.CustomerId, out customer);
+                    if (customer == null) return SoapAnswer.Of(new ServerResponse { Response = "Exception", ExceptionString = "No such customer is known." });
+                    HouseholdInfo info = customer.AsHouseholdInfo;
+                    info.HouseholdId = 0;
+                    ServerResponse answer = keep(info);
+                    customer.Household = null;
+                    customer.HouseholdId = info.HouseholdId;
+                    return SoapAnswer.Of(answer);
+                }
+            };
+            ops["RDAccess/GetHouseholdInfo"] = c =>
+            {
+                HouseholdInfo info;
+                lock (customers) households.TryGetValue(c.Int("householdId"), out info);
+                return SoapAnswer.Of(info == null ? ServerResponse.Unsuccessful("No household " + c.Int("householdId") + ".") : ServerResponse.Successful(info));
+            };
+            ops["RDAccess/GetCustomerHousehold"] = c =>
+            {
+                lock (customers)
+                {
+                    Customer customer;
+                    if (!customers.TryGetValue(c.Int("customerId"), out customer) || !households.ContainsKey(customer.HouseholdId))
+                        return SoapAnswer.Of(ServerResponse.Unsuccessful("Customer " + c.Int("customerId") + " is in no household."));
+                    var members = customers.Values.Where(x => x.HouseholdId == customer.HouseholdId).OrderBy(x => x.CustomerId).Select(x => new HouseholdTreeCustomer(x)).ToList();
+                    members[0].IsRoot = true;
+                    return SoapAnswer.Of(ServerResponse.Successful(new Household { HouseholdId = customer.HouseholdId, HouseholdCustomers = members.ToDictionary(m => m.TreeMemberCustomerId) }));
+                }
+            };
+
+            // A sale: the cart sent is kept under the next confirmation number and answered as kept.
+            var sales = new List<ShoppingCart>();
+            ops["RDAccess/SellShoppingCart"] = c =>
+            {
+                var cart = Packing.Unpack(c.Bytes("compressedShoppingCart")) as ShoppingCart;
+                if (cart == null) return SoapAnswer.Of(new WebCompressionResult { ExceptionString = "No cart was sent." });
+                lock (sales)
+                {
+                    cart.MasterConfirmation = new Confirmation { ConfirmationNumber = (sales.Count + 1).ToString(), CreationDate = DateTime.Now };
+                    sales.Add(cart);
+                }
+                return SoapAnswer.Of(new WebCompressionResult { Successful = true, Result = Packing.Pack(new ReservationResult { Successful = true, ShoppingCartRD = cart }) });
             };
         }
     }
@@ -69,6 +159,7 @@ namespace RDCoreServer
     public class WebCompressionResult
     {
         public bool Successful;
+        public string ExceptionString;
         public byte[] Result;
     }
 }

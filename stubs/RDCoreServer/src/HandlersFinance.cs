@@ -1,7 +1,8 @@
-// Stand-in finance operations of the RD Core server: gift certificate serial numbers held while a sale is open.
+// Stand-in finance operations of the RD Core server: gift certificate serial numbers held while a sale is open; refund check requests kept as sent.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using ZendaTec.RDClasses.GiftCertificates;
 
 namespace RDCoreServer
 {
@@ -27,6 +28,25 @@ namespace RDCoreServer
                 string[] serials = Serials(c);
                 lock (locked)
                     return SoapAnswer.Of(serials.Count(locked.Remove) > 0);
+            };
+
+            // Refund check requests, per installation, numbered as they come.
+            var requests = new List<KeyValuePair<Guid, FinanceRefundCheckRequest>>();
+            ops["RDAccess/AddFinanceRefundCheckRequest"] = c =>
+            {
+                var request = Packing.Unpack(c.Bytes("compressedFinanceRefundCheckRequest")) as FinanceRefundCheckRequest;
+                if (request == null) return SoapAnswer.Of(-1);
+                lock (requests)
+                {
+                    request.Id = requests.Count + 1;
+                    requests.Add(new KeyValuePair<Guid, FinanceRefundCheckRequest>(c.Guid("installIdentity"), request));
+                }
+                return SoapAnswer.Of(request.Id);
+            };
+            ops["RDAccess/GetFinanceRefundCheckRequests"] = c =>
+            {
+                lock (requests)
+                    return SoapAnswer.Of(ServerResponse.Successful(requests.Where(r => r.Key == c.Guid("installIdentity")).Select(r => r.Value).ToList()));
             };
         }
 

@@ -1,13 +1,13 @@
 // Stand-in operations of the RD Core server for the accessors' jobs: store cashiers, item stock, confirmation mails and report files, kept as sent and answered from.
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Xml.Linq;
 using PagedConfirmations = ZendaTec.RDClasses.Collections.PagedSearchResults<ZendaTec.RDClasses.Confirmations.ConfirmationMail>;
 using ZendaTec.RDClasses.Confirmations;
+using ZendaTec.RDClasses.Context;
+using ZendaTec.RDClasses.Setup;
 using ZendaTec.RDClasses.Store;
 
 namespace RDCoreServer
@@ -50,16 +50,42 @@ namespace RDCoreServer
                 lock (cashiers) return SoapAnswer.Of(ServerResponse.Successful(cashiersOf(c).ToList(), false));
             };
 
-            // RDAccess: an item's quantity on hand, from the back office's inventory file.
+            // Each store's stock, by the installation identity its calls carry: seeded from the back office's inventory file,
+            // set by StoreAccess OverrideItemQuantity (an item by its lookup code), read by RDAccess (the packed context names the installation).
+            var stock = new Dictionary<Guid, Dictionary<int, int>>();
+            Func<Guid, Dictionary<int, int>> stockOf = install =>
+            {
+                Dictionary<int, int> items;
+                if (!stock.TryGetValue(install, out items))
+                    stock[install] = items = TerminalHubOperations.Inventory().Elements("item").ToDictionary(i => (int)i.Attribute("inventoryItemId"), i => (int)i.Attribute("locationQoh"));
+                return items;
+            };
+            Func<SoapCall, Dictionary<int, int>> stockOfContext = c =>
+            {
+                var context = Packing.Unpack(c.Bytes("compressedContext"), false) as DynamicsContext;
+                return stockOf(context == null || context.Installation == null ? Guid.Empty : context.Installation.InstallationIdentity);
+            };
             ops["RDAccess/GetItemInventoryCount"] = c =>
             {
                 var id = Packing.Unpack(c.Bytes("compressedInput"), false) as int?;
-                string file = ConfigurationManager.AppSettings["TerminalHubInventory"] ?? "TerminalHubInventory.xml";
-                XElement item = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file)).Root.Elements("item")
-                    .FirstOrDefault(i => (int)i.Attribute("inventoryItemId") == id);
-                if (item == null)
-                    return SoapAnswer.Of(ServerResponse.Unsuccessful("No inventory item " + id + ".")).Out("errorMessage", "No inventory item " + id + ".");
-                return SoapAnswer.Of(ServerResponse.Successful((int)item.Attribute("locationQoh"), false)).Out("errorMessage", string.Empty);
+                int count;
+                lock (stock)
+                    if (id == null || !stockOfContext(c).TryGetValue(id.Value, out count))
+                        return SoapAnswer.Of(ServerResponse.Unsuccessful("No inventory item " + id + ".")).Out("errorMessage", "No inventory item " + id + ".");
+                return SoapAnswer.Of(ServerResponse.Successful(count, false)).Out("errorMessage", string.Empty);
+            };
+            ops["RDAccess/GetAllItemInventoryCount"] = c =>
+            {
+                lock (stock)
+                    return SoapAnswer.Of(ServerResponse.Successful(stockOfContext(c).Select(i => new ItemSetup { InventoryItemId = i.Key, LocationQOH = i.Value }).ToList(), false));
+            };
+            ops["StoreAccess/OverrideItemQuantity"] = c =>
+            {
+                int? id = TerminalHubOperations.Inventory().Elements("item").Where(i => (string)i.Attribute("lookupCode") == c.String("itemLookupCode"))
+                    .Select(i => (int?)(int)i.Attribute("inventoryItemId")).FirstOrDefault();
+                if (id == null) throw new ArgumentException("No item has the lookup code " + c.String("itemLookupCode") + ".");
+                lock (stock) stockOf(c.Guid("installIdentity"))[id.Value] = (int)c.Decimal("quantity");
+                return SoapAnswer.Of(null);
             };
 
             // RDAccess: confirmation mails queued for sending, their sent flag and the delivery history, per installation.

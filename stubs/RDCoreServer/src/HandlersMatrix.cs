@@ -57,6 +57,7 @@ namespace RDCoreServer
                 return SoapAnswer.Of(unit.UnitId);
             };
 
+            // A hold of a unit's nights: refused for zero nights or a night already held.
             ops["RDAccess/LockPreCartNightlyUnit"] = c =>
             {
                 Guid install = installOf(c, "compressedContext");
@@ -67,6 +68,9 @@ namespace RDCoreServer
                 lock (nights)
                 {
                     if (!unitsOf(install).TryGetValue(unitId, out unit)) return SoapAnswer.Of(ServerResponse.Unsuccessful("Unit " + unitId + " does not exist."));
+                    if (count <= 0) return SoapAnswer.Of(ServerResponse.Unsuccessful("A hold needs at least one night."));
+                    Night held = Enumerable.Range(0, count).Select(i => night(install, unitId, start.AddDays(i))).FirstOrDefault(n => n.ReservationId > 0);
+                    if (held != null) return SoapAnswer.Of(ServerResponse.Unsuccessful("Unit " + unitId + " is already held on " + held.Date.ToString("yyyy-MM-dd") + "."));
                     reservation.FacilityId = unit.FacilityId;
                     reservation.UnitTypeId = unit.UnitTypeId;
                     reservation.ReservationId = ++lastReservationId;

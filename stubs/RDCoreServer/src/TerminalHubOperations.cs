@@ -1,4 +1,4 @@
-// Stand-in for the back office's inventory that the terminal hub downloads: store item stock and facility slices, computed from the inventory file (appSettings "TerminalHubInventory").
+// Stand-in for the back office's inventory that the terminal hub downloads: facility slices computed from the inventory file (appSettings "TerminalHubInventory"); its item stock is kept in HandlersJobs.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -10,7 +10,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using ZendaTec.RDClasses.Offline;
-using ZendaTec.RDClasses.Setup;
 
 namespace RDCoreServer
 {
@@ -20,16 +19,6 @@ namespace RDCoreServer
 
         public static void Add(Dictionary<string, Func<SoapCall, SoapAnswer>> ops)
         {
-            // RDAccess: the store's items with their quantity on hand (the packed context names the store).
-            ops["RDAccess/GetAllItemInventoryCount"] = c =>
-            {
-                var items = Inventory().Elements("item").Select(i => new ItemSetup
-                {
-                    InventoryItemId = (int)i.Attribute("inventoryItemId"),
-                    LocationQOH = (int)i.Attribute("locationQoh")
-                }).ToList();
-                return SoapAnswer.Of(ServerResponse.Successful(items, false));
-            };
             // RDAccess: the place's slices for the 21 nights from today.
             ops["RDAccess/GetSliceAvailabilityByPlace"] = c =>
                 SoapAnswer.Of(ServerResponse.Successful(Slices(c.Int("placeid"), DateTime.Today, 21).Select(s => new OfflineInventorySlice
@@ -91,7 +80,7 @@ namespace RDCoreServer
                 }
         }
 
-        private static XElement Inventory()
+        public static XElement Inventory()
         {
             string file = ConfigurationManager.AppSettings["TerminalHubInventory"] ?? "TerminalHubInventory.xml";
             return XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file)).Root;
