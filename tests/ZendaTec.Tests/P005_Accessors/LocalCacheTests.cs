@@ -19,8 +19,7 @@ namespace ZendaTec.Tests.P005
                 var accessor = new RDCoreCustomerAccessor { Context = new DynamicsContext { Installation = new DynamicsInstallation { StoreId = 7 } } };
                 var cart = new ShoppingCart { TransactionNumber = 1234 };
 
-                // the stand-in takes no sales, so the upload fails after the cart was cached
-                Assert.ThrowsAny<Exception>(() => accessor.SellShoppingCart(cart, folder));
+                FailSale(accessor, cart, folder);
 
                 string file = Path.Combine(folder, "1234_7.csc");
                 Assert.True(File.Exists(file));
@@ -33,6 +32,34 @@ namespace ZendaTec.Tests.P005
             {
                 if (Directory.Exists(folder)) Directory.Delete(folder, true);
             }
+        }
+
+        [Fact]
+        public void CartOfAFailedSaleIsResentOnceTheServerTakesSales()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "P005LocalCache" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                var accessor = new RDCoreCustomerAccessor { Context = new DynamicsContext { Installation = new DynamicsInstallation { StoreId = 7 } } };
+                FailSale(accessor, new ShoppingCart { TransactionNumber = 1235 }, folder);
+                Assert.True(File.Exists(Path.Combine(folder, "1235_7.csc")));
+
+                string message;
+                Assert.True(accessor.RetransmitLocalCache(folder, out message));
+                Assert.Empty(Directory.GetFiles(folder));
+            }
+            finally
+            {
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>A sale sent where nothing listens fails after the cart was cached.</summary>
+        private static void FailSale(RDCoreCustomerAccessor accessor, ShoppingCart cart, string folder)
+        {
+            AccessorUtility.RD.Url = "http://127.0.0.1:1/RDAccess.asmx";
+            try { Assert.ThrowsAny<Exception>(() => accessor.SellShoppingCart(cart, folder)); }
+            finally { AccessorUtility.RD.Url = RDCoreStandIn.BaseUrl + "RDAccess.asmx"; }
         }
     }
 }

@@ -50,5 +50,24 @@ namespace ZendaTec.Tests.P005
             Assert.Equal(MatrixFacadeResponses.Exception, none.Response);
             Assert.IsType<ArgumentException>(none.Exception);
         }
+
+        [Fact]
+        public void HoldOnAHeldNightOrOfNoNightsIsRefusedAndTheGridKeepsTheFirstHold()
+        {
+            Guid install = Guid.NewGuid();
+            var facilities = new RDCoreFacilityAccessor { InstallIdentity = install, Context = new DynamicsContext { Installation = new DynamicsInstallation { InstallationIdentity = install } } };
+            int site = facilities.InsertUnitSetup(new UnitSetup { FacilityId = 31, Name = "Site A" });
+            bool hasMessage;
+            string message;
+            int first = facilities.LockPreCart(site, new DateTime(2024, 5, 2), 2, out hasMessage, out message).AllReservations.Single().ReservationId;
+
+            Assert.Null(facilities.LockPreCart(site, new DateTime(2024, 5, 3), 2, out hasMessage, out message));
+            Assert.Equal("Unit " + site + " is already held on 2024-05-03.", message);
+            Assert.Null(facilities.LockPreCart(site, new DateTime(2024, 5, 6), 0, out hasMessage, out message));
+            Assert.True(hasMessage);
+
+            DateMatrix m = new MatrixFacade { Accessor = facilities }.GetDateMatrix(new DateTime(2024, 5, 1), new DateTime(2024, 5, 5), null, 0, 0, 31, 0, 0, null).Matrix;
+            Assert.Equal(new[] { 0, first, first, 0, 0 }, Enumerable.Range(0, 5).Select(col => m.GetSliceByRowColumn(0, col).ReservationId));
+        }
     }
 }
