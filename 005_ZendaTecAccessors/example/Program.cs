@@ -101,10 +101,12 @@ namespace AccessorsExample
 
             Section("Local cart cache");
             string cache = Path.Combine(Path.GetTempPath(), "AccessorsExampleCarts");
-            Try("sale of cart 5001", () => customers.SellShoppingCart(new ShoppingCart { TransactionNumber = 5001 }, cache));
+            string rdUrl = AccessorUtility.RD.Url;
+            AccessorUtility.RD.Url = "http://127.0.0.1:1/RDAccess.asmx";
+            Try("sale of cart 5001 to an address where nothing listens", () => customers.SellShoppingCart(new ShoppingCart { TransactionNumber = 5001 }, cache));
+            AccessorUtility.RD.Url = rdUrl;
             Console.WriteLine("carts kept in " + cache + ": " + string.Join(", ", Directory.GetFiles(cache).Select(Path.GetFileName)));
-            customers.RetransmitLocalCache(cache, out message);
-            Console.WriteLine("read back and sent again: " + message.Split('\n')[0]);
+            Console.WriteLine("sent again to the server: " + customers.RetransmitLocalCache(cache, out message) + ", carts left: " + Directory.GetFiles(cache).Length);
         }
 
         private static void Section(string title)
