@@ -34,6 +34,9 @@ namespace AccessorsExample
             var customer = new Customer { FirstName = "Ann", LastName = "Quillfeather", EmailAddress = "ann." + run + "@example.org" };
             customers.SaveCustomerInHousehold(ref customer, out message);
             Console.WriteLine("saved customer " + customer.CustomerId + "; search 'ann." + run + "' finds " + string.Join(", ", customers.CustomerSearch("ann." + run).CustomerHits.Select(c => c.FirstName + " " + c.LastName)));
+            bool saved;
+            HouseholdInfo household = customers.SaveHouseholdInfo(new HouseholdInfo { IsOrganization = true, Organization = "Quill Outfitters " + run }, out saved, out message, IsWebCallFromNeptune: true);
+            Console.WriteLine("saved household " + household.HouseholdId + ": " + saved + "; read back: " + customers.GetHouseholdInfo(household.HouseholdId).Organization);
             Console.WriteLine("mistake, unknown customer " + (customer.CustomerId + 1000) + ": " + (customers.GetCustomer(customer.CustomerId + 1000) == null ? "none found" : "found"));
 
             Section("Activities and enrolment");

@@ -96,7 +96,20 @@ namespace RDCoreServer
                 }
                 return ServerResponse.Successful(info);
             };
-            ops["RDAccess/SaveHouseholdInfo"] = c => SoapAnswer.Of(keep(Packing.Unpack(c.Bytes("householdInfoBytes")) as HouseholdInfo));
+            // A save sent without waiting (IsWebCallFromNeptune false) is fetched once, by its id, through GetWebMethodCallResponse.
+            var calls = new Dictionary<Guid, ServerResponse>();
+            ops["RDAccess/SaveHouseholdInfo"] = c =>
+            {
+                ServerResponse answer = keep(Packing.Unpack(c.Bytes("householdInfoBytes")) as HouseholdInfo);
+                if (!c.Bool("IsWebCallFromNeptune")) lock (calls) calls[c.Guid("webMethodCallId")] = answer;
+                return SoapAnswer.Of(answer);
+            };
+            ops["RDAccess/GetWebMethodCallResponse"] = c =>
+            {
+                ServerResponse answer;
+                lock (calls) if (calls.TryGetValue(c.Guid("webMethodCallId"), out answer)) calls.Remove(c.Guid("webMethodCallId"));
+                return answer == null ? new SoapAnswer() : SoapAnswer.Of(new WebMethodCall { FinalResponse = answer, ProgressPercentage = 100 });
+            };
             // A new household for a customer held: its details copied from the customer, who moves into it.
             ops["RDAccess/CreateNewHouseholdFromExistingCustomer"] = c =>
             {
@@ -154,6 +167,12 @@ namespace RDCoreServer
         public bool Successful;
         public string ExceptionString;
         public WebCompressionResult Result;
+    }
+
+    public class WebMethodCall
+    {
+        public object FinalResponse;
+        public int ProgressPercentage;
     }
 
     public class WebCompressionResult

@@ -14,6 +14,7 @@ namespace RDCoreServer
     public class SoapServer
     {
         private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+        private static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
 
         /// <summary>Each service's binding name and the namespace of its data types.</summary>
         private static readonly Dictionary<string, string> TypeNamespaces = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -111,7 +112,15 @@ namespace RDCoreServer
                 return new XElement(name, ((IEnumerable)value).Cast<object>().Select(v => Value(name.Namespace + ItemName(v), v, typeNs)));
             return new XElement(name, value.GetType().GetFields()
                 .Where(f => f.GetValue(value) != null)
-                .Select(f => Value(typeNs + f.Name, f.GetValue(value), typeNs)));
+                .Select(f => Typed(Value(typeNs + f.Name, f.GetValue(value), typeNs), f.FieldType == typeof(object) ? f.GetValue(value) : null, typeNs)));
+        }
+
+        /// <summary>A member declared as object names the type of its value, as XmlSerializer writes it.</summary>
+        private static XElement Typed(XElement element, object value, XNamespace typeNs)
+        {
+            if (value != null)
+                element.Add(new XAttribute(XNamespace.Xmlns + "t", typeNs.NamespaceName), new XAttribute(Xsi + "type", "t:" + value.GetType().Name));
+            return element;
         }
 
         private static string ItemName(object v)
