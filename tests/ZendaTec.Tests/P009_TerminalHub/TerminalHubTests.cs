@@ -52,11 +52,12 @@ namespace ZendaTec.Tests.P009
             return JToken.ReadFrom(new JsonTextReader(new StringReader(json)) { DateParseHandling = DateParseHandling.None });
         }
 
-        /// <summary>Asks again until the answer holds, as the download runs on a timer thread.</summary>
+        /// <summary>Asks again until the answer holds, for up to 3 minutes: the download runs on a timer thread, and its
+        /// first SOAP proxy takes about a minute to build under Mono.</summary>
         public T Await<T>(Func<T> ask, Func<T, bool> holds)
         {
             var answer = ask();
-            for (var i = 0; i < 150 && !holds(answer); i++)
+            for (var i = 0; i < 450 && !holds(answer); i++)
             {
                 Thread.Sleep(400);
                 answer = ask();
