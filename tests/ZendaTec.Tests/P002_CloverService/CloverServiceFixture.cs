@@ -25,6 +25,12 @@ namespace ZendaTec.Tests.P002
             get { return service.Output; }
         }
 
+        /// <summary>Waits up to 10 s for the service's output to show the text: its stdout reaches the test a little after the reply.</summary>
+        public bool Shows(string text)
+        {
+            return service.WaitUntil(() => service.Output.Contains(text), 10);
+        }
+
         public string Get(string path)
         {
             return Http.GetAsync(path).Result.Content.ReadAsStringAsync().Result;

@@ -43,7 +43,7 @@ namespace ZendaTec.Tests.P002
         public void Connect()
         {
             Assert.Equal("1", service.Get("InitialCloverConnect"));
-            Assert.Contains("Clover device __deviceID__ connected", service.Output);
+            Assert.True(service.Shows("Clover device __deviceID__ connected"), service.Output);
         }
 
         [Fact]
@@ -113,7 +113,7 @@ namespace ZendaTec.Tests.P002
         public void PrintTextOnTheDevice()
         {
             Assert.Equal("0", service.Post("PrintReceipt", "{\"textMessage\":\"Thank you for your visit\"}"));
-            Assert.Contains("Clover device prints: Thank you for your visit", service.Output);
+            Assert.True(service.Shows("Clover device prints: Thank you for your visit"), service.Output);
         }
     }
 }
