@@ -13,10 +13,7 @@ namespace ZendaTec.TerminalHubService
         public static void Main(string[] args)
         {
             CreateDatabase();
-            // The first download waits one period: a download before the hub is configured would fix the back office's
-            // address (AccessorUtility.RD) before SetConfiguration gives it.
-            int period = int.Parse(ConfigurationManager.AppSettings["InventoryDownloadPeriod"]);
-            downloadTimer = new Timer(state => new TerminalHubService().TimerCallBack(state), null, period, period);
+            downloadTimer = new Timer(state => new TerminalHubService().TimerCallBack(state), null, 0, int.Parse(ConfigurationManager.AppSettings["InventoryDownloadPeriod"]));
             ServiceStart.Run(typeof(TerminalHubService), typeof(ITerminalHubService));
         }
 

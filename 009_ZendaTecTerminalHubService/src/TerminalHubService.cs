@@ -315,6 +315,10 @@ namespace ZendaTec.TerminalHubService
                     accessor = new RDStoreCommonAccessor();
                     accessor.Context = GetContext();
                 }
+                // As in PopulateItemInventory: with no configuration yet, nothing is synced (a call now would fix the
+                // back office's address in AccessorUtility.RD before SetConfiguration gives it).
+                if (accessor.Context == null)
+                    return;
                 List<OfflineInventorySlice> sliceList = accessor.GetFacilityInventoryForPlace(placeid);
                 if (sliceList == null || sliceList.Count == 0)
                 {
