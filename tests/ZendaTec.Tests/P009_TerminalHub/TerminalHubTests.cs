@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
-using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -54,15 +53,9 @@ namespace ZendaTec.Tests.P009
 
         /// <summary>Asks again until the answer holds, for up to 3 minutes: the download runs on a timer thread, and its
         /// first SOAP proxy takes about a minute to build under Mono.</summary>
-        public T Await<T>(Func<T> ask, Func<T, bool> holds)
+        public bool Within3Minutes(Func<bool> holds)
         {
-            var answer = ask();
-            for (var i = 0; i < 450 && !holds(answer); i++)
-            {
-                Thread.Sleep(400);
-                answer = ask();
-            }
-            return answer;
+            return _hub.WaitUntil(holds, 180);
         }
 
         public void Dispose()
@@ -104,7 +97,8 @@ namespace ZendaTec.Tests.P009
         [Fact]
         public void TheTimedDownloadBringsTheStoreItemsStockOnHand()
         {
-            Assert.Equal("42", _hub.Await(() => (string)_hub.Post("GetItemInventory", "{\"ItemInventoryId\":1001}"), s => s != ""));
+            _hub.Within3Minutes(() => (string)_hub.Post("GetItemInventory", "{\"ItemInventoryId\":1001}") != "");
+            Assert.Equal("42", (string)_hub.Post("GetItemInventory", "{\"ItemInventoryId\":1001}"));
             Assert.Equal("0", (string)_hub.Post("GetItemInventory", "{\"ItemInventoryId\":1002}"));
             Assert.Equal("", (string)_hub.Post("GetItemInventory", "{\"ItemInventoryId\":999}"));
         }
