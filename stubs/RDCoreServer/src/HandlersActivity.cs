@@ -6,15 +6,6 @@ namespace RDCoreServer
 {
     public static class HandlersActivity
     {
-        /// <summary>The WebCompressionResult the proxies read.</summary>
-        public class WebCompressionResult
-        {
-            public bool Successful;
-            public int ThinSize;
-            public string ExceptionString;
-            public byte[] Result;
-        }
-
         public static void Add(Dictionary<string, Func<SoapCall, SoapAnswer>> ops, Store store)
         {
             ops["RDAccess/SaveCancellationModificationRulesForActivity"] = c =>

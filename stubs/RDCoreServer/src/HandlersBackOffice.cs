@@ -11,7 +11,6 @@ namespace RDCoreServer
         public static void Add(Dictionary<string, Func<SoapCall, SoapAnswer>> ops, Store store)
         {
             var departments = new List<DepartmentSetup>();
-            store.Put(departments, "Departments");
 
             // The back office sends the merchandise behaviour SOAP-packed and reads it back binary-packed.
             ops["RDAccess/SaveMerchandiseBehaviorSetup"] = c =>

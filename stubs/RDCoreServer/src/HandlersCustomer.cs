@@ -43,7 +43,7 @@ namespace RDCoreServer
             // RDAgentAccess: a typed object by its RDTypes number; the customer types take the customer id as first argument.
             ops["RDAgentAccess/GetCompressedRDType"] = c =>
             {
-                XElement args = c.Body.Elements().FirstOrDefault(e => e.Name.LocalName == "args");
+                XElement args = c.Param("args");
                 XElement first = args == null ? null : args.Elements().FirstOrDefault();
                 Customer found = null;
                 int id;
@@ -175,9 +175,11 @@ namespace RDCoreServer
         public int ProgressPercentage;
     }
 
+    /// <summary>The proxies' WebCompressionResult: the members the accessors read, in the proxy's order.</summary>
     public class WebCompressionResult
     {
         public bool Successful;
+        public int ThinSize;
         public string ExceptionString;
         public byte[] Result;
     }

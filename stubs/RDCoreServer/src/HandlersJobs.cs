@@ -57,7 +57,7 @@ namespace RDCoreServer
             {
                 Dictionary<int, int> items;
                 if (!stock.TryGetValue(install, out items))
-                    stock[install] = items = TerminalHubOperations.Inventory().Elements("item").ToDictionary(i => (int)i.Attribute("inventoryItemId"), i => (int)i.Attribute("locationQoh"));
+                    stock[install] = items = HandlersTerminalHub.Inventory().Elements("item").ToDictionary(i => (int)i.Attribute("inventoryItemId"), i => (int)i.Attribute("locationQoh"));
                 return items;
             };
             Func<SoapCall, Dictionary<int, int>> stockOfContext = c =>
@@ -81,14 +81,14 @@ namespace RDCoreServer
             };
             ops["StoreAccess/OverrideItemQuantity"] = c =>
             {
-                int? id = TerminalHubOperations.Inventory().Elements("item").Where(i => (string)i.Attribute("lookupCode") == c.String("itemLookupCode"))
+                int? id = HandlersTerminalHub.Inventory().Elements("item").Where(i => (string)i.Attribute("lookupCode") == c.String("itemLookupCode"))
                     .Select(i => (int?)(int)i.Attribute("inventoryItemId")).FirstOrDefault();
                 if (id == null) throw new ArgumentException("No item has the lookup code " + c.String("itemLookupCode") + ".");
                 lock (stock) stockOf(c.Guid("installIdentity"))[id.Value] = (int)c.Decimal("quantity");
                 return SoapAnswer.Of(null);
             };
 
-            // RDAccess: confirmation mails queued for sending, their sent flag and the delivery history, per installation.
+            // RDAccess: confirmation mails queued for sending and their sent flag, per installation; the delivery history.
             var mails = new Dictionary<string, Dictionary<int, ConfirmationMail>>();
             Func<SoapCall, Dictionary<int, ConfirmationMail>> mailsOf = c =>
             {
@@ -139,11 +139,12 @@ namespace RDCoreServer
                 }
                 return SoapAnswer.Of(true);
             };
+            var history = new List<ConfirmationMailHistoryEntry>();
             ops["RDAccess/LogToConfirmationMailHistory"] = c =>
             {
                 var entry = Packing.Unpack(c.Bytes("compressedHistoryEntry")) as ConfirmationMailHistoryEntry;
                 if (entry == null) return SoapAnswer.Of(false);
-                lock (store) (store.Get<List<ConfirmationMailHistoryEntry>>("MailHistory", c.Guid("installIdentity")) ?? Put(store, new List<ConfirmationMailHistoryEntry>(), "MailHistory", c.Guid("installIdentity"))).Add(entry);
+                lock (history) history.Add(entry);
                 return SoapAnswer.Of(true);
             };
 
@@ -160,20 +161,10 @@ namespace RDCoreServer
             };
         }
 
-        private static T Put<T>(Store store, T value, params object[] key)
-        {
-            store.Put(value, key);
-            return value;
-        }
-
-        /// <summary>The Reports folder beside the stand-in, or in its project folder when run from bin.</summary>
+        /// <summary>The Reports folder beside the stand-in (the build copies it there).</summary>
         private static string ReportFolder()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
-            for (int up = 0; dir != null && up < 4; up++, dir = Path.GetDirectoryName(dir))
-                if (Directory.Exists(Path.Combine(dir, "Reports")))
-                    return Path.GetFullPath(Path.Combine(dir, "Reports"));
-            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports");
+            return Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports"));
         }
     }
 }

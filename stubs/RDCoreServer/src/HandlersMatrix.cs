@@ -92,7 +92,7 @@ namespace RDCoreServer
             {
                 Guid install = installOf(c, "wireContext");
                 int facilityId = c.Int("optionalFacilityId"), unitTypeId = c.Int("optionalUnitTypeId");
-                var days = c.Body.Elements().Where(e => e.Name.LocalName == "daysOfWeek").Elements().Select(e => bool.Parse(e.Value)).ToArray();
+                var days = c.Items("daysOfWeek").Select(e => bool.Parse(e.Value)).ToArray();
                 var matrix = new DateMatrix();
                 lock (nights)
                 {
@@ -122,7 +122,7 @@ namespace RDCoreServer
             // The slices of the given ids (a cart's), packed with SoapFormatter as MatrixFacade unpacks them.
             ops["RDAccess/GetMatrixSlicesByIds"] = c =>
             {
-                var ids = c.Body.Elements().Where(e => e.Name.LocalName == "sliceIds").Elements().Select(e => int.Parse(e.Value)).ToList();
+                var ids = c.Items("sliceIds").Select(e => int.Parse(e.Value)).ToList();
                 Guid install = installOf(c, "wireContext");
                 MatrixSlice[] slices;
                 lock (nights)

@@ -11,14 +11,6 @@ namespace RDCoreServer
     {
         private class Batch { public int Type, Low, High; public string Description; }
 
-        /// <summary>The proxies' WebCompressionResult: the members the accessors read, in the proxy's order.</summary>
-        public class WebCompressionResult
-        {
-            public bool Successful;
-            public string ExceptionString;
-            public byte[] Result;
-        }
-
         public static void Add(Dictionary<string, Func<SoapCall, SoapAnswer>> ops, Store store)
         {
             var batches = new List<Batch>();

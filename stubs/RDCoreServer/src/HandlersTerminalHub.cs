@@ -13,11 +13,11 @@ using ZendaTec.RDClasses.Offline;
 
 namespace RDCoreServer
 {
-    public static class TerminalHubOperations
+    public static class HandlersTerminalHub
     {
         private static readonly DateTime FirstDay = new DateTime(2020, 1, 1);
 
-        public static void Add(Dictionary<string, Func<SoapCall, SoapAnswer>> ops)
+        public static void Add(Dictionary<string, Func<SoapCall, SoapAnswer>> ops, Store store)
         {
             // RDAccess: the place's slices for the 21 nights from today.
             ops["RDAccess/GetSliceAvailabilityByPlace"] = c =>

@@ -36,7 +36,6 @@ namespace RDCoreServer
                 return SoapAnswer.Of(files == null ? ServerResponse.Unsuccessful("No files uploaded for deposit slip " + c.String("depositSlipNumber")) : ServerResponse.Successful(files, false));
             };
 
-            TerminalHubOperations.Add(ops);
             // Each family's handlers stand in a class of their own named Handlers<Family>, with Add(ops, store).
             foreach (var type in typeof(Operations).Assembly.GetTypes().Where(t => t.Name.StartsWith("Handlers")))
                 type.GetMethod("Add").Invoke(null, new object[] { ops, store });

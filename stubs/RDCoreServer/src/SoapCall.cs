@@ -13,10 +13,13 @@ namespace RDCoreServer
         public XNamespace Namespace;
         public XElement Body;
 
-        private XElement Param(string name)
+        public XElement Param(string name)
         {
             return Body.Elements().FirstOrDefault(e => e.Name.LocalName == name);
         }
+
+        /// <summary>The items of an array parameter (none when it is not sent).</summary>
+        public IEnumerable<XElement> Items(string name) { var e = Param(name); return e == null ? Enumerable.Empty<XElement>() : e.Elements(); }
 
         public string String(string name) { var e = Param(name); return e == null ? null : e.Value; }
         public int Int(string name) { return int.Parse(String(name)); }

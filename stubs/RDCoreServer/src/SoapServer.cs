@@ -59,7 +59,7 @@ namespace RDCoreServer
             string service = Path.GetFileNameWithoutExtension(context.Request.Url.AbsolutePath);
             try
             {
-                if (TerminalHubOperations.AnswerRest(context))
+                if (HandlersTerminalHub.AnswerRest(context))
                     return;
                 if (context.Request.HttpMethod == "GET")
                     Write(context, 200, Discovery(service));
