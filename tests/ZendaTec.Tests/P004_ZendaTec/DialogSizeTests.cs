@@ -1,4 +1,3 @@
-using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -7,7 +6,6 @@ using Xunit;
 
 namespace ZendaTec.Tests.P004
 {
-	[Collection("P004 dialogs")]
 	public class DialogSizeTests
 	{
 		private static string Outside(Form f, params string[] names)
@@ -19,12 +17,10 @@ namespace ZendaTec.Tests.P004
 		public void ShownDialogsHoldTheirButtonsInsideTheClientArea()
 		{
 			string[] outside = new string[2];
-			DataSet ds = new DataSet();
-			ds.Tables.Add().Columns.AddRange(new[] { "last_name", "first_name", "home_phone", "zip", "golfer_id" }.Select(c => new DataColumn(c)).ToArray());
 			DialogDriver.Run(() => new InstallerPasswordUI(false, Color.SteelBlue, Color.White), DialogResult.Yes,
-				f => { outside[0] = Outside(f, "bOK", "bNeverMind"); DialogDriver.Find<Button>(f, "bCancel").PerformClick(); });
-			DialogDriver.Run(() => new SearchResultsUI(ds, SearchTypes.SearchHitSearch), DialogResult.OK,
-				f => { outside[1] = Outside(f, "bChoose", "bNeverMind"); DialogDriver.Find<Button>(f, "bCancel").PerformClick(); });
+				f => { outside[0] = Outside(f, "bOK", "bNeverMind"); SearchResultsUITests.Press(f, "bCancel"); });
+			DialogDriver.Run(() => new SearchResultsUI(SearchResultsUITests.Golfers(0), SearchTypes.SearchHitSearch), DialogResult.OK,
+				f => { outside[1] = Outside(f, "bChoose", "bNeverMind"); SearchResultsUITests.Press(f, "bCancel"); });
 
 			Assert.Equal(new[] { "", "" }, outside);
 		}

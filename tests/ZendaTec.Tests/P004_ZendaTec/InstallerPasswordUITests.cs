@@ -6,18 +6,12 @@ using Xunit;
 
 namespace ZendaTec.Tests.P004
 {
-	[CollectionDefinition("P004 dialogs", DisableParallelization = true)]
-	public class DialogCollection
-	{
-	}
-
 	/// <summary>
 	/// bAccept (the Enter key) carries DialogResult.Cancel, so an Enter that leaves the dialog open
 	/// also brings the "You must specify an installer password to exit" warning; the tests allow it.
 	/// Each try starts with no installer password stored (any stored one is put back afterwards),
 	/// so a password exists only once the dialog's set mode has saved it.
 	/// </summary>
-	[Collection("P004 dialogs")]
 	public class InstallerPasswordUITests : System.IDisposable
 	{
 		private const string Key = @"Software\ZendaTec\Common";

@@ -5,7 +5,6 @@ using Xunit;
 
 namespace ZendaTec.Tests.P004
 {
-	[Collection("P004 dialogs")]
 	public class SearchResultsUITests
 	{
 		private static DataSet Customers(int count, params string[] columns)
@@ -18,7 +17,7 @@ namespace ZendaTec.Tests.P004
 			return ds;
 		}
 
-		private static DataSet Golfers(int count)
+		internal static DataSet Golfers(int count)
 		{
 			return Customers(count, "last_name", "first_name", "home_phone", "zip", "golfer_id");
 		}
@@ -28,7 +27,7 @@ namespace ZendaTec.Tests.P004
 			return DialogDriver.Find<ListView>(f, "lvResults");
 		}
 
-		private static void Press(Form f, string button)
+		internal static void Press(Form f, string button)
 		{
 			DialogDriver.Find<Button>(f, button).PerformClick();
 		}

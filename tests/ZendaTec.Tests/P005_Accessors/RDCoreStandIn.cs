@@ -25,10 +25,12 @@ namespace ZendaTec.Tests.P005
                     m_Server = server;
                     BaseUrl = "http://127.0.0.1:" + port + "/";
                 }
-                else if (port == 18009)
-                    throw new InvalidOperationException("The RD Core stand-in found no free port in 18005-18009: " + server.Output);
                 else
+                {
                     server.Dispose();
+                    if (port == 18009)
+                        throw new InvalidOperationException("The RD Core stand-in found no free port in 18005-18009: " + server.Output);
+                }
             }
             Forget();
             AccessorUtility.RDAccessUrl = BaseUrl;

@@ -9,13 +9,6 @@ using ZendaTec.ServiceHosting;
 
 namespace ZendaTec.Tests.P010
 {
-    /// <summary>Log reads its settings from the process-wide appSettings: these tests run alone.</summary>
-    [CollectionDefinition("P010 log settings", DisableParallelization = true)]
-    public class LogSettingsCollection
-    {
-    }
-
-    [Collection("P010 log settings")]
     public class LogTests : IDisposable
     {
         private static readonly string[] Keys = { "UseLogFile", "LogFilePath", "LogLevelThreshold", "UseLogRolling", "LogRollingMaxFileSizeInMb" };
