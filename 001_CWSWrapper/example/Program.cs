@@ -39,8 +39,8 @@ namespace CWSExample
                 foreach (Transaction t in cws.TransactionSearchSync(new TransactionSearchArgs { paymentGatewayId = gw }).TransactionSearchData.transactions)
                     Console.WriteLine("  found " + t.id + " " + t.transactionType + " " + t.amount.value + " " + t.state);
                 Console.WriteLine("email: " + cws.EmailReceiptSync(new EmailPaymentArgs { paymentGatewayId = gw, transactionId = paid.id, emailAddress = "a@b.com" }).RawJSON.Contains("emailed"));
-                Console.WriteLine("file: " + cws.FileReceiptSync(new PrintPaymentArgs { paymentGatewayId = gw, transactionId = paid.id }).Error);
-                Console.WriteLine("tlv: " + cws.TLVUpdateSync(new TLVArgs { paymentGatewayId = gw, tlvData = "9F02060000000012345F2A020840" }).Error);
+                Console.WriteLine("file: " + Reply(cws.FileReceiptSync(new PrintPaymentArgs { paymentGatewayId = gw, transactionId = paid.id })));
+                Console.WriteLine("tlv: " + Reply(cws.TLVUpdateSync(new TLVArgs { paymentGatewayId = gw, tlvData = "9F02060000000012345F2A020840" })));
 
                 Console.WriteLine("readers: " + string.Join(",", cws.ReaderSearchSync(new CardReaderSearchArgs { connect = true }).readers));
                 Console.WriteLine("reader: " + cws.CardReaderInfoSync().CardReaderInfo.name + ", " + cws.DeviceStatusSync().DeviceStatusData.connectionStatus);
@@ -48,7 +48,7 @@ namespace CWSExample
                 Console.WriteLine("confirmed: " + cws.AmountConfSync("12.50", CurrencyCode.USD, "SALE").AmountConfirmationData.confirmed);
                 Console.WriteLine("keys: " + cws.UpdateKeysSync("20250101", new[] { new KeyData { rId = "A000000003", hashId = "01", cAPublicKeyIndex = "92",
                     digitalSignatureId = "01", cAPublicKey = "ABCDEF", exponent = "03", checkSum = "00112233" } }).ResponseData);
-                Console.WriteLine("config: " + cws.CardReaderConfigSync(new CardReaderConfigArgs { cardReaderConnection = new CardReaderConnection { connectionMethod = ConnectionMethod.USB } }).Error);
+                Console.WriteLine("config: " + Reply(cws.CardReaderConfigSync(new CardReaderConfigArgs { cardReaderConnection = new CardReaderConnection { connectionMethod = ConnectionMethod.USB } })));
                 TransResults tr = cws.TransSync(new TransArgs { transactionType = TransactionType.SALE, amount = Usd("7.25") });
                 tr = cws.TransContinueSync(int.Parse(tr.TransactionData.id), new EmvResponseData { authorizationResponse = "00", authorizationCode = "123456" }, true);
                 Console.WriteLine("reader transaction: " + tr.TransactionData.state);
@@ -59,9 +59,20 @@ namespace CWSExample
                 Console.WriteLine("language: " + cws.OverrideDefaultTerminalLanguageSync(new OverrideDefaultTerminalLanguage {
                     languageInformation = new LanguageInformation { languageCode = LanguageCode.FRENCH, countryCode = CountryCode.CA } }).languageCode);
                 Console.WriteLine("environment: " + cws.EnvironmentInfoSync().CWSInfo.name);
-                Console.WriteLine("versions: wrapper " + cws.VersionInfoSync().wrapperVersion);
+                VersionInfoResults versions = cws.VersionInfoSync();
+                Console.WriteLine("versions: wrapper " + versions.wrapperVersion + ", server " + versions.CWSInfo.name + " " + versions.CWSInfo.version);
                 Console.WriteLine("closed: " + cws.ClosePaymentGatewaySync(new ClosePaymentArgs { paymentGatewayId = gw }).ClosePaymentData.closed);
             }
+        }
+
+        // The error, or else the reply's statusDetails: these results keep nothing else of the reply.
+        static string Reply(AResults r)
+        {
+            if (r.Error != null)
+                return r.Error;
+            JSONWrap reply = new JSONWrap();
+            reply.Parse(r.RawJSON);
+            return reply.FindStringProperty("statusDetails");
         }
 
         static void Show(string job, PaymentTransactionResults r)
