@@ -88,7 +88,7 @@ namespace RDCoreServer
                 return SoapAnswer.Of(null);
             };
 
-            // RDAccess: confirmation mails queued for sending and their sent flag, per installation; the delivery history.
+            // RDAccess: confirmation mails queued for sending and their sent flag, per installation; delivery history entries taken (no call reads them back).
             var mails = new Dictionary<string, Dictionary<int, ConfirmationMail>>();
             Func<SoapCall, Dictionary<int, ConfirmationMail>> mailsOf = c =>
             {
@@ -139,13 +139,10 @@ namespace RDCoreServer
                 }
                 return SoapAnswer.Of(true);
             };
-            var history = new List<ConfirmationMailHistoryEntry>();
             ops["RDAccess/LogToConfirmationMailHistory"] = c =>
             {
                 var entry = Packing.Unpack(c.Bytes("compressedHistoryEntry")) as ConfirmationMailHistoryEntry;
-                if (entry == null) return SoapAnswer.Of(false);
-                lock (history) history.Add(entry);
-                return SoapAnswer.Of(true);
+                return SoapAnswer.Of(entry != null);
             };
 
             // RDAccess: the server's report files (folder Reports of the stand-in); nothing outside it is served.
