@@ -24,7 +24,10 @@ namespace ZendaTec.Tests.P007
             var service = new MonoProgram("007_ZendaTecFreedomPayLANE5000", "ZendaTec.FreedomPayLANE5000.exe");
             _programs.Add(service);
             if (!service.WaitUntil(() => Client.GetAsync(BaseAddress + "greetme").Result.IsSuccessStatusCode, 60))
+            {
+                Dispose();
                 throw new InvalidOperationException("FreedomPay service did not answer");
+            }
         }
 
         /// <summary>Posts a wrapped JSON body made from the object's properties and parses the JSON reply.</summary>

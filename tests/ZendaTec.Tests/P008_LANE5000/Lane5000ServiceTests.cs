@@ -19,7 +19,10 @@ namespace ZendaTec.Tests.P008
         {
             LogFile = Path.Combine(MonoProgram.Bin("008_ZendaTecLANE5000"), "Logs", "Lane5000", "lorberio.log");
             if (!_service.WaitUntil(() => Client.GetAsync("greetme").Result.IsSuccessStatusCode))
+            {
+                Dispose();
                 throw new InvalidOperationException("LANE5000 service did not answer");
+            }
         }
 
         public void Dispose()

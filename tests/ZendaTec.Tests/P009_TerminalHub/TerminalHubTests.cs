@@ -28,7 +28,10 @@ namespace ZendaTec.Tests.P009
             File.Delete(Path.Combine(MonoProgram.Bin("009_ZendaTecTerminalHubService"), "Database", "ZendaTecHub.sdf"));
             _hub = new MonoProgram("009_ZendaTecTerminalHubService", "ZendaTec.TerminalHubService.exe");
             if (!_hub.WaitUntil(() => Client.GetAsync("greetme").Result.IsSuccessStatusCode))
+            {
+                Dispose();
                 throw new InvalidOperationException("terminal hub did not answer");
+            }
             ConfigurationReply = (string)Post("SetConfiguration",
                 "{\"installationId\":\"0f8fad5b-d9cb-469f-a165-70867728950e\",\"storeId\":3,\"registerId\":4,\"rdurl\":\"" + RdUrl + "\",\"place_id\":12}");
         }

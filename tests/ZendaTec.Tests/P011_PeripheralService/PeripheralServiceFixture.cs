@@ -40,7 +40,10 @@ namespace ZendaTec.Tests.P011
                 start.EnvironmentVariables["XDG_DATA_HOME"] = BrowserData;
             });
             if (!_service.WaitUntil(() => Client.GetAsync("testme").Result.IsSuccessStatusCode))
+            {
+                Dispose();
                 throw new InvalidOperationException("peripheral service did not answer");
+            }
         }
 
         public string Get(string operation)
