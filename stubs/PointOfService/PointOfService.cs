@@ -35,6 +35,12 @@ namespace Microsoft.PointOfService
         None = 11
     }
 
+    public enum ControlState
+    {
+        Closed = 1,
+        Idle = 2
+    }
+
     public class PosControlException : Exception
     {
         public PosControlException(string message) : base(message) { }
@@ -102,6 +108,16 @@ namespace Microsoft.PointOfService
             if (!_opened)
                 throw new PosControlException(Name + " is closed");
             _claimed = true;
+        }
+
+        public bool Claimed
+        {
+            get { return _claimed; }
+        }
+
+        public ControlState State
+        {
+            get { return _opened ? ControlState.Idle : ControlState.Closed; }
         }
 
         public bool DeviceEnabled
