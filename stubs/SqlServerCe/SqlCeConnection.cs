@@ -65,5 +65,11 @@ namespace System.Data.SqlServerCe
             Inner.Commit();
             _connection.Transaction = null;
         }
+
+        public void Rollback()
+        {
+            Inner.Rollback();
+            _connection.Transaction = null;
+        }
     }
 }
