@@ -68,8 +68,7 @@ namespace CWSWrapper
         }
 
         /// <summary>
-        /// If building results throws, ret stays true, so the caller keeps polling rather than
-        /// treating the command as done.
+        /// If building results throws, the command finishes with a synthetic failed reply instead.
         /// </summary>
         private bool _Complete(string json, JSONWrap jsonwrap)
         {
@@ -82,6 +81,7 @@ namespace CWSWrapper
             {
                 Logger.Error("_Complete exception", e);
                 Logger.Info(e.ToString());
+                ret = RestException(jsonwrap, e);
             }
 
             return ret;
@@ -93,9 +93,9 @@ namespace CWSWrapper
         /// </summary>
         protected bool RestException(JSONWrap jsonwrap, Exception e)
         {
-            // The exception text is inserted without JSON escaping, so a quote or backslash in it
-            // can make the synthetic reply fail to parse.
-            string json = String.Format(FAILED_JSON, e.ToString());
+            // The exception text is JSON escaped before it is inserted, without its outer quotes.
+            string text = JsonConvert.ToString(e.ToString());
+            string json = String.Format(FAILED_JSON, text.Substring(1, text.Length - 2));
             jsonwrap = new JSONWrap();
             jsonwrap.Parse(json);
             return BuildResultsAndFinish(json, jsonwrap);
