@@ -28,9 +28,17 @@ namespace CWSWrapper
 
         public override string BuildJSONRequest(int requestId)
         {
-            // Printer and reader go in as they are, inside quotes; the port int is also sent as a
+            // Printer and reader go in JSON-escaped, inside quotes; the port int is also sent as a
             // quoted string.
-            return string.Format(PREFS_JSON, requestId, m_Printer, m_Reader, m_Port);
+            return string.Format(PREFS_JSON, requestId, EscapeJson(m_Printer), EscapeJson(m_Reader), m_Port);
+        }
+
+        private static string EscapeJson(string s)
+        {
+            if (s == null)
+                return s;
+            string quoted = JsonConvert.ToString(s);
+            return quoted.Substring(1, quoted.Length - 2);
         }
 
         public override bool BuildResultsAndFinish(string json, JSONWrap jsonwrap)
