@@ -109,6 +109,7 @@ namespace ZendaTec.CloverService.Service
                     cardEntryMethods |= _manual ? com.clover.remotepay.sdk.CloverDeviceConstants.CARD_ENTRY_METHOD_MANUAL : 0;
 
                     saleRequest.CardEntryMethods = 34567;
+                    objPaymentDetails.PaymentStatus = 0;
                     cloverConnector.Sale(saleRequest);
 
 
@@ -213,6 +214,7 @@ namespace ZendaTec.CloverService.Service
                     cardEntryMethods |= _manual ? com.clover.remotepay.sdk.CloverDeviceConstants.CARD_ENTRY_METHOD_MANUAL : 0;
 
                     saleRequest.CardEntryMethods = 34567;
+                    objPaymentDetails.PaymentStatus = 0;
                     cloverConnector.Sale(saleRequest);
 
                     while (true)
@@ -422,7 +424,7 @@ namespace ZendaTec.CloverService.Service
                         refundPaymentRequest.PaymentId = lstPaymentId[i];
                         refundPaymentRequest.OrderId = lstOrderID[i];
                         refundPaymentRequest.Amount = Convert.ToInt64(Convert.ToDecimal(lstAmount[i]) * 100);
-                        refundPaymentRequest.FullRefund = true;
+                        refundPaymentRequest.FullRefund = false;
                         cloverConnector.RefundPayment(refundPaymentRequest);
                     }
 
