@@ -255,7 +255,7 @@ namespace ZendaTec
 					throw new Exception("Cannot decompress null");
 				}
 
-				thinbytes = thin as byte [];
+				thinbytes = thin is string ? Encoding.Default.GetBytes((string)thin) : thin as byte [];
 				fat = Envision.Condenser.Services.Decompress(thinbytes);
 				successful = true;
 			}
