@@ -284,7 +284,7 @@ namespace ZendaTec.Accessors
         {
             // Time not spent in server code, taken as the accumulated call time minus the
             // accumulated server time.
-            get { return CallTime - ServerTime; }
+            get { return CallTime - (ServerTime == TimeSpan.MinValue ? TimeSpan.Zero : ServerTime); }
         }
 
         public TimeSpan InflationTime
@@ -432,7 +432,7 @@ namespace ZendaTec.Accessors
                     try
                     {
                         var tempEfficiency = ThinSizeKiloBytes/FatSizeKiloBytes;
-                        result = 100 - tempEfficiency;
+                        result = 100 - (tempEfficiency * 100);
                     }
                     catch (Exception e)
                     {
@@ -633,8 +633,7 @@ namespace ZendaTec.Accessors
         #region public methods
         public MatrixFacadeDateMatrix Clone()
         {
-            var ret = new MatrixFacadeDateMatrix();
-            ret = this;
+            var ret = (MatrixFacadeDateMatrix)MemberwiseClone();
             return ret;
         }
         #endregion
