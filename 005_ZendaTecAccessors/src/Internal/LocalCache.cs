@@ -4,6 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 
 using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 using ZendaTec.RDClasses.Context;
 using ZendaTec.RDClasses.ShoppingCart;
@@ -16,6 +17,7 @@ namespace ZendaTec.Accessors.Internal {
 
         string _cacheFolder = null;
         DynamicsContext _context = null;
+        readonly ConditionalWeakTable<ShoppingCart, string> _unnumberedNames = new ConditionalWeakTable<ShoppingCart, string>();
 
         /// <summary>
         /// Constructor.
@@ -241,7 +243,8 @@ namespace ZendaTec.Accessors.Internal {
 
                     // Nobody has a transaction number, so use time and customer ID.
 
-                    result = DateTime.Now.ToString("yyyy.MM.dd.HH.mm.ss") + "_" + cart.Customer.CustomerId.ToString();
+                    // The name is kept per cart so later saves and destroys use the same file.
+                    result = _unnumberedNames.GetValue(cart, c => DateTime.Now.ToString("yyyy.MM.dd.HH.mm.ss") + "_" + c.Customer.CustomerId.ToString());
                 }
 
                 result += ".csc";
