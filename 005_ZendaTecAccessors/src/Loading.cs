@@ -85,6 +85,8 @@ namespace ZendaTec.Accessors
                                 Debug.WriteLine("Loading - Creating interface thread");
                                 _uiResetEvent = new ManualResetEvent(false);
                                 _interfaceThread = new Thread(interfaceThread_Thread);
+                                _interfaceThread.IsBackground = true;
+                                _interfaceThread.SetApartmentState(ApartmentState.STA);
                                 _interfaceThread.Start();
                                 // Blocks until the form exists, so that _loadingUI is not null
                                 // afterward.
