@@ -662,7 +662,7 @@ namespace ZendaTec.Accessors
 				if (response.Response == ServerResponses.Successful)
 				{
 					// Decompress the server result.
-					CompressionResult compResult = Compression.Decompress(response.CompressedResult, typeof(KeyValuePair<MeetingTime, List<RosterCustomer>>), true);
+					CompressionResult compResult = Compression.Decompress(response.CompressedResult, typeof(List<CertificationCustomer>), true);
 
 					// Verify success.
 					if (compResult.Successful)
@@ -930,7 +930,7 @@ namespace ZendaTec.Accessors
                 if (response.Response == ServerResponses.Successful)
                 {
                     // Decompress the server result.
-                    CompressionResult compResult = Compression.Decompress(response.CompressedResult, typeof(List<ReprintBatchCertifications>), true);
+                    CompressionResult compResult = Compression.Decompress(response.CompressedResult, typeof(Dictionary<BatchCertificationLines, List<CustomerBatchCertifiactionReportLines>>), true);
 
                     // Verify success.
                     if (compResult.Successful)
