@@ -406,11 +406,11 @@ namespace ZendaTec.Accessors
 				startDate = DateTime.SpecifyKind(startDate, DateTimeKind.Unspecified);
 				endDate = DateTime.SpecifyKind(endDate, DateTimeKind.Unspecified);
 
-				// Dates cross the wire as month/day/year text, so any time of day is dropped. In a
-				// .NET custom format "/" is the current culture's date separator.
+				// Dates cross the wire as month/day/year text, so any time of day is dropped. The
+				// invariant culture keeps the "/" separators whatever the local culture.
 				RDAccess.ServerResponse response = AccessorUtility.RD.GetReconciliationCart(this.CompressedContext, customerId, (int)dateRangeType, 
-					startDate.ToString("MM/dd/yyyy"), 
-					endDate.ToString("MM/dd/yyyy"), 
+					startDate.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), 
+					endDate.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), 
 					false);
 
 				return this.ProcessSettlementCartResult(response, ref reconciliationCart, out message);
