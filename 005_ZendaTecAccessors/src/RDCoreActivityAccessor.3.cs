@@ -53,7 +53,7 @@ namespace ZendaTec.Accessors
         }
 
         /// <summary>
-        /// The server reply is unpacked as a dictionary and then cast to a list of pairs. The
+        /// The server reply is unpacked as a list of pairs. The
         /// return value is null if an exception is thrown and empty if the server reply is not
         /// successful.
         /// </summary>
@@ -69,7 +69,7 @@ namespace ZendaTec.Accessors
                 {
                     //The following code illustrates how to extract the object from a ServerResponse response
                     CompressionResult result = ZendaTec.Compression.Decompress(webResult.Result,
-                        typeof(System.Collections.Generic.Dictionary<int, string>), true);
+                        typeof(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<int, string>>), true);
 
                     if (result.Successful)
                     {
