@@ -286,7 +286,7 @@ namespace ZendaTec.Accessors
                 if (response.Response == ServerResponses.Exception)
                     throw new Exception(response.ExceptionString);
 
-                CompressionResult cResult = Compression.Decompress(response.CompressedResult, typeof(Dictionary<DateTime, List<SessionSearchHit>>));
+                CompressionResult cResult = Compression.Decompress(response.CompressedResult, typeof(Dictionary<DateTime, List<MeetingTimeSearchHit>>));
 
                 // A failed decompression returns null rather than throwing, so callers must handle
                 // null as well as exceptions.
