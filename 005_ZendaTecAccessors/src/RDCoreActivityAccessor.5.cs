@@ -309,7 +309,7 @@ namespace ZendaTec.Accessors
                 // method falls through to return the list created before the call.
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult decompressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(List<WaitListEntryInfo>), true);
+                    CompressionResult decompressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(List<WaitListNotificationInfo>), true);
 
                     if (decompressionResult.Successful)
                     {
@@ -1085,7 +1085,7 @@ namespace ZendaTec.Accessors
                 }
                 else
                 {
-                    message = "Success";
+                    message = serverResponse.Message;
                 }
 
                 // Reached on a non-successful response; the result is null.
@@ -1150,7 +1150,7 @@ namespace ZendaTec.Accessors
                 }
                 else
                 {
-                    message = "Success";
+                    message = serverResponse.Message;
                 }
 
                 // Null is returned when the server response is not successful.
