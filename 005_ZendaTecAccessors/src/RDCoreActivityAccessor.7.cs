@@ -313,11 +313,11 @@ namespace ZendaTec.Accessors
                         return null;
                 }
 
-                // The payload is decompressed as List<ReportDefinition>, but the value returned is
+                // The payload is decompressed as int[], and the value returned is
                 // taken with an "as int[]" cast, so sessionIds is null whenever the decompressed
                 // object is not an int array. Callers must therefore treat a null return as
                 // possible even on a successful response.
-                CompressionResult result = Compression.Decompress(response.CompressedResult, typeof(List<ReportDefinition>), true);
+                CompressionResult result = Compression.Decompress(response.CompressedResult, typeof(int[]), true);
                 if (!result.Successful)
                 {
                     throw new Exception("Decompression of the ServerResponse failed.");
