@@ -842,7 +842,7 @@ namespace ZendaTec.Accessors
 
                 if (response.Response == ServerResponses.Successful)
                 {
-                    CompressionResult decompressResult = Compression.Decompress(response.CompressedResult, typeof(SessionAllInfo), true);
+                    CompressionResult decompressResult = Compression.Decompress(response.CompressedResult, typeof(List<SessionAllInfo>), true);
 
                     if (decompressResult.Successful)
                     {
