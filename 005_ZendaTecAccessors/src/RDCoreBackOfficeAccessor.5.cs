@@ -43,7 +43,7 @@ namespace ZendaTec.Accessors
                 startDate = DateTime.SpecifyKind(startDate, DateTimeKind.Unspecified);
                 endDate = DateTime.SpecifyKind(endDate, DateTimeKind.Unspecified);
 
-                ServerResponse serverResponse = AccessorUtility.RD.OpenUnitInventory(this.InstallIdentity, startDate.ToString("MM/dd/yyyy"), endDate.ToString("MM/dd/yyyy"), multipartId);
+                ServerResponse serverResponse = AccessorUtility.RD.OpenUnitInventory(this.InstallIdentity, startDate.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), endDate.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), multipartId);
 
                 // The response is dereferenced here before any null check, so a null
                 // serverResponse throws NullReferenceException here. The null checks in the later
@@ -1093,7 +1093,7 @@ namespace ZendaTec.Accessors
             {
                 ServerResponse serverResponse = AccessorUtility.RD.GetFacilityInventory(this.InstallIdentity);
 
-                if (serverResponse.Response == ServerResponses.Successful)
+                if (serverResponse.Response == ServerResponses.Successful || serverResponse.Response == ServerResponses.SuccessfulWithMessage)
                 {
                     var facilitiesResponse = Compression.Decompress(serverResponse.CompressedResult, typeof(Dictionary<string, Dictionary<string, List<int>>>), true);
                     if (facilitiesResponse.Successful)
@@ -1126,6 +1126,11 @@ namespace ZendaTec.Accessors
                 else if (serverResponse.Response == ServerResponses.Exception)
                 {
                     throw new Exception(serverResponse.ExceptionString);
+                }
+                else
+                {
+                    hasMessage = true;
+                    message = serverResponse.Message ?? "GetFacilityInventory was unable to retrieve the response from the server.";
                 }
             }
             catch (Exception e)
