@@ -36,7 +36,7 @@ namespace ZendaTec.Accessors
 				startDate = DateTime.SpecifyKind(startDate, DateTimeKind.Unspecified);
 				endDate = DateTime.SpecifyKind(endDate, DateTimeKind.Unspecified);
 
-				ZendaTec.Accessors.RDAccess.ServerResponse response = AccessorUtility.RD.OpenFacilityInventory(this.InstallIdentity, startDate.ToString("MM/dd/yyyy"), endDate.ToString("MM/dd/yyyy"), multipartFacilityId);
+				ZendaTec.Accessors.RDAccess.ServerResponse response = AccessorUtility.RD.OpenFacilityInventory(this.InstallIdentity, startDate.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), endDate.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), multipartFacilityId);
                 // SuccessfulWithMessage is treated exactly like Successful. The server's message
                 // is not copied into the out parameter on this path, so hasMessage stays false
                 // when decompression works.
