@@ -870,7 +870,7 @@ namespace ZendaTec.Accessors
                     AccessorUtility.ProcessException("DeleteLoyaltyProgramPointsSetup", exc);
                 }
 
-                return result;
+                return 0;
             }
             return result;
         }
