@@ -699,7 +699,7 @@ namespace ZendaTec.Accessors
                 {
                     throw new InvalidOperationException(serverResponse.ExceptionString);
                 }
-                CompressionResult result = Compression.Decompress(serverResponse.Result, typeof(ShoppingCart), true);
+                CompressionResult result = Compression.Decompress(serverResponse.Result, typeof(KeyValuePair<Confirmation, List<int>>), true);
                 // The decompression error is rethrown into the same catch, so it also reaches the
                 // caller only through message.
                 if (!result.Successful)
