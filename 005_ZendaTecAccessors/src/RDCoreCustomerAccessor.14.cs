@@ -339,6 +339,7 @@ namespace ZendaTec.Accessors
 		{
 			message = string.Empty;
 
+            var previousII = Context != null && Context.Installation != null ? Context.Installation.InstallationIdentity : defaultII;
             try
             {
                 if (hold == null) throw new ArgumentException("hold parameter cannot be NULL");
@@ -351,8 +352,8 @@ namespace ZendaTec.Accessors
                     throw new ArgumentException("hold must contain CartEntryReservations");
                 }
 
-                // This writes into the shared Context, so the installation identity stays set to
-                // defaultII for every later call made through this accessor.
+                // This writes into the shared Context, and the previous installation identity is
+                // put back when this method ends.
                 Context.Installation.InstallationIdentity = defaultII;
                 CompressionResult contextResult = Compression.Compress(Context, true);
                 if (contextResult.Result == null)
@@ -434,6 +435,10 @@ namespace ZendaTec.Accessors
             {
                 message = ex.Message;
                 return false;
+            }
+            finally
+            {
+                if (Context != null && Context.Installation != null) Context.Installation.InstallationIdentity = previousII;
             }
             return true;
 		}
@@ -622,7 +627,7 @@ namespace ZendaTec.Accessors
                 }
 
                 // SUCCESSFUL PATH
-                CompressionResult responseResult = Compression.Decompress(serverResponse.Result, typeof(ShoppingCart), true);
+                CompressionResult responseResult = Compression.Decompress(serverResponse.Result, typeof(KeyValuePair<Confirmation, List<int>>), true);
                 if (!responseResult.Successful)
                 {
                     throw responseResult.Excep;
