@@ -732,7 +732,7 @@ namespace ZendaTec.Accessors
                 ServerResponse response = AccessorUtility.RD.GetCustomerIdCardContent(this.InstallIdentity, customerId);
                 if (response.Response == ServerResponses.Successful)
                 {
-                    CompressionResult cr = Compression.Decompress(response.CompressedResult, typeof(CustomerIdCard), true);
+                    CompressionResult cr = Compression.Decompress(response.CompressedResult, typeof(CustomerIdCardContent), true);
                     if (!cr.Successful)
                     {
                         return null;
