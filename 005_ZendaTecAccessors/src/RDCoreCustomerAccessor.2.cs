@@ -101,8 +101,8 @@ namespace ZendaTec.Accessors
 
         #region FD Customer's account
         /// <summary>
-        /// Any exception gives 0, the same value as a real zero balance. The only trace of the
-        /// failure is Debug output.
+        /// Any exception is written to Debug output and rethrown, so callers must catch. A
+        /// returned 0 is a real zero balance.
         /// </summary>
         public decimal GetAccountBalanceByCustomerId(int customerId)
         {
@@ -115,12 +115,12 @@ namespace ZendaTec.Accessors
             catch(Exception e)
             {
                 Debug.WriteLine(e.ToString());
-                return returnedAmount;
+                throw;
             }
         }
 
         /// <summary>
-        /// As with the balance, a failed call returns 0, and only Debug output records the error.
+        /// As with the balance, any exception is rethrown, so a returned 0 is a real zero credit.
         /// </summary>
         public decimal GetCustomerAccountCredit(int customerId)
         {
@@ -133,7 +133,7 @@ namespace ZendaTec.Accessors
             catch (Exception e)
             {
                 Debug.WriteLine(e.ToString());
-                return returnedAmount;
+                throw;
             }
         }
         #endregion
