@@ -36,7 +36,6 @@ namespace ZendaTec.Accessors
 
                 if (localCaches != null && localCaches.Length > 0)
                 {
-                    LocalCache localCache = new LocalCache(Context, localCacheFolder);
                     FileInfo localCacheFile;
 
                     // An exception on any file ends the loop, so the files after it are not tried
@@ -65,10 +64,10 @@ namespace ZendaTec.Accessors
                         if (result.Successful)
                         {
                             // Only a cart the server accepted is removed from the cache, so a cart
-                            // that fails stays on disk and is sent again on the next call. The
-                            // entry to remove is found from the cart the server returned, not from
-                            // the file name.
-                            localCache.Destroy(result.ShoppingCartRD);
+                            // that fails stays on disk and is sent again on the next call. The file
+                            // just sent is removed, also for a cart whose cache name was made from
+                            // the time it was saved.
+                            File.Delete(filename);
                         }
                     }
                 }
@@ -377,7 +376,7 @@ namespace ZendaTec.Accessors
             ShoppingCart cart = null;
             try
             {
-                var serverResponse = AccessorUtility.RD.GetShoppingCartFromCache(this.CompressedContext, transactionNumber);
+                var serverResponse = AccessorUtility.RD.GetShoppingCartFromCache(ZendaTec.Compression.Compress(context, true).Result, transactionNumber);
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
                     CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
@@ -485,7 +484,7 @@ namespace ZendaTec.Accessors
 
             try
             {
-                var serverResponse = AccessorUtility.RD.GetShoppingCartsByConfirmationNumber(this.CompressedContext, confNumber, transactionNumber, storeID, date);
+                var serverResponse = AccessorUtility.RD.GetShoppingCartsByConfirmationNumber(ZendaTec.Compression.Compress(context, true).Result, confNumber, transactionNumber, storeID, date);
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
                     CompressionResult result = ZendaTec.Compression.Decompress(serverResponse.CompressedResult, typeof(ShoppingCart), true);
