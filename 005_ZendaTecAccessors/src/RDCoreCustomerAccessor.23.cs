@@ -623,6 +623,10 @@ namespace ZendaTec.Accessors
             cb.Items.Clear();
 
             States lstStates = GetStates();
+            if (lstStates == null)
+            {
+                return;
+            }
             foreach (State s in lstStates)
             {
                 cb.Items.Add(s.Abbreviation);
@@ -705,7 +709,10 @@ namespace ZendaTec.Accessors
             List<string> states = new List<string>();
             states.Add("Select One...");
             States stateses = GetStates();
-            states.AddRange(stateses.Cast<State>().Select(s => s.Abbreviation));
+            if (stateses != null)
+            {
+                states.AddRange(stateses.Cast<State>().Select(s => s.Abbreviation));
+            }
 
             return states;
         }
@@ -1084,7 +1091,12 @@ namespace ZendaTec.Accessors
             ShoppingCart shoppingCart = null;
             try
             {
-                ServerResponse result = AccessorUtility.RD.GetVoidCartCandidate(CompressedContext, transactionNumber);
+                CompressionResult crContext = Compression.Compress(context, true);
+                if (!crContext.Successful)
+                {
+                    throw new CompressionException("GetVoidCartCandidate compression of dynamics context failed with:\n" + crContext.Excep);
+                }
+                ServerResponse result = AccessorUtility.RD.GetVoidCartCandidate(crContext.Result, transactionNumber);
                 message = result.Message;
                 if (result.Response == ServerResponses.Successful)
                 {
