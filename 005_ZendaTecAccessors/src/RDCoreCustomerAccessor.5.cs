@@ -833,9 +833,10 @@ namespace ZendaTec.Accessors
 
             try
             {
-                // The unpaged date lookup passes the dates with whatever kind the caller gave
-                // them. Unlike the paged lookup below, the same wall-clock range can therefore
-                // arrive shifted when the caller's values are Local or Utc.
+                // As in the paged lookup below, the dates are sent with their kind set to
+                // Unspecified, so the same wall-clock range reaches the server unshifted.
+                fromDate = DateTime.SpecifyKind(fromDate, DateTimeKind.Unspecified);
+                toDate = DateTime.SpecifyKind(toDate, DateTimeKind.Unspecified);
                 ServerResponse response = AccessorUtility.RD.GetStoreTransactionsByDate(InstallIdentity, fromDate, toDate,storeId);
 
                 if (response.Response == ServerResponses.Successful)
