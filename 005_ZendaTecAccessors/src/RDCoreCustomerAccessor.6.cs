@@ -252,9 +252,9 @@ namespace ZendaTec.Accessors
 
                     if (decompression.Successful)
                     {
-                        // The payload is read as a string and parsed. Guid.Parse throws on a null
-                        // or badly formatted value, and the catch turns that into Guid.Empty.
-                        guid = Guid.Parse(decompression.ResultAsObject as string);
+                        // The payload is unboxed as a Guid. A null or differently typed value
+                        // throws, and the catch turns that into Guid.Empty.
+                        guid = (Guid)decompression.ResultAsObject;
                     }
                 }
             }
@@ -709,7 +709,7 @@ namespace ZendaTec.Accessors
                 if (response.Response == ServerResponses.Successful)
                 {
                     CompressionResult decompression = Compression.Decompress(response.CompressedResult,
-                        typeof(List<RDPOSItem>), true);
+                        typeof(List<ItemSetup>), true);
 
                     if (decompression.Successful)
                     {
