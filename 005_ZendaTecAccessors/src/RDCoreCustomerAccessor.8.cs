@@ -531,6 +531,11 @@ namespace ZendaTec.Accessors
 
                 if (srvres.Response == RDAccess.ServerResponses.Successful)
                     return true;
+                else if (srvres.Response == RDAccess.ServerResponses.SuccessfulWithMessage)
+                {
+                    message = srvres.Message ?? string.Empty;
+                    return true;
+                }
                 else
                 {
                     if (srvres.Response == RDAccess.ServerResponses.Unsuccessful)
