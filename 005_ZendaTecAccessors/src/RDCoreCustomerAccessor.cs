@@ -650,11 +650,11 @@ namespace ZendaTec.Accessors
 					}
 
 					// This enforces the rule that at least N of the optional categories must
-					// appear. It runs only when N is above zero and below the number of categories
+					// appear. It runs only when N is above zero and at most the number of categories
 					// whose rule value was "false"; otherwise nothing is counted. Example: N = 2
-					// with Digits, LowerCase and UpperCase set to "false" gives 2 < 3, so "abc1"
+					// with Digits, LowerCase and UpperCase set to "false" gives 2 <= 3, so "abc1"
 					// matches two categories and passes, while "abcd" matches one and fails.
-					if (consecutiveCharCount > 0 && consecutiveCharCount < lstPasswordRuleCodeForCheckingInRd.Count) {
+					if (consecutiveCharCount > 0 && consecutiveCharCount <= lstPasswordRuleCodeForCheckingInRd.Count) {
 						int matchesCount = 0;
 						foreach (var passwordRuleCode in lstPasswordRuleCodeForCheckingInRd)
 						{
