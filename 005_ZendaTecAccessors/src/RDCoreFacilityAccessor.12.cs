@@ -726,9 +726,8 @@ namespace ZendaTec.Accessors
         }
 
         /// <summary>
-        /// The results are also stored in _lastUnitCategoriesByUseType. A later
-        /// GetUnitCategories(UseTypes) call can return them if their first unit type has the
-        /// requested use type.
+        /// The results are not stored in _lastUnitCategoriesByUseType. That cache is cleared, so a
+        /// later GetUnitCategories(UseTypes) call fetches the full set for its use type.
         /// </summary>
         public UnitCategory[] GetUnitCategoriesFormatrixPos(List<int> placesIds, List<int> useTypes, bool loadUnitTypes)
         {
@@ -791,7 +790,7 @@ namespace ZendaTec.Accessors
                         throw new Exception("GetUnitCategories(ByUseType) was unable to decompress the response from RD Core.");
 
                     unitCats = comp.ResultAsObject as UnitCategory[];
-                    _lastUnitCategoriesByUseType = unitCats;  // cache
+                    _lastUnitCategoriesByUseType = null;  // place-filtered results are not cached
                 }
             }
             catch (Exception x)
