@@ -427,10 +427,10 @@ namespace ZendaTec.Accessors
                 }
                 else
                 {
-                   // The arguments are recorded before the request is made. If decompression then
-                   // fails, _unitCache keeps the list from the earlier filters. A later call with
-                   // these new arguments would match the recorded values and return that older
-                   // list.
+                   // The arguments are recorded before the request is made, and _unitCache is
+                   // cleared, so a failed request leaves no list from the earlier filters behind
+                   // for a later call with these arguments.
+                   _unitCache = null;
                    _unitArgCache.RegionId = regionId;
                    _unitArgCache.PlaceId = placeId;
                    _unitArgCache.FacilityId = facilityId;
@@ -1008,9 +1008,9 @@ namespace ZendaTec.Accessors
 
             if (response.Successful)
             {
-                // The payload is decompressed as Place and then cast with "as Place_FR". If the
+                // The payload is decompressed as Place_FR and then cast with "as Place_FR". If the
                 // object is not a Place_FR, place stays null and the method returns false.
-                CompressionResult cr = Compression.Decompress(response.Result, typeof(Place), response.CoDecType == (int)CoDecTypes.ReflectionAndCompressed);
+                CompressionResult cr = Compression.Decompress(response.Result, typeof(Place_FR), response.CoDecType == (int)CoDecTypes.ReflectionAndCompressed);
 
                 if (cr.Successful)
                 {
