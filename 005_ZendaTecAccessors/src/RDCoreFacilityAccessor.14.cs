@@ -194,10 +194,8 @@ namespace ZendaTec.Accessors
                 result = AccessorUtility.RD.AvailableSlices(this.InstallIdentity, unitId, start, end, blockText);
                 if (result.Response == ServerResponses.Successful)
                 {
-                    // The reply is unpacked as a list of ExtraDefinition, so the cast below to
-                    // Dictionary<DateTime, int> yields null unless the decompressor returns a
-                    // dictionary anyway; in that case this method returns null.
-                    CompressionResult result2 = Compression.Decompress(result.CompressedResult, typeof(List<ExtraDefinition>), true);
+                    // The reply is unpacked as Dictionary<DateTime, int>, the type read back below.
+                    CompressionResult result2 = Compression.Decompress(result.CompressedResult, typeof(Dictionary<DateTime, int>), true);
                     if (result2.Successful)
                     {
                         // An "as" cast gives null instead of throwing when the type differs, so a
@@ -485,12 +483,10 @@ namespace ZendaTec.Accessors
                 WebCompressionResult response = AccessorUtility.RD.GetDayUseUnits(this.InstallIdentity, unitId);
                 if (response.Successful)
                 {
-                    // The reply is unpacked as a list of date and count tuples but read back as a
-                    // list of UnitSetup, so the cast gives null unless the decompressor returns
-                    // UnitSetup objects.
+                    // The reply is unpacked as a list of UnitSetup, the type read back below.
                     CompressionResult result =
                         Compression.Decompress(response.Result,
-                                               typeof(List<Tuple<DateTime, int>>), true);
+                                               typeof(List<UnitSetup>), true);
                     Occupancies = result.ResultAsObject as List<UnitSetup>;
                 }
             }
@@ -1039,15 +1035,15 @@ namespace ZendaTec.Accessors
             }
             catch (Exception ex)
             {
-                // Every failure, including a denial or a null response, is caught here and only
-                // kept as text; nothing is rethrown to the caller.
+                // Every failure, including a denial or a null response, is caught here, kept as
+                // text and rethrown to the caller.
                 errorMessage = ex.Message;
+                throw;
             }
             finally
             {
                 // Success here means errorMessage is non-empty, and the flag is local, so the
-                // caller gets no result; server messages, denials and exceptions all end in this
-                // block and are never shown or rethrown.
+                // caller gets no result; server messages end in this block and are never shown.
                 operationSuccessful = !string.IsNullOrEmpty(errorMessage.ToString());
             }
         }
