@@ -138,6 +138,8 @@ namespace ZendaTec.Accessors
 			}
 			catch (Exception ex)
 			{
+				System.Diagnostics.Debug.WriteLine(ex.ToString());
+				return null;
 			}
 			finally
 			{
@@ -172,7 +174,7 @@ namespace ZendaTec.Accessors
 				//Call the web method 
 				RDAccess.ServerResponse sr = AccessorUtility.RD.GetTxnTempPendingByTransactionIdentifier(this.InstallIdentity, transactionIdentifier, cnfnumber, tempprevioustransactionidentifier.ToArray());
 				//Check if the call was successful
-				if (sr.Response == RDAccess.ServerResponses.Unsuccessful && sr.CompressedResult != null)
+				if (sr.Response == RDAccess.ServerResponses.Successful && sr.CompressedResult != null)
 				{
 					//Decompress the resulted binary and convert it to ***TrancationTempByteData***
 					BinaryFormatter bf = new BinaryFormatter();
@@ -203,6 +205,8 @@ namespace ZendaTec.Accessors
 			}
 			catch (Exception ex)
 			{
+				System.Diagnostics.Debug.WriteLine(ex.ToString());
+				return null;
 			}
 			finally
 			{
