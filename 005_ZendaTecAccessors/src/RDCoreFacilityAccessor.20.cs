@@ -712,10 +712,10 @@ namespace ZendaTec.Accessors
 				
 				if (serverResponse.Response == RDAccess.ServerResponses.Successful)
 				{
-					// The type passed to Decompress differs from the type used in the cast below.
+					// The type passed to Decompress matches the type used in the cast below.
 					// Whatever object results, it must be a List of Occupancyinfo, or the value
 					// returned is null.
-					CompressionResult decompressResult = Compression.Decompress(serverResponse.CompressedResult, typeof(List<KeyValuePair<int, string>>), true);
+					CompressionResult decompressResult = Compression.Decompress(serverResponse.CompressedResult, typeof(List<Occupancyinfo>), true);
 					if (decompressResult.Successful)
 					{
 						PaymentCollectionInfo = decompressResult.ResultAsObject as List<Occupancyinfo>;
