@@ -353,7 +353,7 @@ namespace ZendaTec.Accessors
 				{
 					throw new Exception(serverResponse.ExceptionString);
 				}
-				CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(List<UnitFacilityPlaceInfo>), true);
+				CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(List<UnitImagesSuccessFailed>), true);
 				if (!compressionResult.Successful)
 				{
 					// Rethrows the decompression error itself, so ProcessException receives the
@@ -591,7 +591,7 @@ namespace ZendaTec.Accessors
 				ServerResponse serverResponse = AccessorUtility.RD.GetEnhancedRefundProcessBatchList(Context.Installation.InstallationIdentity);
 				if (serverResponse.Response == ServerResponses.Successful)
 				{
-					CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(List<RefundProcessImportFile>), true);
+					CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(List<EnhancedRefundProcessBatch>), true);
 					if (compressionResult.Successful)
 					{
 						enhancedRefundProcessBatchs = compressionResult.ResultAsObject as List<EnhancedRefundProcessBatch>;
@@ -614,7 +614,7 @@ namespace ZendaTec.Accessors
 				ServerResponse serverResponse = AccessorUtility.RD.GetEnhancedRefundProcessBatchDetails(Context.Installation.InstallationIdentity, batchId);
 				if (serverResponse.Response == ServerResponses.Successful)
 				{
-					CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(List<RefundProcessData>), true);
+					CompressionResult compressionResult = Compression.Decompress(serverResponse.CompressedResult, typeof(List<EnhancedRefundProcessBatchDetails>), true);
 					if (compressionResult.Successful)
 					{
 						enhancedRefundProcessBatchDetails = compressionResult.ResultAsObject as List<EnhancedRefundProcessBatchDetails>;
@@ -858,7 +858,7 @@ namespace ZendaTec.Accessors
 			 {
 				var Compressionresult = Compression.Compress(request, true);
 				var response = AccessorUtility.RD.GetAlertDynamicFieldName(Context.Installation.InstallationIdentity, Compressionresult.Result);
-				var compressionResult = Compression.Decompress(response.CompressedResult, typeof(List<AlertDynamicNameRequest>), true);
+				var compressionResult = Compression.Decompress(response.CompressedResult, typeof(List<AlertDynamicNameResponse>), true);
 				var result = compressionResult.ResultAsObject as List<AlertDynamicNameResponse>;
 				return result;
 			}
