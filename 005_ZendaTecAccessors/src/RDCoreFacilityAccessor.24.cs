@@ -505,11 +505,11 @@ namespace ZendaTec.Accessors
 
 				if (response.Response == RDAccess.ServerResponses.Successful)
 				{
-					// The payload is decompressed with the UnitTypeEntry list type and then cast
+					// The payload is decompressed with the int list type and then cast
 					// to List<int>. If the cast does not match, the "as" makes the result null
 					// even when cr.Successful is true.
 					CompressionResult cr = Compression.Decompress(response.CompressedResult,
-						typeof(List<UnitTypeEntry>), true);
+						typeof(List<int>), true);
 					if (cr.Successful)
 						years = cr.ResultAsObject as List<int>;
 				}
@@ -541,7 +541,7 @@ namespace ZendaTec.Accessors
 				if (response.Response == RDAccess.ServerResponses.Successful)
 				{
 					CompressionResult cr = Compression.Decompress(response.CompressedResult,
-						typeof(List<UnitTypeEntry>), true);
+						typeof(List<int>), true);
 					if (cr.Successful)
 						years = cr.ResultAsObject as List<int>;
 				}
