@@ -741,15 +741,15 @@ namespace ZendaTec.Accessors
         }
 
         /// <summary>
-        /// The unitId argument is not sent. The service call takes only the install identity, and
-        /// the payload is read as a single UnitSetup.
+        /// The unitId argument is sent with the install identity, and the payload is read as a
+        /// single UnitSetup.
         /// </summary>
         public UnitSetup GetUnitSetup(int unitId)
         {
             UnitSetup unitSetup = null;
             try
             {
-                ServerResponse response = AccessorUtility.RD.GetUnitsForSetup(this.InstallIdentity);
+                ServerResponse response = AccessorUtility.RD.GetUnitSetup(this.InstallIdentity, unitId);
                 if (response.Response == ServerResponses.Successful && response.CompressedResult != null)
                 {
                     unitSetup = Compression.Decompress(response.CompressedResult,
