@@ -486,14 +486,14 @@ namespace ZendaTec.Accessors
 
         /// <summary>
         /// Builds the cache key by joining the optional customer id, the unit id, the usage class
-        /// id and the date with no separators. For example, customer 12, unit 5, class 3 gives
-        /// "1253" followed by the date's default string form. A missing customer id adds nothing,
-        /// so the same unit and class give "53" followed by the date.
+        /// id and the date with a '|' separator. For example, customer 12, unit 5, class 3 gives
+        /// "12|5|3|" followed by the date's default string form. A missing customer id leaves the
+        /// first field empty, so the same unit and class give "|5|3|" followed by the date.
         /// </summary>
         private string GetPriceQuoteKey(int? customerId, int unitId, DateTime reservationDate, int fdUsageClassificationId)
         {
             return string.Format(
-                "{0}{1}{2}{3}",
+                "{0}|{1}|{2}|{3}",
                 !customerId.HasValue ? string.Empty : customerId.ToString(),
                 unitId,
                 fdUsageClassificationId,
