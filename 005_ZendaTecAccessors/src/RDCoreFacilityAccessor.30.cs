@@ -263,7 +263,7 @@ namespace ZendaTec.Accessors
             {
                var response= AccessorUtility.RD.GetUnitTemplateForUnitType(InstallIdentity, facilityId, unitTypeId);
 
-                var cresult = Compression.Decompress(response.Result, typeof(List<UnitType>));
+                var cresult = Compression.Decompress(response.Result, typeof(Unit));
                 if (cresult.Successful)
                 {
                     return cresult.ResultAsObject as Unit;
