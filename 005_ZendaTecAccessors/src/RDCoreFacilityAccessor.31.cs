@@ -224,6 +224,8 @@ namespace ZendaTec.Accessors
         /// </summary>
         private static Dictionary<UseTypes, Dictionary<int, string>> _RegionsByUsesType = null;
 
+        private static Dictionary<UseTypes, Dictionary<int, string>> _RegionsByUsesType_FR = null;
+
         private static Dictionary<UseTypes, Dictionary<int, string>> RegionsByUsesType
         {
             get
@@ -304,8 +306,7 @@ namespace ZendaTec.Accessors
         /// <returns>Dictionary&lt;System.Int32, System.String&gt;.</returns>
         public Dictionary<int, string> GetRegionsByUseType(UseTypes useType)
         {
-            // GetRegionsByUseType_FR reads and writes this same cache. Whichever of the two
-            // methods first fetches a use type decides what both return for it afterwards.
+            // GetRegionsByUseType_FR keeps its own separate cache.
             if (RegionsByUsesType == null)
                 RegionsByUsesType = new Dictionary<UseTypes, Dictionary<int, string>>();
 
@@ -348,14 +349,14 @@ namespace ZendaTec.Accessors
 
         public Dictionary<int, string> GetRegionsByUseType_FR(UseTypes useType)
         {
-            // This shares the cache with GetRegionsByUseType. For a use type already cached there,
-            // the server call below is skipped.
-            if (RegionsByUsesType == null)
-                RegionsByUsesType = new Dictionary<UseTypes, Dictionary<int, string>>();
+            // This uses its own cache, separate from GetRegionsByUseType. For a use type already
+            // cached here, the server call below is skipped.
+            if (_RegionsByUsesType_FR == null)
+                _RegionsByUsesType_FR = new Dictionary<UseTypes, Dictionary<int, string>>();
 
-            if (RegionsByUsesType.ContainsKey(useType))
+            if (_RegionsByUsesType_FR.ContainsKey(useType))
             {
-                return RegionsByUsesType[useType];
+                return _RegionsByUsesType_FR[useType];
             }
             else
             {
@@ -371,10 +372,9 @@ namespace ZendaTec.Accessors
                         if (result.Successful)
                         {
                             _placesByUseTypeAndRegion = result.ResultAsObject as Dictionary<int, string>;
-                            // Only a non-null result is stored, under the same key the sibling
-                            // method uses.
+                            // Only a non-null result is stored, in this method's own cache.
                             if (_placesByUseTypeAndRegion != null)
-                                RegionsByUsesType.Add(useType, _placesByUseTypeAndRegion);
+                                _RegionsByUsesType_FR.Add(useType, _placesByUseTypeAndRegion);
                         }
                     }
                 }
