@@ -324,6 +324,7 @@ namespace ZendaTec.Accessors {
                         // type throws InvalidCastException.
                         foreach (CartEntry cartEntry in shoppingCart.Key) {
                             CartEntryReservation casted = (CartEntryReservation)cartEntry;
+                            defaultExtras = casted.Extras;
                             // Only modification entries rebuild their defaults from the unit and
                             // keep the values they already had.
                             if (casted is CartEntryModification || casted is CartEntryModificationNightly) {
@@ -585,6 +586,7 @@ namespace ZendaTec.Accessors {
                         // overload.
                         foreach (CartEntry cartEntry in shoppingCart) {
                             CartEntryReservation casted = (CartEntryReservation)cartEntry;
+                            defaultExtras = casted.Extras;
                             if (casted is CartEntryModification || casted is CartEntryModificationNightly) {
                                 tempRes = casted;
                                 defaultExtras = ExtrasManager.GetDefaultExtras(casted.UnitId, ShellUI, false);
@@ -683,6 +685,7 @@ namespace ZendaTec.Accessors {
                         List<ExtraValuePair> defaultExtras = null;
                         foreach (CartEntry cartEntry in shoppingCart) {
                             CartEntryReservation casted = (CartEntryReservation)cartEntry;
+                            defaultExtras = casted.Extras;
                             if (casted is CartEntryModification || casted is CartEntryModificationNightly) {
                                 tempRes = casted;
                                 defaultExtras = ExtrasManager.GetDefaultExtras(casted.UnitId, ShellUI, false);
