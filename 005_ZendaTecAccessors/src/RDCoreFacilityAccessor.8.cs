@@ -315,10 +315,10 @@ namespace ZendaTec.Accessors
 				var response = AccessorUtility.RD.GetFdReservationVehicles(InstallIdentity, reservationId);
 				if (response.Response == RDAccess.ServerResponses.Successful)
 				{
-					// The type handed to Decompress is List<KeyValuePair<int, string>>, while the
+					// The type handed to Decompress is List<FdReservationVehicle>, and the
 					// result is read with an as-cast to List<FdReservationVehicle>; the as-cast
 					// yields null instead of throwing if the types differ.
-					var decompressionResult = Compression.Decompress(response.CompressedResult, typeof(List<KeyValuePair<int, string>>), true);
+					var decompressionResult = Compression.Decompress(response.CompressedResult, typeof(List<FdReservationVehicle>), true);
 					if (decompressionResult.Successful)
 					{
 						vehicles = decompressionResult.ResultAsObject as List<FdReservationVehicle>;
