@@ -404,9 +404,8 @@ namespace ZendaTec.Accessors
         }
 
         /// <summary>
-        /// result starts as true and is never set to false outside the catch. A non-successful
-        /// server response therefore still returns true, with only message filled in. Callers must
-        /// check message as well as the return value.
+        /// result starts as true and is set to false on a non-successful server response, with
+        /// message filled in from the server. An exception also returns false.
         /// </summary>
         public bool DeleteMaintenanceOrder(int MaintenanceOrderId, out string message)
         {
@@ -435,6 +434,7 @@ namespace ZendaTec.Accessors
                 else
                 {
                     message = serverResponse.Message;
+                    result = false;
                 }
             }
             catch(Exception ex)
