@@ -580,7 +580,7 @@ namespace ZendaTec.Accessors
             if (dbResponse.Response == RDAccess.ServerResponses.Successful)
             {
                 var decompressionresult = Compression.Decompress(dbResponse.CompressedResult,
-                  typeof(List<DrawApplicationDetails>), true);
+                  typeof(List<ViewDrawingApplicationDetails>), true);
 
                 if (decompressionresult.Successful)
                 {
