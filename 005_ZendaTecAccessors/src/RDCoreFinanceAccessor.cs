@@ -596,7 +596,7 @@ namespace ZendaTec.Accessors
                 // leave the result null.
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(Dictionary<GiftCertificate, List<GiftCertificateEntry>>), true);
+                    CompressionResult decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(List<GiftCertificate>), true);
                     if (decompressed.Successful)
                     {
                         ret = decompressed.ResultAsObject as List<GiftCertificate>;
@@ -732,7 +732,7 @@ namespace ZendaTec.Accessors
                 ServerResponse serverResponse = AccessorUtility.RD.GetGiftCertificateBySearchParam(InstallIdentity, giftCertificateSearchParams, (int)type);
                 if (serverResponse.Response == ServerResponses.Successful)
                 {
-                    CompressionResult decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(GiftCertificate), true);
+                    CompressionResult decompressed = Compression.Decompress(serverResponse.CompressedResult, typeof(List<GiftCertificate>), true);
                     if (decompressed.Successful)
                     {
                         // A failed "as" cast here replaces the empty list with null. Callers
