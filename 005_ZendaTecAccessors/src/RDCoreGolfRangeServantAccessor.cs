@@ -416,15 +416,14 @@ namespace ZendaTec.Accessors
 
 				if (serverResponse.Response == ServerResponses.Successful)
 				{
-					// Only whether the reply decodes is checked; the decoded bool value itself is
-					// not read.
+					// The reply must decode, and the decoded bool value is what is returned.
 					CompressionResult decompressResult = Compression.Decompress(serverResponse.CompressedResult, typeof(bool), true);
 					//test decompression ability
 					if (!decompressResult.Successful)
 					{
 						return false;
 					}
-					return true;
+					return (bool)decompressResult.ResultAsObject;
 				}
 				else return false;
 			}
