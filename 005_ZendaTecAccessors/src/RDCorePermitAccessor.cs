@@ -38,8 +38,7 @@ namespace ZendaTec.Accessors
 		#region Public Methodss
 
 		/// <summary>
-		/// The context argument is not used; the accessor's own CompressedContext is sent instead.
-		/// It returns null on any failure.
+		/// The passed context is sent with the request. It returns null on any failure.
 		/// </summary>
 		public TollBoothButtonCollection GetTollBoothButtons(DynamicsContext context)
 		{
@@ -47,7 +46,7 @@ namespace ZendaTec.Accessors
 
 			try
 			{
-				WebCompressionResult results = AccessorUtility.RD.GetTollBoothButtons(CompressedContext);
+				WebCompressionResult results = AccessorUtility.RD.GetTollBoothButtons(Compression.Compress(context, true).Result);
 
 				if (results.Successful)
 				{
@@ -76,7 +75,7 @@ namespace ZendaTec.Accessors
 
 			try
 			{
-				WebCompressionResult results = AccessorUtility.RD.GetSoldPermitsForValidation(CompressedContext, physicalPermitTypeIds);
+				WebCompressionResult results = AccessorUtility.RD.GetSoldPermitsForValidation(Compression.Compress(context, true).Result, physicalPermitTypeIds);
 
 				if (results.Successful)
 				{
@@ -97,7 +96,7 @@ namespace ZendaTec.Accessors
 
 			try
 			{
-				WebCompressionResult results = AccessorUtility.RD.GetGateEntryConfigPath(CompressedContext);
+				WebCompressionResult results = AccessorUtility.RD.GetGateEntryConfigPath(Compression.Compress(context, true).Result);
 				if (results.Successful)
 				{
 					CompressionResult decompressionResult = Compression.Decompress(results.Result, typeof(string));
@@ -127,9 +126,9 @@ namespace ZendaTec.Accessors
 				physicalPermitTypeId);
 			if (!results.Successful)
 			{
-				// This does not return; decompression below still runs on the failed result and
-				// will then throw.
+				// A failed lookup returns null without decoding the result.
 				result = null;
+				return result;
 			}
 
 			//Convert the byte array back to a compression class
