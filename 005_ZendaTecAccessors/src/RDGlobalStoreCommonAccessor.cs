@@ -1006,7 +1006,7 @@ namespace ZendaTec.Accessors
                     storeId, cashierNumber);
                 if (response.Response == RDGlobalStoreAccess.ServerResponses.Successful)
                 {
-                    CompressionResult compressedResult = Compression.Decompress(response.CompressedResult, typeof(RmsBatch));
+                    CompressionResult compressedResult = Compression.Decompress(response.CompressedResult, typeof(List<RmsBatch>));
                     if (compressedResult.Successful == false) return null;
                     result = (List<RmsBatch>)compressedResult.ResultAsObject;
                 }
@@ -1031,7 +1031,7 @@ namespace ZendaTec.Accessors
                     Context.Installation.RegisterId,depositSlipNumber,storeId);
                 if (response.Response == RDGlobalStoreAccess.ServerResponses.Successful)
                 {
-                    CompressionResult compressedResult = Compression.Decompress(response.CompressedResult, typeof(RmsBatch));
+                    CompressionResult compressedResult = Compression.Decompress(response.CompressedResult, typeof(List<RmsBatch>));
                     if (compressedResult.Successful == false) return null;
                     result = (List<RmsBatch>)compressedResult.ResultAsObject;
                 }
@@ -1054,7 +1054,7 @@ namespace ZendaTec.Accessors
                     Context.Installation.RegisterId, batchnumber,storeId);
                 if (response.Response == RDGlobalStoreAccess.ServerResponses.Successful)
                 {
-                    CompressionResult compressedResult = Compression.Decompress(response.CompressedResult, typeof(RmsTender));
+                    CompressionResult compressedResult = Compression.Decompress(response.CompressedResult, typeof(List<RmsTender>));
                     if (compressedResult.Successful == false) return null;
                     result = (List<RmsTender>)compressedResult.ResultAsObject;
                 }
@@ -1563,7 +1563,7 @@ namespace ZendaTec.Accessors
                 // Non-success or a failed decompression returns null, but exceptions are rethrown
                 // after logging. Callers see both outcomes.
                 if (response.Response != RDGlobalStoreAccess.ServerResponses.Successful) return null;
-                CompressionResult compressedResult = Compression.Decompress(response.CompressedResult, typeof(List<string>));
+                CompressionResult compressedResult = Compression.Decompress(response.CompressedResult, typeof(ZendaTec.RDClasses.Offline.OfflineInitializeEntry));
                 if (compressedResult.Successful == false) return null;
                 return (ZendaTec.RDClasses.Offline.OfflineInitializeEntry)compressedResult.ResultAsObject;
             }
@@ -2158,8 +2158,8 @@ namespace ZendaTec.Accessors
             catch (Exception ex)
             {
                 Debug.WriteLine(ex.ToString());
+                return false;
             }
-            return true;          
         }
 
         public bool DepositTransmittalNumberExists(string transmittalNumber, int storeId)
@@ -2351,7 +2351,7 @@ namespace ZendaTec.Accessors
                     storeId, locationId);
                 if (response.Response == RDGlobalStoreAccess.ServerResponses.Successful)
                 {
-                    CompressionResult compressedResult = Compression.Decompress(response.CompressedResult, typeof(List<StoreTender>));
+                    CompressionResult compressedResult = Compression.Decompress(response.CompressedResult, typeof(List<KeyValuePair<int, string>>));
                     if (compressedResult.Successful == false) return null;
                     result = (List<KeyValuePair<int, string>>)compressedResult.ResultAsObject;
                 }
@@ -2451,7 +2451,7 @@ namespace ZendaTec.Accessors
                 RDGlobalStoreAccess.ServerResponse response = this.RDGlobalStore.GetBatchDropCheckEntries(Context.Installation.InstallationIdentity, registerId, batchnumber, storeId);
                 if (response.Response == RDGlobalStoreAccess.ServerResponses.Successful)
                 {
-                    CompressionResult compressedResult = Compression.Decompress(response.CompressedResult, typeof(List<BatchCheckDetails>));
+                    CompressionResult compressedResult = Compression.Decompress(response.CompressedResult, typeof(List<BatchCheckDropEntry>));
                     if (compressedResult.Successful == false) return null;
                     result = (List<BatchCheckDropEntry>)compressedResult.ResultAsObject;
                 }
