@@ -1199,7 +1199,7 @@ namespace ZendaTec.Accessors
             {
                 CompressionResult addressComp = Compression.Compress(address);
 
-                ServerResponse responseFromServer = AccessorUtility.RD.CheckAddress(this.CompressedContext, addressComp.Result);
+                ServerResponse responseFromServer = AccessorUtility.RD.CheckAddress(Compression.Compress(context, true).Result, addressComp.Result);
 		
                 // Exception and Unsuccessful both go to the catch block, so they share the
                 // fallback to the original address.
@@ -1251,7 +1251,7 @@ namespace ZendaTec.Accessors
             try
             {
                 CompressionResult addressComp = Compression.Compress(address);
-                ServerResponse responseFromServer = AccessorUtility.RD.CheckAddressHouseHold(this.CompressedContext, addressComp.Result);
+                ServerResponse responseFromServer = AccessorUtility.RD.CheckAddressHouseHold(Compression.Compress(context, true).Result, addressComp.Result);
 
                 // Unsuccessful, a missing payload and any exception all produce an empty list.
                 // Only a successful payload that fails to decompress as a list can yield null.
@@ -1288,7 +1288,7 @@ namespace ZendaTec.Accessors
             try
             {
                 CompressionResult addressComp = Compression.Compress(address);
-                ServerResponse responseFromServer = AccessorUtility.RD.CheckAddress(this.CompressedContext, addressComp.Result);
+                ServerResponse responseFromServer = AccessorUtility.RD.CheckAddress(Compression.Compress(context, true).Result, addressComp.Result);
 
                 // Only an Exception response is treated as an error here. For any other response,
                 // whatever decompresses is returned, and that can be null.
