@@ -55,13 +55,17 @@ namespace ZendaTec.DeviceManager
                         }
                         finally
                         {
-                            // Release runs only if the device got enabled, and Close is never
-                            // called, so each call opens a new instance of the device.
+                            // A held claim is released and an open device is closed, whether or
+                            // not enabling succeeded.
                             if (posCommon != null)
                             {
-                                if (posCommon.DeviceEnabled)
+                                if (posCommon.Claimed)
                                 {
                                     posCommon.Release();
+                                }
+                                if (posCommon.State != Microsoft.PointOfService.ControlState.Closed)
+                                {
+                                    posCommon.Close();
                                 }
                             }
                         }
@@ -122,9 +126,13 @@ namespace ZendaTec.DeviceManager
                         {
                             if (posCommon != null)
                             {
-                                if (posCommon.DeviceEnabled)
+                                if (posCommon.Claimed)
                                 {
                                     posCommon.Release();
+                                }
+                                if (posCommon.State != Microsoft.PointOfService.ControlState.Closed)
+                                {
+                                    posCommon.Close();
                                 }
                             }
                         }
@@ -185,9 +193,13 @@ namespace ZendaTec.DeviceManager
                         {
                             if (posCommon != null)
                             {
-                                if (posCommon.DeviceEnabled)
+                                if (posCommon.Claimed)
                                 {
                                     posCommon.Release();
+                                }
+                                if (posCommon.State != Microsoft.PointOfService.ControlState.Closed)
+                                {
+                                    posCommon.Close();
                                 }
                             }
                         }
