@@ -71,7 +71,7 @@ namespace ZendaTec.DeviceManager
                         }
                         finally
                         {
-                            if (device != null && device.DeviceEnabled)
+                            if (device != null && device.State != ControlState.Closed)
                             {
                                 device.Close();
                             }
@@ -141,6 +141,10 @@ namespace ZendaTec.DeviceManager
                             if (device != null && device.DeviceEnabled)
                             {
                                 device.Release();
+                            }
+                            if (device != null && device.State != ControlState.Closed)
+                            {
+                                device.Close();
                             }
 #if DEBUG
                             DMCommon.WriteDebugMessage($@"[{DateTime.Now.ToString(@"MM/dd/yyyy hh:mm:ss")}] PrintReceipt(string text) End");
@@ -212,7 +216,7 @@ namespace ZendaTec.DeviceManager
                         }
                         finally
                         {
-                            if (device != null && device.DeviceEnabled)
+                            if (device != null && device.State != ControlState.Closed)
                             {
                                 device.Close();
 #if DEBUG
@@ -317,7 +321,7 @@ namespace ZendaTec.DeviceManager
                             }
                             finally
                             {
-                                if (device != null && device.DeviceEnabled)
+                                if (device != null && device.State != ControlState.Closed)
                                 {
                                     device.Close();
                                 }
