@@ -438,6 +438,7 @@ namespace ZendaTec.LANE5000
                 serialPort.Parity = Parity.None;
                 serialPort.DataBits = 8;
                 serialPort.StopBits = StopBits.One;
+                ResponseMsg = string.Empty;
                 serialPort.Open();
                 serialPort.DataReceived += new SerialDataReceivedEventHandler(port_DataReceived);
                 serialPort.WriteLine(message);
@@ -566,9 +567,9 @@ namespace ZendaTec.LANE5000
             {
                 SerialPort sp = (SerialPort)sender;
                 string indata = sp.ReadExisting();
-                ResponseMsg = string.IsNullOrEmpty(indata) || string.IsNullOrWhiteSpace(indata) ? ResponseMsg : indata;
+                ResponseMsg = string.IsNullOrEmpty(indata) || string.IsNullOrWhiteSpace(indata) ? ResponseMsg : ResponseMsg + indata;
                 Log.Write("DataReceived : Response message from device : " + ResponseMsg);
-                if (ResponseMsg != ACK.ToString())
+                if (indata != ACK.ToString())
                 {
                     sp.WriteLine(ACK.ToString());
                     Log.Write("request ACK to device : " + ACK.ToString());
