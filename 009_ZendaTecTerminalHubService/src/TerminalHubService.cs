@@ -284,7 +284,7 @@ namespace ZendaTec.TerminalHubService
                 }
 
                 // The table is emptied before the new rows go in, so it ends up holding exactly
-                // the server's current list. A failure partway through can leave it partly filled.
+                // the server's current list. A failure partway through leaves it empty.
                 ResetTableData("rd_store_inventoryitems");
                 using (DAL dal = new DAL(true))
                 {
@@ -299,6 +299,7 @@ namespace ZendaTec.TerminalHubService
 
                         cmd.ExecuteNonQuery();
                     }
+                    dal.Commit();
                 }
             }
             catch (Exception)
@@ -348,6 +349,7 @@ namespace ZendaTec.TerminalHubService
 
                         cmd.ExecuteNonQuery();
                     }
+                    dal.Commit();
                 }
             }
             catch (Exception)
@@ -665,6 +667,7 @@ namespace ZendaTec.TerminalHubService
 
                             cmd.ExecuteNonQuery();
                         }
+                        dal.Commit();
                     }
                 }
             }

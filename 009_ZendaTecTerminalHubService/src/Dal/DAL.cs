@@ -32,8 +32,7 @@ namespace ZendaTec.TerminalHubService.Dal
             {
                 Conn.Open();
             }
-            // Only this constructor opens a transaction; callers using the other one get no commit
-            // on disposal.
+            // Only this constructor opens a transaction; the caller commits it with Commit.
             tx = Conn.BeginTransaction();
         }
         #endregion
@@ -48,20 +47,28 @@ namespace ZendaTec.TerminalHubService.Dal
         #endregion
 
         /// <summary>
+        /// Commits the transaction, so that disposing leaves the work in place.
+        /// </summary>
+        public void Commit()
+        {
+            tx.Commit();
+            tx = null;
+        }
+
+        /// <summary>
         /// Explicit implementation, so callers must dispose through IDisposable or a using block;
-        /// disposing always commits any open transaction, never rolling back, even after a failure.
+        /// disposing rolls back a transaction that was not committed.
         /// </summary>
         void IDisposable.Dispose()
         {
             if (Conn == null)
                 return;
-            // Skipping a closed connection also skips the commit, so work is lost if the
-            // connection was closed earlier.
+            // Skipping a closed connection also skips the rollback.
             if (Conn.State != System.Data.ConnectionState.Closed)
             {
                 if (tx != null)
                 {
-                    tx.Commit();
+                    tx.Rollback();
                 }
                 Conn.Close();
             }
