@@ -64,7 +64,7 @@ namespace ZendaTec.Logging
 			{
 				try
 				{
-					return ConfigurationManager.AppSettings[LogFilePathElement];
+					return ConfigurationManager.AppSettings[LogFilePathElement] ?? @"C:\TEMP\zendatec.log";
 				}
 				catch (Exception)
 				{
