@@ -84,12 +84,12 @@ namespace ZendaTec.Logging
 			returnString.Append(Id.ToString()).Append(",");
 			returnString.Append(TimeStamp.ToString()).Append(",");
 			returnString.Append(ServerIPAddress).Append(",");
-			returnString.Append(ClientIPAddress).Append(",");
+			returnString.Append((ClientIPAddress ?? string.Empty).Replace(",", "")).Append(",");
 			returnString.Append((UserAgent ?? string.Empty).Replace(",", "")).Append(",");
-			returnString.Append(UserId).Append(",");
-			returnString.Append(Role).Append(",");
-			returnString.Append(Category).Append(",");
-			returnString.Append(Action).Append(",");
+			returnString.Append((UserId ?? string.Empty).Replace(",", "")).Append(",");
+			returnString.Append((Role ?? string.Empty).Replace(",", "")).Append(",");
+			returnString.Append((Category ?? string.Empty).Replace(",", "")).Append(",");
+			returnString.Append((Action ?? string.Empty).Replace(",", "")).Append(",");
 			returnString.Append(StoreId.ToString()).Append(",");
 			returnString.Append(RegisterId.ToString()).Append(",");
 
