@@ -86,7 +86,7 @@ namespace ZendaTec.PeripheralService.BussinessLayer
                 {
                     // Get All TerminalIdentities saved in XML File
                     DataSet dsAllTerminalIdentity = new DataSet();
-                    dsAllTerminalIdentity = GetAllTerminalIdentityFromXML();
+                    dsAllTerminalIdentity.ReadXml(XMLFilePath);
 
                     if (dsAllTerminalIdentity != null && dsAllTerminalIdentity.Tables.Count > 0)
                     {
@@ -324,7 +324,7 @@ namespace ZendaTec.PeripheralService.BussinessLayer
                     {
                         return false;
                     }
-                    if (Directory.Exists(destinDir))
+                    if (Directory.Exists(destinDir) && Directory.Exists(sourceDir))
                     {
                         DeleteDirectory(destinDir);
                         DirectoryCopy(sourceDir, destinDir, true);
