@@ -15,6 +15,9 @@ namespace ZendaTec.PeripheralService.Internal
     {
         private const int OposSuccess = 0;
 
+        [DllImport("kernel32.dll", SetLastError = true)]
+        private static extern bool CloseHandle(IntPtr handle);
+
         #region Open Code Properties
 
         /// <summary>
@@ -353,10 +356,17 @@ namespace ZendaTec.PeripheralService.Internal
                         }
                         finally
                         {
-                            // Release is only called while the device is still enabled.
-                            if ((device != null) && device.DeviceEnabled)
+                            // The claim is released and the device closed whether or not it was enabled.
+                            if (device != null)
                             {
-                                device.Release();
+                                if (device.Claimed)
+                                {
+                                    device.Release();
+                                }
+                                if (device.State != Microsoft.PointOfService.ControlState.Closed)
+                                {
+                                    device.Close();
+                                }
                             }
                         }
                     }
@@ -372,12 +382,13 @@ namespace ZendaTec.PeripheralService.Internal
             Stopwatch watch = Stopwatch.StartNew();
 
             bool opened = false;
+            IntPtr portHandle = IntPtr.Zero;
 
             try
             {
                 // Opens LPT1 for writing only (GENERIC_WRITE) with write sharing, OPEN_ALWAYS and
                 // normal attributes.
-                IntPtr portHandle = UsbWin32.CreateFile("LPT1:", 0x40000000, 0x00000002, IntPtr.Zero, 0x0000000004, 0x00000080, IntPtr.Zero);
+                portHandle = UsbWin32.CreateFile("LPT1:", 0x40000000, 0x00000002, IntPtr.Zero, 0x0000000004, 0x00000080, IntPtr.Zero);
 
                 if (portHandle == UsbWin32.InvalidHandleValue)
                 {
@@ -385,12 +396,12 @@ namespace ZendaTec.PeripheralService.Internal
                     return false;
                 }
                 uint bytesWritten;
-                // The bool result of WriteFile is not checked; success is judged by the last Win32
-                // error below.
-                UsbWin32.WriteFile(portHandle, openCode, (uint)openCode.Length, out bytesWritten, IntPtr.Zero);
+                // Success is judged by the bool result of WriteFile; the last Win32 error is only
+                // logged on failure.
+                bool written = UsbWin32.WriteFile(portHandle, openCode, (uint)openCode.Length, out bytesWritten, IntPtr.Zero);
 
                 int ret = Marshal.GetLastWin32Error();
-                if (ret != 0)
+                if (!written)
                 {
                     DMCommon.WriteDebugMessage("WriteFile returned Win32 error " + ret.ToString() + " in OpenDrawerEpsonTM88III");
                     return false;
@@ -403,6 +414,10 @@ namespace ZendaTec.PeripheralService.Internal
             }
             finally
             {
+                if (portHandle != IntPtr.Zero && portHandle != UsbWin32.InvalidHandleValue)
+                {
+                    CloseHandle(portHandle);
+                }
                 DMCommon.Benchmark("OpenDrawerEpsonTM88III", watch);
             }
             return opened;
