@@ -82,6 +82,7 @@ namespace ZendaTec.DeviceManager.Internal
 
             try 
             {
+                _isLoaded = false;
                 bool found = false;
 
                 IntPtr devicesHandle = _win32.GetDevices();            
@@ -122,8 +123,8 @@ namespace ZendaTec.DeviceManager.Internal
                 DMCommon.Benchmark("LoadDevice", watch);
             }
 
-            // _isLoaded is never cleared, so once set it stays true across later failed loads on
-            // the same instance.
+            // _isLoaded is reset at the start of each load, so it reflects only the latest attempt
+            // on this instance.
             return _isLoaded;
         }
 
