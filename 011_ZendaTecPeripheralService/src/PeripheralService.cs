@@ -104,6 +104,7 @@ namespace ZendaTec.PeripheralService
             catch (Exception exc)
             {
                 Console.Write(exc);
+                return exc.Message;
             }
             Console.WriteLine("Print Succesful");
             DMCommon.WriteDebugMessage("[" + DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss") + "] PrintNow End");
