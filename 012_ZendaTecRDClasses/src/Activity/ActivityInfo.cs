@@ -57,8 +57,8 @@ namespace ZendaTec.RDClasses.Activity
         public string LabelDefinitionId { get; set; }
         public bool CollectPrimaryPartyName { get; set; }
         /// <summary>
-        /// Combines the descriptive fields with XOR. Null optional ids count as 0. Every string
-        /// field here must be set before this is called. Fees, sessions and extras are not part of
+        /// Combines the descriptive fields with XOR. Null optional ids count as 0. Null string
+        /// fields count as empty. Fees, sessions and extras are not part of
         /// the hash.
         /// </summary>
         public override int GetHashCode()
@@ -66,28 +66,39 @@ namespace ZendaTec.RDClasses.Activity
             int requiredMemberShipId = RequiredMembershipId ?? 0;
             int customFilterHash = CustomFilterId ?? 0;
 
-            return ActivityUserNotes.GetHashCode()
+            return (ActivityUserNotes ?? string.Empty).GetHashCode()
                    ^ CategoryId.GetHashCode()
-                   ^ Name.GetHashCode()
-                   ^ Reminders.GetHashCode()
-                   ^ Description.GetHashCode()
+                   ^ (Name ?? string.Empty).GetHashCode()
+                   ^ (Reminders ?? string.Empty).GetHashCode()
+                   ^ (Description ?? string.Empty).GetHashCode()
                    ^ ActivityType.GetHashCode()
                    ^ requiredMemberShipId.GetHashCode()
-                   ^ CatalogToken.GetHashCode()
+                   ^ (CatalogToken ?? string.Empty).GetHashCode()
                    ^ customFilterHash.GetHashCode()
                    ^ ActivityStatus.GetHashCode()
                    ^ AcceptsScholarship.GetHashCode();
         }
 
         /// <summary>
-        /// Two ActivityInfo objects count as equal when their hash codes match. Other types fall
+        /// Two ActivityInfo objects count as equal when the fields used by the hash match. Other types fall
         /// back to reference equality.
         /// </summary>
         public override bool Equals(object obj)
         {
             if (obj is ActivityInfo)
             {
-                return obj.GetHashCode() == GetHashCode();
+                ActivityInfo other = (ActivityInfo)obj;
+                return string.Equals(ActivityUserNotes, other.ActivityUserNotes)
+                       && CategoryId == other.CategoryId
+                       && string.Equals(Name, other.Name)
+                       && string.Equals(Reminders, other.Reminders)
+                       && string.Equals(Description, other.Description)
+                       && ActivityType.Equals(other.ActivityType)
+                       && (RequiredMembershipId ?? 0) == (other.RequiredMembershipId ?? 0)
+                       && string.Equals(CatalogToken, other.CatalogToken)
+                       && (CustomFilterId ?? 0) == (other.CustomFilterId ?? 0)
+                       && ActivityStatus.Equals(other.ActivityStatus)
+                       && AcceptsScholarship == other.AcceptsScholarship;
             }
 
             return base.Equals(obj);
