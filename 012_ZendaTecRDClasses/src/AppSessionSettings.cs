@@ -84,8 +84,8 @@ namespace ZendaTec.RDClasses
         {
             get
             {
-                // IsInitialized throws rather than returning false, so the MinValue branch is
-                // never reached.
+                // IsInitialized returns false when the clocks are not set, so MinValue is
+                // returned then.
                 if (IsInitialized())
                 {
                     // The server time is the local time now plus the difference between server and
@@ -158,7 +158,7 @@ namespace ZendaTec.RDClasses
         /// <returns>age in years and months</returns>
         public string AgeString(string dateOfBirth)
         {
-            // This read throws when the clocks are not set, even when dateOfBirth is empty.
+            // This read returns MinValue when the clocks are not set.
             DateTime serverNow = ServerDateTime;
 
             if (string.IsNullOrEmpty(dateOfBirth))
@@ -344,7 +344,7 @@ namespace ZendaTec.RDClasses
         {
             if (string.IsNullOrEmpty(_serverNow) || string.IsNullOrEmpty(_clientNow))
             {
-                throw new InvalidOperationException("Both SetDateTimeOnServer() and SetDateTimeOnClient() must be called first.");
+                return false;
             }
             return true;
         }
