@@ -47,7 +47,7 @@ namespace ZendaTec.RDClasses.Availability
                 // A date that the guest's own original booking on this same unit covers, inside
                 // the requested start and end, is reported free so the booking can be changed. The
                 // getter writes this back to the field, so once true it stays true on later reads.
-                if (!_available && !Reserved)
+                if (!_available && Reserved)
                 {
                     if (Parent != null && Parent.Parent != null && Parent.Parent.OriginalReservation != null)
                     {
