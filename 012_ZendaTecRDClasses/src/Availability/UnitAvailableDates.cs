@@ -143,9 +143,14 @@ namespace ZendaTec.RDClasses.Availability
 			}
 			set
 			{
+				UnitAvailableDate old = (UnitAvailableDate)List[index];
+				if (old != null && _unitsByDate[old.Date] == old)
+					_unitsByDate.Remove(old.Date);
 				if (value != null)
 				{
 					value.Parent = this;
+					if (!_unitsByDate.ContainsKey(value.Date))
+						_unitsByDate.Add(value.Date, value);
 				}
 				List[index] = value;
 			}
@@ -176,6 +181,8 @@ namespace ZendaTec.RDClasses.Availability
 			if (value != null)
 			{
 				value.Parent = this;
+				if (!_unitsByDate.ContainsKey(value.Date))
+					_unitsByDate.Add(value.Date, value);
 			}
 			List.Insert(index, value);
 		}
