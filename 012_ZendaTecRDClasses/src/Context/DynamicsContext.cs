@@ -55,7 +55,7 @@ namespace ZendaTec.RDClasses.Context
         public bool IsPopulated
         {
             get { return _isPopulated; }
-            set { _isPopulated = true; }
+            set { _isPopulated = value; }
         }
 
         public DynamicsInstallation Installation
