@@ -182,17 +182,17 @@ namespace ZendaTec.RDClasses.Discounts
             ret.DiscountId = 0;
             ret.Name = string.Copy(Name);
             ret.Description = string.Copy(Description);
-            ret.ValidForUnitCategoriesAndTypes = new Dictionary<int, List<int>>();
-            // Each list is copied with new List<int>(kvp.Value), which throws when a value is
-            // null. The foreach loops also throw when a map itself is null.
-            foreach (var kvp in ValidForUnitCategoriesAndTypes)
-                ret.ValidForUnitCategoriesAndTypes.Add(kvp.Key, new List<int>(kvp.Value));
-            ret.ValidForCustomerAndUsageClassifications = new Dictionary<int, List<int>>();
-            foreach (var kvp in ValidForCustomerAndUsageClassifications)
-                ret.ValidForCustomerAndUsageClassifications.Add(kvp.Key, new List<int>(kvp.Value));
-            ret.ValidForPlacesAndFacilities = new Dictionary<int, List<int>>();
-            foreach (var kvp in ValidForPlacesAndFacilities)
-                ret.ValidForPlacesAndFacilities.Add(kvp.Key, new List<int>(kvp.Value));
+            ret.ValidForUnitCategoriesAndTypes = ValidForUnitCategoriesAndTypes == null ? null : new Dictionary<int, List<int>>();
+            // Each list is copied with new List<int>(kvp.Value). A null list or a null map
+            // stays null in the copy.
+            foreach (var kvp in ValidForUnitCategoriesAndTypes ?? new Dictionary<int, List<int>>())
+                ret.ValidForUnitCategoriesAndTypes.Add(kvp.Key, kvp.Value == null ? null : new List<int>(kvp.Value));
+            ret.ValidForCustomerAndUsageClassifications = ValidForCustomerAndUsageClassifications == null ? null : new Dictionary<int, List<int>>();
+            foreach (var kvp in ValidForCustomerAndUsageClassifications ?? new Dictionary<int, List<int>>())
+                ret.ValidForCustomerAndUsageClassifications.Add(kvp.Key, kvp.Value == null ? null : new List<int>(kvp.Value));
+            ret.ValidForPlacesAndFacilities = ValidForPlacesAndFacilities == null ? null : new Dictionary<int, List<int>>();
+            foreach (var kvp in ValidForPlacesAndFacilities ?? new Dictionary<int, List<int>>())
+                ret.ValidForPlacesAndFacilities.Add(kvp.Key, kvp.Value == null ? null : new List<int>(kvp.Value));
             return ret;
         }
 
