@@ -42,10 +42,16 @@ namespace ZendaTec.RDClasses.FacilityPrices
             // February 29 in a non-leap year, throws and is caught below as false.
             DateTime start = new DateTime(datetime.Year, StartMonth, StartDayOfMonth);
             DateTime end = new DateTime(datetime.Year, EndMonth, EndDayOfMonth);
-            // A window that wraps the year end, for example Nov 1 to Feb 28, gets its end moved to
-            // the next year so that start stays before end.
+            // A window that wraps the year end, for example Nov 1 to Feb 28, gets its start moved to
+            // the previous year when the given date is on or before the end day, and otherwise its
+            // end moved to the next year, so that start stays before end.
             if (end < start)
-                end = end.AddYears(1);
+            {
+                if (datetime.Date <= end)
+                    start = start.AddYears(-1);
+                else
+                    end = end.AddYears(1);
+            }
 
             DateTime startTime, endTime;
             // Start and end times are applied only when both parse; otherwise the window runs from
@@ -93,7 +99,12 @@ namespace ZendaTec.RDClasses.FacilityPrices
             end = end.AddSeconds(datetime.Second);
             end = end.AddSeconds(1);
             if (end < start)
-                end = end.AddYears(1);
+            {
+                if (datetime <= end)
+                    start = start.AddYears(-1);
+                else
+                    end = end.AddYears(1);
+            }
 
             DateTime startTime, endTime;
             if (DateTime.TryParse(StartTime, out startTime) && DateTime.TryParse(EndTime, out endTime))
@@ -126,6 +137,8 @@ namespace ZendaTec.RDClasses.FacilityPrices
             // Only calendar dates are compared here, and both bounds are inclusive.
             DateTime start = new DateTime(date.Year, StartMonth, StartDayOfMonth);
             DateTime end = new DateTime(date.Year, EndMonth, EndDayOfMonth);
+            if (end < start)
+                return start.Date <= date.Date || date.Date <= end.Date;
             return start.Date <= date.Date && date.Date <= end.Date;
           }
           catch (Exception)
@@ -159,7 +172,12 @@ namespace ZendaTec.RDClasses.FacilityPrices
             DateTime start = new DateTime(datetime.Year, StartMonth, StartDayOfMonth);
             DateTime end = new DateTime(datetime.Year, EndMonth, EndDayOfMonth);
             if (end < start)
-                end = end.AddYears(1);
+            {
+                if (datetime.Date <= end)
+                    start = start.AddYears(-1);
+                else
+                    end = end.AddYears(1);
+            }
 
             DateTime startTime, endTime;
             // When both daily times are set, the window runs from the daily start time on the
@@ -188,8 +206,8 @@ namespace ZendaTec.RDClasses.FacilityPrices
 
                 if (DateTime.TryParse(this.StartTime, out startTime) && DateTime.TryParse(this.EndTime, out endTime))
                 {
-                    start.Add(startTime.TimeOfDay);
-                    end.Add(endTime.TimeOfDay);
+                    start = start.Add(startTime.TimeOfDay);
+                    end = end.Add(endTime.TimeOfDay);
                 }
 
                 // Steps the same way as the daily branch, against the plain date window.
