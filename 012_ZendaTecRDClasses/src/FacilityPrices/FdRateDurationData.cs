@@ -62,7 +62,12 @@ namespace ZendaTec.RDClasses.FacilityPrices
                     end = new DateTime(datetime.Year, end.Month, end.Day, end.Hour, end.Minute, end.Second);
                     //like this 28 NOV - 01 JAN , 20 DEC - 04 JAN 
                     if (end < start)
-                        end = end.AddYears(1);
+                    {
+                        if (datetime <= end)
+                            start = start.AddYears(-1);
+                        else
+                            end = end.AddYears(1);
+                    }
                 }
 
                 // Both ends are inclusive.
