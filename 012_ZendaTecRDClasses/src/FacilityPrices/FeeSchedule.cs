@@ -84,8 +84,8 @@ namespace ZendaTec.RDClasses.FacilityPrices
             startDate = startDate.Date;
             endDate = endDate.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
 
-            // True when the schedule contains the other period's start day or its end day.
-            return (StartDate <= startDate && EndDate >= startDate) || (StartDate <= endDate && EndDate >= endDate);
+            // True when the schedule and the other period share at least one day.
+            return StartDate <= endDate && EndDate >= startDate;
         }
 
         /// <summary>
