@@ -141,8 +141,7 @@ namespace ZendaTec.RDClasses.Humans
         public bool TreeMemberHasSpecialNeed { get; set; }
         /// <summary>
         /// Root and null ordering comes first, then relationship order, then last-comma-first name,
-        /// then customer id. The root check ignores the other side, so two roots each sort before
-        /// the other.
+        /// then customer id. Two roots are ordered by the remaining keys.
         /// </summary>
         public int CompareTo(object that)
         {
@@ -150,9 +149,10 @@ namespace ZendaTec.RDClasses.Humans
             {
                 return -1; // other members go beyond null
             }
-            if (this.IsRoot)
+            bool thatIsRoot = that is HouseholdTreeCustomer && ((HouseholdTreeCustomer)that).IsRoot;
+            if (this.IsRoot != thatIsRoot)
             {
-                return -1; // root member comes first
+                return this.IsRoot ? -1 : 1; // root member comes first
             }
             if (!(that is HouseholdTreeCustomer))
             {
