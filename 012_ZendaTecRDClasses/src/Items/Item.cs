@@ -203,9 +203,10 @@ namespace ZendaTec.RDClasses.Items
 		/// <returns>A deep copy of this item.</returns>
 		public Item Clone()
 		{
-			// Only the name, description, type, classifications and prices are carried over to the
-			// copy.
-			var retItem = new Item();
+			// Every field, including those of derived item types, is carried over to the copy; the
+			// classifications and prices are then copied so they are not shared.
+			var retItem = (Item)base.MemberwiseClone();
+			retItem.PriceClassifications = null;
 
 			retItem.Description = this.Description;
 			retItem.ItemType = this.ItemType;
