@@ -532,9 +532,9 @@ namespace ZendaTec.RDClasses.Locations
             // entries do not remain.
             if (_htRegionsById.ContainsKey(value.RegionId))
             {
-                // Remove is given the new object: its places' units are cleared from the lookups,
-                // but the list removal only succeeds if the same object is already in the list.
-                Remove(value);
+                // Remove is given the indexed object, so it leaves the list and its places' units
+                // are cleared from the lookups.
+                Remove(_htRegionsById[value.RegionId] as Region);
             }
 
             // Indexing runs before the list append, so the region's Parent is set and its loaded
@@ -831,9 +831,9 @@ namespace ZendaTec.RDClasses.Locations
         /// <param name="item">Item to add</param>
         public void Add(IMappableChild item)
         {
-            // Adds straight to the list with no lookup indexing, unlike Add(Region); a non-Region
-            // item is added as null.
-            base.Add(item as Region);
+            // Goes through Add(Region), so duplicate-id replacement, lookup indexing and Parent
+            // assignment apply.
+            this.Add(item as Region);
         }
 
         /// <summary>
@@ -853,9 +853,9 @@ namespace ZendaTec.RDClasses.Locations
         /// <param name="arrayIndex">array index to start from</param>
         public void CopyTo(IMappableChild[] array, int arrayIndex)
         {
-            // An array whose runtime type is not Region[] becomes null after the cast, and the
-            // base copy then rejects it.
-            base.CopyTo(array as Region[], arrayIndex);
+            // Regions are copied element by element into the interface-typed array.
+            Region[] regions = ToArray();
+            Array.Copy(regions, 0, array, arrayIndex, regions.Length);
         }
 
         /// <summary>
@@ -875,8 +875,13 @@ namespace ZendaTec.RDClasses.Locations
         /// <returns>returns true if its successfully removed from the list, false otherwise</returns>
         public bool Remove(IMappableChild item)
         {
-            // Removes only from the list; the region, place and unit lookups keep their entries.
-            return base.Remove(item as Region);
+            // Goes through Remove(Region) when the region is in the list, so the region, place and
+            // unit lookups are cleared too.
+            Region region = item as Region;
+            if (!base.Contains(region))
+                return false;
+            this.Remove(region);
+            return true;
         }
 
         #endregion
