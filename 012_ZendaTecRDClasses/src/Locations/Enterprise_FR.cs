@@ -247,15 +247,14 @@ namespace ZendaTec.RDClasses.Locations
 
 
         /// <summary>
-        /// Replaces any region with the same id. Remove is called with the new object, so the
-        /// lookup entries for the old one are cleared. The list holds the old object only when it
-        /// is the same instance or compares equal, so otherwise both stay in the list.
+        /// Replaces any region with the same id. Remove is called with the indexed object, so it
+        /// leaves the list and its lookup entries are cleared.
         /// </summary>
         public void Add(Region_FR value)
         {
             if (_htRegionsById.ContainsKey(value.RegionId))
             {
-                this.Remove(value);
+                this.Remove(_htRegionsById[value.RegionId] as Region_FR);
             }
 
             // The lookup tables are updated and Parent is set before the list grows, so the region
@@ -547,12 +546,12 @@ namespace ZendaTec.RDClasses.Locations
 
         #region ICollection Members
         /// <summary>
-        /// Bypasses Add(Region_FR): no duplicate-id replacement, no lookup upkeep and no Parent
-        /// assignment.
+        /// Goes through Add(Region_FR), so duplicate-id replacement, lookup upkeep and Parent
+        /// assignment apply.
         /// </summary>
         public void Add(IMappableChild item)
         {
-            base.Add(item as Region_FR);
+            this.Add(item as Region_FR);
         }
 
         public bool Contains(IMappableChild item)
@@ -561,12 +560,11 @@ namespace ZendaTec.RDClasses.Locations
         }
 
         /// <summary>
-        /// The cast gives null unless the array's runtime type is Region_FR[], and the base copy
-        /// then throws.
+        /// Copies the regions element by element into the interface-typed array.
         /// </summary>
         public void CopyTo(IMappableChild[] array, int arrayIndex)
         {
-            base.CopyTo(array as Region_FR[], arrayIndex);
+            Array.Copy(base.ToArray(), 0, array, arrayIndex, Count);
         }
 
         /// <summary>
@@ -584,11 +582,16 @@ namespace ZendaTec.RDClasses.Locations
         }
 
         /// <summary>
-        /// Bypasses Remove(Region_FR), so lookup entries and loaded flags stay as they were.
+        /// Goes through Remove(Region_FR) when the region is in the list, so lookup entries and
+        /// loaded flags are cleared.
         /// </summary>
         public bool Remove(IMappableChild item)
         {
-            return base.Remove(item as Region_FR);
+            Region_FR region = item as Region_FR;
+            if (!base.Contains(region))
+                return false;
+            this.Remove(region);
+            return true;
         }
 
         #endregion
