@@ -281,8 +281,8 @@ namespace ZendaTec.RDClasses.Locations
         {
             Unit ret = null;
 
-            // Lookup uses the facility's own identifier index, so units added through the
-            // IMappableChild overloads are not found here.
+            // Lookup uses the facility's own identifier index, so units inserted through the
+            // IMappableChild Insert overload are not found here.
             if (_htUnitsById.ContainsKey(unitId))
             {
                 ret = _htUnitsById[unitId] as Unit;
@@ -778,9 +778,12 @@ namespace ZendaTec.RDClasses.Locations
             }
             set
             {
-                // A value that is not a Unit is stored as null, and the identifier index is not
-                // updated.
-                base[index] = value as Unit;
+                // A value that is not a Unit is stored as null; the identifier index follows the
+                // replacement.
+                Unit unit = value as Unit;
+                if (base[index] != null) _htUnitsById.Remove(base[index].UnitId);
+                if (unit != null) _htUnitsById[unit.UnitId] = unit;
+                base[index] = unit;
             }
         }
 
@@ -794,8 +797,10 @@ namespace ZendaTec.RDClasses.Locations
         /// <param name="item">Item to add</param>
         public void Add(IMappableChild item)
         {
-            // Adds straight to the list with no index update, unlike Add(Unit).
-            base.Add(item as Unit);
+            // Adds to the list and keeps the identifier index current, like Add(Unit).
+            Unit unit = item as Unit;
+            if (unit != null) _htUnitsById[unit.UnitId] = unit;
+            base.Add(unit);
         }
 
         /// <summary>
@@ -815,9 +820,8 @@ namespace ZendaTec.RDClasses.Locations
         /// <param name="arrayIndex">array index to start from</param>
         public void CopyTo(IMappableChild[] array, int arrayIndex)
         {
-            // An array whose runtime type is not Unit[] becomes null after the cast, and the base
-            // copy then rejects it.
-            base.CopyTo(array as Unit[], arrayIndex);
+            // Units are copied element by element into the interface-typed array.
+            base.ToArray().CopyTo(array, arrayIndex);
         }
 
         /// <summary>
@@ -837,8 +841,11 @@ namespace ZendaTec.RDClasses.Locations
         /// <returns>returns true if its successfully removed from the list, false otherwise</returns>
         public bool Remove(IMappableChild item)
         {
-            // Removes only from the list; the identifier index keeps its entry.
-            return base.Remove(item as Unit);
+            // Removes from the list and drops the identifier index entry when removed.
+            Unit unit = item as Unit;
+            bool removed = base.Remove(unit);
+            if (removed && unit != null) _htUnitsById.Remove(unit.UnitId);
+            return removed;
         }
 
         #endregion
