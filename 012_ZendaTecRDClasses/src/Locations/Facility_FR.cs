@@ -274,8 +274,8 @@ namespace ZendaTec.RDClasses.Locations
 
 
         /// <summary>
-        /// Hash lookup by UnitId. Returns null if the unit was never indexed, including units added
-        /// through the IMappableChild overloads.
+        /// Hash lookup by UnitId. Returns null if the unit was never indexed, including units inserted
+        /// through the IMappableChild Insert overload.
         /// </summary>
         public ZendaTec.RDClasses.Units.Unit_FR GetUnitById(int unitId)
         {
@@ -707,15 +707,20 @@ namespace ZendaTec.RDClasses.Locations
             }
             set
             {
-                base[index] = value as ZendaTec.RDClasses.Units.Unit_FR;
+                ZendaTec.RDClasses.Units.Unit_FR unit = value as ZendaTec.RDClasses.Units.Unit_FR;
+                if (base[index] != null) _htUnitsById.Remove(base[index].UnitId);
+                if (unit != null) _htUnitsById[unit.UnitId] = unit;
+                base[index] = unit;
             }
         }
         /// <summary>
-        /// Bypasses the id index, so GetUnitById will not find units added through this overload.
+        /// Keeps the id index current, like Add(Unit_FR).
         /// </summary>
         public new void Add(IMappableChild item)
         {
-            base.Add(item as ZendaTec.RDClasses.Units.Unit_FR);
+            ZendaTec.RDClasses.Units.Unit_FR unit = item as ZendaTec.RDClasses.Units.Unit_FR;
+            if (unit != null) _htUnitsById[unit.UnitId] = unit;
+            base.Add(unit);
         }
 
 
@@ -732,7 +737,7 @@ namespace ZendaTec.RDClasses.Locations
         /// <param name="arrayIndex">Index of the array.</param>
         public new void CopyTo(IMappableChild[] array, int arrayIndex)
         {
-            base.CopyTo(array as ZendaTec.RDClasses.Units.Unit_FR[], arrayIndex);
+            Array.Copy(base.ToArray(), 0, array, arrayIndex, Count);
         }
 
 
@@ -752,11 +757,14 @@ namespace ZendaTec.RDClasses.Locations
 
 
         /// <summary>
-        /// Leaves the id index alone, so GetUnitById can still return a removed unit.
+        /// Drops the id index entry when the unit is removed.
         /// </summary>
         public new bool Remove(IMappableChild item)
         {
-            return base.Remove(item as ZendaTec.RDClasses.Units.Unit_FR);
+            ZendaTec.RDClasses.Units.Unit_FR unit = item as ZendaTec.RDClasses.Units.Unit_FR;
+            bool removed = base.Remove(unit);
+            if (removed && unit != null) _htUnitsById.Remove(unit.UnitId);
+            return removed;
         }
 
 
