@@ -11,7 +11,7 @@ namespace ZendaTec.RDClasses.Locations
     /// <summary>
     /// A list of facilities that also keeps a hashtable keyed by FacilityId for GetFacilityById.
     /// The keyed Add, Insert and Remove overloads keep both in step. The IMappableChild overloads
-    /// of Add and Remove write only the list.
+    /// of Add and Remove go through them.
     /// </summary>
     [JsonObject(MemberSerialization.Fields)]
     [Serializable]
@@ -606,12 +606,11 @@ namespace ZendaTec.RDClasses.Locations
         #region ICollection<IMappableChild> Members
 
         /// <summary>
-        /// Adds to the list only. The id hashtable and the enterprise units are not updated, so
-        /// GetFacilityById cannot find items added through this overload.
+        /// Adds through Add(Facility), so the id hashtable and the enterprise units are updated.
         /// </summary>
         public void Add(IMappableChild item)
         {
-            base.Add(item as Facility);
+            this.Add(item as Facility);
         }
 
         public bool Contains(IMappableChild item)
@@ -620,12 +619,14 @@ namespace ZendaTec.RDClasses.Locations
         }
 
         /// <summary>
-        /// The array cast returns null unless the runtime array really is Facility[], and the base
-        /// CopyTo then throws.
+        /// Copies each facility into the array, starting at arrayIndex.
         /// </summary>
         public void CopyTo(IMappableChild[] array, int arrayIndex)
         {
-            base.CopyTo(array as Facility[], arrayIndex);
+            for (var i = 0; i < this.Count; i++)
+            {
+                array[arrayIndex + i] = base[i];
+            }
         }
 
         public bool IsReadOnly
@@ -640,11 +641,14 @@ namespace ZendaTec.RDClasses.Locations
             }
         }
         /// <summary>
-        /// Removes from the list only and leaves the id hashtable entry in place.
+        /// Removes through Remove(Facility), so the id hashtable entry goes as well.
         /// </summary>
         public bool Remove(IMappableChild item)
         {
-            return base.Remove(item as Facility);
+            var facility = item as Facility;
+            if (facility == null || !base.Contains(facility)) return base.Remove(facility);
+            this.Remove(facility);
+            return true;
         }
 
         #endregion
