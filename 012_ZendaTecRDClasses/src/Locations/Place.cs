@@ -684,8 +684,11 @@ namespace ZendaTec.RDClasses.Locations
 
         public void CopyTo(IMappableChild[] array, int arrayIndex)
         {
-            // The array cast gives null unless the array really is a Facility_FR[].
-            base.CopyTo(array as Facility_FR[], arrayIndex);
+            // Copies what the IMappableChild indexer gives, so any IMappableChild array works.
+            for (int i = 0; i < Count; i++)
+            {
+                array[arrayIndex + i] = this[i];
+            }
         }
 
 
