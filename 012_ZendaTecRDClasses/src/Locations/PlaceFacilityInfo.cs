@@ -525,7 +525,7 @@ namespace ZendaTec.RDClasses.Locations
         /// <param name="arrayIndex">Index of the array.</param>
         public new void CopyTo(IMappableChild[] array, int arrayIndex)
         {
-            base.CopyTo(array as ZendaTec.RDClasses.Locations.Facility[], arrayIndex);
+            Array.Copy(base.ToArray(), 0, array, arrayIndex, base.Count);
         }
 
 
