@@ -22,8 +22,8 @@ namespace ZendaTec.RDClasses.Locations
 
         private Enterprise _parent = null;
         /// <summary>
-        /// Filled by Add and Insert and emptied by Remove(Place). The indexer and the base list
-        /// methods do not maintain it.
+        /// Filled by Add and Insert and emptied by Remove(Place); the indexer keeps it in step.
+        /// The base list methods do not maintain it.
         /// </summary>
         private Hashtable _htPlacesById = new Hashtable();
 
@@ -502,8 +502,7 @@ namespace ZendaTec.RDClasses.Locations
         }
 
         /// <summary>
-        /// The setter stores null for a value that is not a Place and does not update the lookup
-        /// table.
+        /// The setter stores null for a value that is not a Place and updates the lookup table.
         /// </summary>
         public new IMappableChild this[int index]
         {
@@ -513,7 +512,11 @@ namespace ZendaTec.RDClasses.Locations
             }
             set
             {
-                base[index] = value as Place;
+                Place old = base[index];
+                if (old != null && _htPlacesById[old.PlaceId] == old) _htPlacesById.Remove(old.PlaceId);
+                Place place = value as Place;
+                base[index] = place;
+                if (place != null) _htPlacesById[place.PlaceId] = place;
             }
         }
 
@@ -535,11 +538,11 @@ namespace ZendaTec.RDClasses.Locations
         }
 
         /// <summary>
-        /// The cast gives null unless the array really is a Place[], and the base copy then throws.
+        /// Copies through the non-generic collection copy, which accepts any child-interface array.
         /// </summary>
         public void CopyTo(IMappableChild[] array, int arrayIndex)
         {
-            base.CopyTo(array as Place[], arrayIndex);
+            ((ICollection)this).CopyTo(array, arrayIndex);
         }
 
         /// <summary>
