@@ -578,8 +578,12 @@ namespace ZendaTec.RDClasses.Locations
             }
             set
             {
-                // Direct set bypasses the id table and Parent assignment.
-                base[index] = value as Place_FR;
+                // Keeps the id table in step; Parent is not assigned.
+                Place_FR old = base[index];
+                if (old != null && _htPlacesById[old.PlaceId] == old) _htPlacesById.Remove(old.PlaceId);
+                Place_FR place = value as Place_FR;
+                base[index] = place;
+                if (place != null) _htPlacesById[place.PlaceId] = place;
             }
         }
 
@@ -603,8 +607,8 @@ namespace ZendaTec.RDClasses.Locations
 
         public void CopyTo(IMappableChild[] array, int arrayIndex)
         {
-            // The array cast gives null unless the array really is a Place_FR[].
-            base.CopyTo(array as Place_FR[], arrayIndex);
+            // Copies the Places element by element, so any IMappableChild[] works.
+            Array.Copy(base.ToArray(), 0, array, arrayIndex, base.Count);
         }
 
 
