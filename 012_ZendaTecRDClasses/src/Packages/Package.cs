@@ -53,10 +53,11 @@ namespace ZendaTec.RDClasses.Packages
         /// </summary>
         public object Clone()
         {
-            // PackageId, ValidForStartDate and ValidForEndDate are not copied, so the clone keeps
-            // 0 and null for them.
+            // PackageId is not copied, so the clone keeps 0 for it.
             Package package = new Package();
             package.Name = Name;
+            package.ValidForStartDate = ValidForStartDate;
+            package.ValidForEndDate = ValidForEndDate;
             package.Context = Context;
             package.Description = Description;
             package.StartDate = StartDate;
