@@ -67,7 +67,7 @@ namespace ZendaTec.RDClasses.Reporting
                 // The exception is written only to debug output.
                 if (File.Exists(path))
                 {
-                    FileStream fs = new FileStream(path, FileMode.Open);
+                    FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     // The whole file is copied into memory, so the attachment no longer depends on
                     // the file once added.
                     byte[] data = new byte[(int)fs.Length];
