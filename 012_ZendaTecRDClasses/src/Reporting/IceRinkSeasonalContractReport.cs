@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using RDTypes = ZendaTec.RDClasses.Reporting.Collections;
 using ZendaTec.RDClasses.Humans;
 
@@ -62,7 +63,8 @@ namespace ZendaTec.RDClasses.Reporting
             {
                 DateTime tempDate = DateTime.MinValue;
 
-                if (!DateTime.TryParse(_confirmationTimeStamp, out tempDate))
+                if (!DateTime.TryParseExact(_confirmationTimeStamp, "MM/dd/yyyy hh:mm tt", CultureInfo.InvariantCulture, DateTimeStyles.None, out tempDate)
+                    && !DateTime.TryParse(_confirmationTimeStamp, out tempDate))
                 {
                     tempDate = DateTime.MinValue;
                 }
@@ -71,9 +73,9 @@ namespace ZendaTec.RDClasses.Reporting
             }
             set
             {
-                // Stored as month/day/year and 12-hour time; the getter's TryParse relies on the
-                // current culture to read this format back.
-                _confirmationTimeStamp = value.ToString("MM/dd/yyyy hh:mm tt");
+                // Stored as month/day/year and 12-hour time; the getter reads this exact format
+                // back with the invariant culture.
+                _confirmationTimeStamp = value.ToString("MM/dd/yyyy hh:mm tt", CultureInfo.InvariantCulture);
             }
         }
 
