@@ -11,7 +11,7 @@ namespace ZendaTec.RDClasses.Reporting
     /// ArgumentOutOfRangeException.
     /// </summary>
     [Serializable]
-    [JsonObject(MemberSerialization.OptIn)]
+    [JsonArray]
     public class SiteVehicleTagReportLines : CollectionBase
     {
         public SiteVehicleTagReportLine this[int index]
