@@ -229,6 +229,8 @@ namespace ZendaTec.RDClasses.Restrictions
 			// placeId==0 means we are doing a regional search
 			else if (placeId == 0 && PlaceId != 0 && regionId != 0 && regionId != RegionId)
 				return false;
+			else if (PlaceId == 0 && RegionId != 0 && regionId != 0 && regionId != RegionId)
+				return false;
 			else
 			{
 				// Adds to any 16 from above: e.g. a seasonal rule with all ids given scores 16, a
