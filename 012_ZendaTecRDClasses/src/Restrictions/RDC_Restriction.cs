@@ -217,9 +217,11 @@ namespace ZendaTec.RDClasses.Restrictions
             if (!IsHoliday)
                 matchIndex += 8;
             // Zero on either side acts as a wildcard, and only a clash between two nonzero ids
-            // rejects. Region is compared only when the query has no place, this restriction has a
-            // place, and the query gives a region. When this restriction has no place, region is
-            // never checked.
+            // rejects. Region is compared when the query has no place, this restriction has a
+            // place, and the query gives a region. When this restriction has no place, its nonzero
+            // region must equal a nonzero query region.
+            if (PlaceId == 0 && RegionId != 0 && regionId != 0 && regionId != RegionId)
+                return false;
             if (placeId != 0 && PlaceId != 0 && placeId != PlaceId)
                 return false;
             else if (unitTypeId != 0 && UnitTypeId != 0 && unitTypeId != UnitTypeId)
@@ -424,8 +426,11 @@ namespace ZendaTec.RDClasses.Restrictions
             // wins.
             if (!IsHoliday)
                 matchIndex += 8;
-            // Zero ids match anything. Region is only compared when the query has no place but
-            // this restriction names one and the query region is nonzero.
+            // Zero ids match anything. Region is compared when the query has no place but this
+            // restriction names one and the query region is nonzero, or when this restriction has
+            // no place and both regions are nonzero.
+            if (PlaceId == 0 && RegionId != 0 && regionId != 0 && regionId != RegionId)
+                return false;
             if (placeId != 0 && PlaceId != 0 && placeId != PlaceId)
                 return false;
             else if (unitTypeId != 0 && UnitTypeId != 0 && unitTypeId != UnitTypeId)
@@ -522,8 +527,11 @@ namespace ZendaTec.RDClasses.Restrictions
             if (!IsDateInRange(startDate))
                 return false;
 
-            // A zero id on either side matches anything. Region counts only when the query omits
-            // the place, this restriction sets one, and the query region is nonzero.
+            // A zero id on either side matches anything. Region counts when the query omits the
+            // place, this restriction sets one, and the query region is nonzero, or when this
+            // restriction has no place and both regions are nonzero.
+            if (PlaceId == 0 && RegionId != 0 && regionId != 0 && regionId != RegionId)
+                return false;
             if (placeId != 0 && PlaceId != 0 && placeId != PlaceId)
                 return false;
             else if (unitTypeId != 0 && UnitTypeId != 0 && unitTypeId != UnitTypeId)
