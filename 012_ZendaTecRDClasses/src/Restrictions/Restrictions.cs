@@ -1022,7 +1022,7 @@ namespace ZendaTec.RDClasses.Restrictions
                 if (((ContextTypes)r.ContextFlag & contextType) != contextType) continue;
                 if (r.RestrictionType == RestrictionTypes.UltimateMaximumStay)
                 {
-                    mnidpr = (MaximumNightsInDaysPeriodRestriction)r;
+                    mnidpr = r as MaximumNightsInDaysPeriodRestriction;
                 }
             }
             if (maximumNights == int.MinValue)
