@@ -17,6 +17,7 @@ namespace ZendaTec.RDClasses.Restrictions
         /// <summary>
         /// Only the date part is kept, so a season always covers whole days at both ends.
         /// </summary>
+        [JsonConstructor]
         public Season(DateTime startDate, DateTime endDate, bool isSeasonRecurrent)
         {
             _startDate = startDate.Date.ToString();
@@ -26,6 +27,7 @@ namespace ZendaTec.RDClasses.Restrictions
 
         public Season(DateTime startDate, DateTime endDate) : this(startDate, endDate, false) { }
 
+        [JsonProperty]
         public DateTime StartDate
         {
             get
@@ -37,6 +39,7 @@ namespace ZendaTec.RDClasses.Restrictions
             }
         }
 
+        [JsonProperty]
         public DateTime EndDate
         {
             get
@@ -48,6 +51,7 @@ namespace ZendaTec.RDClasses.Restrictions
             }
         }
 
+        [JsonProperty]
         public bool IsSeasonRecurrent { get; private set; }
 
         /// <summary>
@@ -68,13 +72,16 @@ namespace ZendaTec.RDClasses.Restrictions
                 DateTime endDate = new DateTime(date.Year, EndDate.Month, eDay).Date;
 
                 // if we're dealing with a period that spans years (thus having an end month
-                // before the start month; add 1 year to the end date
+                // before the start month; move the start back or the end forward by 1 year
                 if (endDate < startDate)
                 {
                     // This handles a season that wraps past the year end. For example, 1 Nov to 31
                     // Mar checked against 15 Dec 2021 gives 2021-11-01 to 2022-03-31, so 15 Dec is
                     // in range.
-                    endDate = endDate.AddYears(1);
+                    if (date.Date <= endDate)
+                        startDate = startDate.AddYears(-1);
+                    else
+                        endDate = endDate.AddYears(1);
                 }
                 // if the arrival date is equal to or between our inclusive dates
                 return date.Date >= startDate && date.Date <= endDate;
