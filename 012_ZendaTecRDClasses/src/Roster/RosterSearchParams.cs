@@ -173,8 +173,10 @@ namespace ZendaTec.RDClasses.Roster
 			{
 				RosterSearchParams other = (RosterSearchParams)obj;
 
-				// Only checks that this set of places is contained in the other; places present
-				// only in the other are not compared.
+				// The place sets must have the same size and this set must be contained in the
+				// other, so both hold exactly the same places.
+				if (this.Places.Count != other.Places.Count)
+					return false;
 				foreach (int key in this.Places.Keys)
 				{
 					if (!other.Places.ContainsKey(key))
