@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -234,7 +235,7 @@ namespace ZendaTec.RDClasses.ShoppingCart.CartEntries.AD
             if (startDate != DateTime.MinValue && endDate != DateTime.MinValue)
             {
                 const string dateFormat = "MM/dd/yyyy";
-                return startDate.ToString(dateFormat) + " - " + endDate.ToString(dateFormat);
+                return startDate.ToString(dateFormat, CultureInfo.InvariantCulture) + " - " + endDate.ToString(dateFormat, CultureInfo.InvariantCulture);
             }
             else
                 return "Week " + WeekNumber.ToString() + " of " + Year.ToString();
@@ -255,7 +256,7 @@ namespace ZendaTec.RDClasses.ShoppingCart.CartEntries.AD
                 throw new FormatException("Invalid SessionWeek string format: " + s);
 
             DateTime startDate;
-            if (!DateTime.TryParse(section[0], out startDate))
+            if (!DateTime.TryParse(section[0], CultureInfo.InvariantCulture, DateTimeStyles.None, out startDate))
                 throw new FormatException("Invalid start date in SessionWeek: " + section[0]);
 
             int weekNumber;
