@@ -92,6 +92,11 @@ namespace ZendaTec.RDClasses.ShoppingCart
             return false;
         }
 
+        public override int GetHashCode()
+        {
+            return ExtraId.GetHashCode();
+        }
+
         /// <summary>
         /// Shallow copy: ListValues is shared with the clone, so editing one list changes both.
         /// </summary>
