@@ -230,10 +230,8 @@ namespace ZendaTec.RDClasses.ShoppingCart.FD
             {
                 if (CartEntryToModify.Unit.Parent.Parent.IsAvailableForGreatWalk)
                 {
-                    // Nights is compared with the original NumberofTentPad, not with the original
-                    // Nights, so the result depends on how those two values relate on the original
-                    // booking.
-                    if (NumberofTentPad < CartEntryToModify.NumberofTentPad || NumberofPeople < CartEntryToModify.NumberofPeople || Nights < CartEntryToModify.NumberofTentPad)
+                    // Nights is compared with the original booking's Nights.
+                    if (NumberofTentPad < CartEntryToModify.NumberofTentPad || NumberofPeople < CartEntryToModify.NumberofPeople || Nights < CartEntryToModify.Nights)
                     {
                         return true;
                     }
@@ -250,9 +248,9 @@ namespace ZendaTec.RDClasses.ShoppingCart.FD
             {
                 if (CartEntryToModify.Unit.Parent.Parent.IsAvailableForGreatWalk)
                 {
-                    // Nights is compared with the original NumberofTentPad here as well, in the
+                    // Nights is compared with the original Nights here as well, in the
                     // same way as in TrailDecrease.
-                    if (NumberofTentPad > CartEntryToModify.NumberofTentPad || NumberofPeople > CartEntryToModify.NumberofPeople || Nights > CartEntryToModify.NumberofTentPad)
+                    if (NumberofTentPad > CartEntryToModify.NumberofTentPad || NumberofPeople > CartEntryToModify.NumberofPeople || Nights > CartEntryToModify.Nights)
                     {
                         return true;
                     }
@@ -289,7 +287,7 @@ namespace ZendaTec.RDClasses.ShoppingCart.FD
                 else if (CartEntryToModify.Unit.Parent.Parent.IsAvailableForGreatWalk
                     && (NumberofTentPad != CartEntryToModify.NumberofTentPad
                         || NumberofPeople != CartEntryToModify.NumberofPeople
-                        || Nights != CartEntryToModify.NumberofTentPad || OriginalNight!=NewNight))
+                        || Nights != CartEntryToModify.Nights || OriginalNight!=NewNight))
                 {
                     return true;
                 }
