@@ -472,7 +472,7 @@ namespace ZendaTec.RDClasses.ShoppingCart.FD
                 //there may be more than one slice for a given date; pick the first one 
                 if (InventorySliceIds != null && InventorySliceIds.Count > 0)
                 {
-                    foreach (int sliceId in InventorySliceIds)
+                    foreach (int sliceId in InventorySliceIds.Keys)
                     {
                         value = sliceId;
                         break;
