@@ -394,8 +394,8 @@ namespace ZendaTec.RDClasses.Humans
             else
             {
                 // Bounds are inclusive. For example, min 4 and max 8 accepts lengths 4 through 8.
-                // A max below min rejects every input.
-                if (textToTest.Length < _minUsernameLength || textToTest.Length > _maxUsernameLength)
+                // A nonzero max below min rejects every input, and a max of zero means no upper bound.
+                if (textToTest.Length < _minUsernameLength || (_maxUsernameLength > 0 && textToTest.Length > _maxUsernameLength))
                 {
                     errorMessage = string.Format("User name must be between {0} and {1} characters long.", _minUsernameLength, _maxUsernameLength);
                     return false;
@@ -497,7 +497,7 @@ namespace ZendaTec.RDClasses.Humans
             // missing character classes.
             if ((int)rulesThatFailed > 0)
             {
-                errorMessage = string.Format("The user name must contain {0}.", ExplainComplexityRules((int)rulesThatFailed));
+                errorMessage = string.Format("The user name must contain {0}.", ExplainComplexityRules((int)rulesThatFailed, false));
                 return false;
             }
 
@@ -527,7 +527,7 @@ namespace ZendaTec.RDClasses.Humans
             }
             else
             {
-                if (textToTest.Length < _minPasswordLength || textToTest.Length > _maxPasswordLength)
+                if (textToTest.Length < _minPasswordLength || (_maxPasswordLength > 0 && textToTest.Length > _maxPasswordLength))
                 {
                     errorMessage = string.Format("Password must be between {0} and {1} characters long.", _minPasswordLength, _maxPasswordLength);
                     return false;
@@ -701,7 +701,7 @@ namespace ZendaTec.RDClasses.Humans
             }
 
             // Rest of rules...
-            string str = ExplainComplexityRules((int)_usernameComplexityRule);
+            string str = ExplainComplexityRules((int)_usernameComplexityRule, false);
             if (string.IsNullOrEmpty(str))
             {
                 if (noLengthRules)
@@ -780,9 +780,14 @@ namespace ZendaTec.RDClasses.Humans
         /// <returns></returns>
         public string ExplainComplexityRules(int rulesMask)
         {
-            // Forced mode ignores rulesMask and always returns the fixed four-item list, which
-            // ends in a newline.
-            if (PasswordRulesToForce > 0)
+            return ExplainComplexityRules(rulesMask, true);
+        }
+
+        private string ExplainComplexityRules(int rulesMask, bool forcedApplies)
+        {
+            // When forcedApplies is set, forced mode ignores rulesMask and always returns the fixed
+            // four-item list, which ends in a newline.
+            if (forcedApplies && PasswordRulesToForce > 0)
             {
                 string forcedMsg = string.Format("Password must meet the minimum security strength and must include {0} of the noted characteristics:", PasswordRulesToForce);
                 forcedMsg += Environment.NewLine;
