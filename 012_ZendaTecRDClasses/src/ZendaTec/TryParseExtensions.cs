@@ -34,9 +34,9 @@ namespace ZendaTec
         public static bool TryParseDatetime(this string value, out DateTime date)
         {
             CultureInfo MyCultureInfo = CultureInfo.GetCultureInfo("en-US");
-            // A null value throws here instead of returning false; on failure date becomes
+            // A null value returns false here; on failure date becomes
             // DateTime.MinValue.
-            if (DateTime.TryParse(value.ToString(), MyCultureInfo, DateTimeStyles.None, out date))
+            if (DateTime.TryParse(value, MyCultureInfo, DateTimeStyles.None, out date))
             {
                 return true;
 
@@ -50,7 +50,7 @@ namespace ZendaTec
             CultureInfo MyCultureInfo = CultureInfo.GetCultureInfo("en-US");
 
             // This behaves the same as TryParseDatetime, including when value is null.
-            if (DateTime.TryParse(value.ToString(), MyCultureInfo, DateTimeStyles.None, out date))
+            if (DateTime.TryParse(value, MyCultureInfo, DateTimeStyles.None, out date))
             {
                 return true;
 
