@@ -69,11 +69,9 @@ namespace  ZendaTec.Accessors
                 }
                 else
                 {
-                    // When the server reports anything but Successful, the message is still
-                    // "Success" and the method returns null. Callers cannot tell a server-side
-                    // failure from an empty result by the message alone, so they must test the
-                    // returned list for null.
-                    message = "Success";
+                    // When the server reports anything but Successful, the method returns null
+                    // with the server's message.
+                    message = serverResponse.Message;
                     return null;
                 }
             }
@@ -170,9 +168,9 @@ namespace  ZendaTec.Accessors
                 }
                 else
                 {
-                    // A server response other than Successful returns null while the message reads
-                    // "Success". Only the null return shows that no list came back.
-                    message = "Success";
+                    // A server response other than Successful returns null with the server's
+                    // message.
+                    message = serverResponse.Message;
                     return null;
                 }
             }
