@@ -969,9 +969,7 @@ If this problem persists, please contact technical support.";
 
             try
             {
-                // CompressedContext is rebuilt from the shared Context on each read, including the
-                // current NoteContext.
-                var response = AccessorUtility.RD.EmailPassword(CompressedContext, customerId, isNewRequest);
+                var response = AccessorUtility.RD.EmailPassword(Compression.Compress(context, true).Result, customerId, isNewRequest);
                 // Only Successful counts as sent. Unsuccessful and Exception both give false
                 // without detail.
                 result = response.Response == ServerResponses.Successful;
@@ -1018,7 +1016,7 @@ If this problem persists, please contact technical support.";
         {
             try
             {
-                var response = AccessorUtility.RD.EmailTemporaryPassword(CompressedContext, customerId);
+                var response = AccessorUtility.RD.EmailTemporaryPassword(Compression.Compress(context, true).Result, customerId);
                 if (response.Response == ServerResponses.Unsuccessful)
                 {
                     temporaryPassword = string.Empty;
