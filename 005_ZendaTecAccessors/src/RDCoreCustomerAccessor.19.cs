@@ -800,8 +800,7 @@ namespace ZendaTec.Accessors
 			List<ReportDefinition> returnValue;
 			try
 			{
-				// The context argument is not used here. The call always sends CompressedContext.
-				ZendaTec.Accessors.RDAccess.ServerResponse response = AccessorUtility.RD.GetReportList(CompressedContext, (int)appType);
+				ZendaTec.Accessors.RDAccess.ServerResponse response = AccessorUtility.RD.GetReportList(Compression.Compress(context, true).Result, (int)appType);
 				CompressionResult result = Compression.Decompress(response.CompressedResult, typeof(List<ReportDefinition>), true);
 				// The server message is copied whatever the Response value. A null message becomes
 				// string.Empty.
