@@ -956,7 +956,7 @@ namespace ZendaTec.Accessors
         {
             try
             {
-                CompressionResult compressedContext = ZendaTec.Compression.Compress(Context, true);
+                CompressionResult compressedContext = ZendaTec.Compression.Compress(context, true);
 
                 if (!compressedContext.Successful)
                 {
