@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using Xunit;
 using ZendaTec.Accessors;
 using ZendaTec.RDClasses.Context;
@@ -44,6 +46,29 @@ namespace ZendaTec.Tests.P005
                 FailSale(accessor, new ShoppingCart { TransactionNumber = 1235 }, folder);
                 Assert.True(File.Exists(Path.Combine(folder, "1235_7.csc")));
 
+                string message;
+                Assert.True(accessor.RetransmitLocalCache(folder, out message));
+                Assert.Empty(Directory.GetFiles(folder));
+            }
+            finally
+            {
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void CartWithoutTransactionNumberIsResentOnceAndLeavesTheCache()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "P005LocalCache" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                var accessor = new RDCoreCustomerAccessor { Context = new DynamicsContext { Installation = new DynamicsInstallation { StoreId = 7 } } };
+                FailSale(accessor, new ShoppingCart { Customer = new ZendaTec.RDClasses.Humans.Customer { CustomerId = 5 } }, folder);
+                string cached = Path.GetFileName(Directory.GetFiles(folder).Single());
+                Assert.EndsWith("_5.csc", cached);
+
+                // the cache name holds the second the cart was saved: resend it in a later second
+                while (cached.StartsWith(DateTime.Now.ToString("yyyy.MM.dd.HH.mm.ss"))) Thread.Sleep(50);
                 string message;
                 Assert.True(accessor.RetransmitLocalCache(folder, out message));
                 Assert.Empty(Directory.GetFiles(folder));
