@@ -30,6 +30,20 @@ namespace ZendaTec.Tests.P005
         }
 
         [Fact]
+        public void AccountCallsThatCannotReachTheServerReportTheFailure()
+        {
+            var accessor = new RDCoreCustomerAccessor();
+            AccessorUtility.RD.Url = "http://127.0.0.1:1/RDAccess.asmx";
+            try
+            {
+                // -1 would say the card was replaced; a balance of 0 would pass for a real one
+                Assert.NotEqual(-1, accessor.ReplaceVirtualCardWithPhysicalCard("2000", "1000", "5"));
+                Assert.ThrowsAny<Exception>(() => accessor.GetAccountBalanceByCustomerId(5));
+            }
+            finally { AccessorUtility.RD.Url = RDCoreStandIn.BaseUrl + "RDAccess.asmx"; }
+        }
+
+        [Fact]
         public void PasswordIsCheckedAgainstTheRulesOfItsUserType()
         {
             var accessor = new RDCoreCustomerAccessor();
