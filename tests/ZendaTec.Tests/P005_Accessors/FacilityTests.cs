@@ -2,6 +2,7 @@ using System;
 using Xunit;
 using ZendaTec.Accessors;
 using ZendaTec.RDClasses.FacilityPrices;
+using ZendaTec.RDClasses.Maintenance;
 
 namespace ZendaTec.Tests.P005
 {
@@ -25,6 +26,20 @@ namespace ZendaTec.Tests.P005
             Assert.Equal("Campsites", read.SelectedCategory.CategoryName);
             // Another facility's unit type has none: the server's refusal reaches the caller.
             Assert.Throws<InvalidOperationException>(() => accessor.GetUnitTypeRmsProperties(2, 11, 8));
+        }
+
+        [Fact]
+        public void MaintenanceOrderDeletedOnceIsNotReportedDeletedAgain()
+        {
+            RDCoreFacilityAccessor accessor = Accessor();
+            int id;
+            string message;
+            Assert.True(accessor.SaveMaintenanceOrder(new MaintenanceOrder { Problem = "Dripping tap in the shower block" }, out id, out message));
+
+            Assert.True(accessor.DeleteMaintenanceOrder(id, out message));
+            // The server refuses the second delete: the caller is told, with the server's reason.
+            Assert.False(accessor.DeleteMaintenanceOrder(id, out message));
+            Assert.Equal("Maintenance order " + id + " does not exist.", message);
         }
     }
 }
