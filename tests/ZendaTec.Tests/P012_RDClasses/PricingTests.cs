@@ -89,5 +89,27 @@ namespace ZendaTec.Tests.P012
             Assert.False(broken.AppliesToDate(new DateTime(2024, 6, 5)));
             Assert.True(new FacilityRate { RateMode = RateMode.Duration }.AppliesToDate(new DateTime(2024, 6, 5)));
         }
+
+        [Fact]
+        public void RecurrentRateOverTheYearEndAppliesInJanuary()
+        {
+            var winter = new FacilityRate
+            {
+                RateMode = RateMode.Recurrent,
+                RecurrentData = new FdRateRecurrentData { StartMonth = 11, StartDayOfMonth = 1, EndMonth = 2, EndDayOfMonth = 28, DaysOfWeek = WeekDaysFlags.All, DailyStartTime = "00:00", DailyEndTime = "23:59" }
+            };
+            Assert.True(winter.AppliesToDateTime(new DateTime(2025, 1, 15, 10, 0, 0)));
+            Assert.True(winter.AppliesToDate(new DateTime(2025, 1, 15)));
+            Assert.True(winter.AppliedToAnyDateTimeInterval(new DateTime(2025, 1, 15), 30));
+            Assert.False(winter.AppliesToDateTime(new DateTime(2025, 3, 15, 10, 0, 0)));
+        }
+
+        [Fact]
+        public void FeeScheduleOverlapsAPeriodThatSpansIt()
+        {
+            var summer = new FeeSchedule(1, "Summer", new DateTime(2024, 6, 1), new DateTime(2024, 8, 31), "", "S");
+            Assert.True(summer.Overlaps(new DateTime(2024, 5, 1), new DateTime(2024, 9, 30)));
+            Assert.False(summer.Overlaps(new DateTime(2024, 9, 1), new DateTime(2024, 9, 30)));
+        }
     }
 }

@@ -49,6 +49,15 @@ namespace ZendaTec.Tests.P012
         }
 
         [Fact]
+        public void WithOnlyAMinimumLengthSetLongerNamesAndPasswordsPass()
+        {
+            var rules = new WebCredentialRules { MinUsernameLength = 4, MinPasswordLength = 8 };
+            string error;
+            Assert.True(rules.IsUsernameValid("ranger", out error));
+            Assert.True(rules.IsPasswordValid("Campsite42", out error));
+        }
+
+        [Fact]
         public void AgeRangeTakesBirthDatesFromItsMinimumToItsMaximum()
         {
             var sixToTwelve = new AgeRange(0, 6, 0, 12);
@@ -115,6 +124,20 @@ namespace ZendaTec.Tests.P012
             Assert.True(dates.AnythingReserved);
             Assert.True(dates.DateIsAvailable(new DateTime(2030, 6, 9)));
             Assert.False(dates.DateIsAvailable(new DateTime(2030, 6, 10)));
+        }
+
+        [Fact]
+        public void OnlyTheDatesOfTheBookingBeingChangedReadAsFreeForIt()
+        {
+            var unit = new Unit { UnitId = 301 };
+            var original = new CartEntryReservation { Unit = unit, UnitId = 301, StartDate = new DateTime(2030, 6, 3), Nights = 2 };
+            var dates = new UnitAvailableDates();
+            for (int d = 3; d <= 5; d++)
+                dates.Add(new UnitAvailableDate(new DateTime(2030, 6, d), false));
+            new UnitAvailability { Unit = unit, StartDate = new DateTime(2030, 6, 3), EndDate = new DateTime(2030, 6, 6), OriginalReservation = original, AvailableDates = dates };
+
+            Assert.True(dates.DateIsAvailable(new DateTime(2030, 6, 4)));
+            Assert.False(dates.DateIsAvailable(new DateTime(2030, 6, 5)));
         }
     }
 }
