@@ -18,6 +18,9 @@ namespace ZendaTec.DeviceManager
     /// </summary>
     public class CashDrawer
     {
+        [DllImport("kernel32.dll", SetLastError = true)]
+        private static extern bool CloseHandle(IntPtr handle);
+
         #region Auto Detect Cash Drawer
         /// <summary>
         /// Each open-code property builds a new array on every read, so a caller that changes the
@@ -428,11 +431,17 @@ namespace ZendaTec.DeviceManager
                         }
                         finally
                         {
-                            // Release is skipped when the device never got enabled, and Close is
-                            // never called here, so a device that failed to enable stays open.
-                            if (posCommon != null && posCommon.DeviceEnabled)
+                            // The claim is released and the device closed whether or not it was enabled.
+                            if (posCommon != null)
                             {
-                                posCommon.Release();
+                                if (posCommon.Claimed)
+                                {
+                                    posCommon.Release();
+                                }
+                                if (posCommon.State != Microsoft.PointOfService.ControlState.Closed)
+                                {
+                                    posCommon.Close();
+                                }
                             }
                         }
                     }
@@ -448,12 +457,13 @@ namespace ZendaTec.DeviceManager
         {
             var sw = Stopwatch.StartNew();
             bool opened = false;
+            IntPtr handle = IntPtr.Zero;
 
             try
             {
                 // Opens LPT1 write-only (GENERIC_WRITE) with OPEN_ALWAYS and normal attributes,
                 // and allows others to share it for writing.
-                IntPtr handle = UsbWin32.CreateFile("LPT1:", 0x40000000u,
+                handle = UsbWin32.CreateFile("LPT1:", 0x40000000u,
                                                       2u, IntPtr.Zero,
                                                       4u, 0x80u, IntPtr.Zero);
                 if (handle == UsbWin32.InvalidHandleValue)
@@ -463,12 +473,12 @@ namespace ZendaTec.DeviceManager
                 }
 
                 uint bytesWritten;
-                // The return value of WriteFile is ignored, and success is judged by
-                // GetLastWin32Error being 0. The handle is never closed in this method.
-                UsbWin32.WriteFile(handle, openCode, (uint)openCode.Length, out bytesWritten, IntPtr.Zero);
+                // Success is judged by the bool result of WriteFile; the last Win32 error is only
+                // logged on failure.
+                bool written = UsbWin32.WriteFile(handle, openCode, (uint)openCode.Length, out bytesWritten, IntPtr.Zero);
 
                 int lastError = Marshal.GetLastWin32Error();
-                if (lastError != 0)
+                if (!written)
                 {
                     DMCommon.WriteDebugMessage("WriteFile returned Win32 error " + lastError.ToString() + " in OpenDrawerEpsonTM88III");
                     return false;
@@ -482,6 +492,10 @@ namespace ZendaTec.DeviceManager
             }
             finally
             {
+                if (handle != IntPtr.Zero && handle != UsbWin32.InvalidHandleValue)
+                {
+                    CloseHandle(handle);
+                }
                 DMCommon.Benchmark("OpenDrawerEpsonTM88III", sw);
             }
 
@@ -798,12 +812,17 @@ namespace ZendaTec.DeviceManager
                         }
                         finally
                         {
-                            // Release and Close happen only when the device was enabled, so a
-                            // failed enable leaves it open and claimed.
-                            if (posCommon != null && posCommon.DeviceEnabled)
+                            // The claim is released and the device closed whether or not it was enabled.
+                            if (posCommon != null)
                             {
-                                posCommon.Release();
-                                posCommon.Close();
+                                if (posCommon.Claimed)
+                                {
+                                    posCommon.Release();
+                                }
+                                if (posCommon.State != Microsoft.PointOfService.ControlState.Closed)
+                                {
+                                    posCommon.Close();
+                                }
                             }
                         }
 
