@@ -79,6 +79,15 @@ namespace ZendaTec.Tests.P002
         }
 
         [Fact]
+        public void ASaleAfterACanceledOneWaitsForItsOwnAnswer()
+        {
+            Assert.Equal("0", service.Post("Paynew", Sale(6m, "5")));
+            Assert.Equal("\"\"", service.Get("CancelRequst"));
+            Assert.Equal("\"7_P5_O5_E5\"", WaitForCloverStatus("7_"));
+            Assert.Equal("\"4_P6_O6_E6\"", service.Post("CloverPaymentProcess", Sale(8m, "6")));
+        }
+
+        [Fact]
         public void VoidAListOfPayments()
         {
             var voids = JArray.Parse(JsonConvert.DeserializeObject<string>(service.Post("VoidPaymentNew", "{\"PaymentId\":\"P1,P2\",\"EmployeeId\":\"E1,E2\",\"OrderID\":\"O1,O2\"}")));
