@@ -286,6 +286,8 @@ namespace ZendaTec.Tests.P011
             Assert.Equal("\"1\"", _service.Post("RestoreBakeup", "{\"browserType\":\"chrome\",\"instanceUrl\":\"https://parks.example\",\"filename\":\"" + backup + "\"}"));
             Assert.Equal("cart of register 2", File.ReadAllText(Path.Combine(db, "000003.log")));
             Assert.Equal("\"\"", _service.Post("RestoreBakeup", "{\"browserType\":\"chrome\",\"instanceUrl\":\"https://parks.example\",\"filename\":\"..\\/..\"}"));
+            Assert.Equal("\"\"", _service.Post("RestoreBakeup", "{\"browserType\":\"chrome\",\"instanceUrl\":\"https://parks.example\",\"filename\":\"localdb__chrome_gone\"}"));
+            Assert.Equal("cart of register 2", File.ReadAllText(Path.Combine(db, "000003.log")));
         }
 
         [Fact]
