@@ -12,10 +12,10 @@ namespace ZendaTec.Tests.P012
         private static readonly DateTime SeasonStart = new DateTime(2030, 1, 1);
         private static readonly DateTime SeasonEnd = new DateTime(2030, 12, 31);
 
-        private static MinimumStayRestriction MinStay(int weekdays, int saturday, bool isHoliday, Holiday holiday)
+        private static MinimumStayRestriction MinStay(int weekdays, int saturday, bool isHoliday, Holiday holiday, int regionId = 1, int placeId = 3)
         {
             var stays = new MinimumStays { Sunday = weekdays, Monday = weekdays, Tuesday = weekdays, Wednesday = weekdays, Thursday = weekdays, Friday = weekdays, Saturday = saturday };
-            return new MinimumStayRestriction(RestrictionTypes.MinimumStay, ContextFlags.POS, 0, SeasonStart, SeasonEnd, false, 1, 3,
+            return new MinimumStayRestriction(RestrictionTypes.MinimumStay, ContextFlags.POS, 0, SeasonStart, SeasonEnd, false, regionId, placeId,
                 stays, isHoliday, holiday, null, null, false, null, null, null, null, false, null, null, null, null, false, false);
         }
 
@@ -114,6 +114,29 @@ namespace ZendaTec.Tests.P012
 
             rules.GetFutureBookingStartsEnds(Context(ContextTypes.POS), 1, 3, 0, 0, 0, 7, out starts, out ends);
             Assert.Equal(DateTime.Today.AddDays(60), ends);
+        }
+
+        [Fact]
+        public void ARuleForARegionWithoutAPlaceAppliesOnlyInThatRegion()
+        {
+            var rules = new Restrictions(DateTime.Now);
+            rules.Add(MinStay(5, 5, false, null, 2, 0));
+            int min, max;
+            MinimumStayRestriction applied;
+
+            rules.GetNightlyStayMinMax(ContextTypes.POS, 1, new DateTime(2030, 7, 5), 1, 3, 0, 0, 0, out min, out max, out applied);
+            Assert.Null(applied);
+            rules.GetNightlyStayMinMax(ContextTypes.POS, 1, new DateTime(2030, 7, 5), 2, 7, 0, 0, 0, out min, out max, out applied);
+            Assert.Equal(5, min);
+        }
+
+        [Fact]
+        public void ARecurrentSeasonOverTheYearEndCoversTheMonthsAfterNewYear()
+        {
+            var winter = new Season(new DateTime(2030, 11, 1), new DateTime(2031, 3, 31), true);
+            Assert.True(winter.IsDateInRange(new DateTime(2032, 2, 15)));
+            Assert.True(winter.IsDateInRange(new DateTime(2032, 12, 15)));
+            Assert.False(winter.IsDateInRange(new DateTime(2032, 6, 15)));
         }
 
         [Fact]
