@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using RDTypes = ZendaTec.RDClasses.Reporting.Collections;
 using ZendaTec.RDClasses.Humans;
 
@@ -70,7 +71,8 @@ namespace ZendaTec.RDClasses.Reporting
             {
                 DateTime tempDate = DateTime.MinValue;
 
-                if (!DateTime.TryParse(_confirmationTimeStamp, out tempDate))
+                if (!DateTime.TryParseExact(_confirmationTimeStamp, "MM/dd/yyyy hh:mm tt", CultureInfo.InvariantCulture, DateTimeStyles.None, out tempDate)
+                    && !DateTime.TryParse(_confirmationTimeStamp, out tempDate))
                 {
                     tempDate = DateTime.MinValue;
                 }
@@ -79,9 +81,9 @@ namespace ZendaTec.RDClasses.Reporting
             }
             set
             {
-                // Stored with minute precision as text in MM/dd/yyyy hh:mm tt form, and parsed
-                // back in the getter using the current culture.
-                _confirmationTimeStamp = value.ToString("MM/dd/yyyy hh:mm tt");
+                // Stored with minute precision as text in MM/dd/yyyy hh:mm tt form, and read
+                // back in the getter in this exact format with the invariant culture.
+                _confirmationTimeStamp = value.ToString("MM/dd/yyyy hh:mm tt", CultureInfo.InvariantCulture);
             }
         }
 
