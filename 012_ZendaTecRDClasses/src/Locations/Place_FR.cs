@@ -465,12 +465,14 @@ namespace ZendaTec.RDClasses.Locations
         }
 
         /// <summary>
-        /// The cast gives null unless the array really is a Facility[], and the base copy then
-        /// throws.
+        /// Copies each facility into the array, starting at arrayIndex.
         /// </summary>
         public void CopyTo(IMappableChild[] array, int arrayIndex)
         {
-            base.CopyTo(array as Facility[], arrayIndex);
+            for (var i = 0; i < this.Count; i++)
+            {
+                array[arrayIndex + i] = base[i];
+            }
         }
 
         /// <summary>
