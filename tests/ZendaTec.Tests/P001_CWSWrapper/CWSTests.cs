@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using CWSWrapper;
 using CWSWrapper.JSONObjects;
 using Xunit;
@@ -172,7 +173,8 @@ namespace ZendaTec.Tests.P001
             Assert.True(read.TryTake(out card, 10000));
             Assert.Null(card.CardData);
             Assert.Equal(Errors.Canceled, card.CWSEvents.Last().statusDetails);
-            Assert.False(m_Cws.Cancel());
+            // The results are handed on just before the worker lets go of the command.
+            Assert.True(SpinWait.SpinUntil(() => !m_Cws.Cancel(), 5000));
         }
 
         [Fact]
