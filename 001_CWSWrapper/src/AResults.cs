@@ -93,10 +93,10 @@ namespace CWSWrapper
             SignatureData ret = null;
             try
             {
-                JProperty tofert = jsonwrap.FindObject("signatureData");
-                if (tofert != null)
+                JProperty prop = jsonwrap.FindObject("signatureData");
+                if (prop != null)
                 {
-                    ret = tofert.Value.ToObject<SignatureData>();
+                    ret = prop.Value.ToObject<SignatureData>();
                 }
                 else
                 {
@@ -114,10 +114,10 @@ namespace CWSWrapper
             CardData ret = null;
             try
             {
-                JProperty toferCardData = jsonwrap.FindObject("cardData");
-                if (toferCardData != null)
+                JProperty prop = jsonwrap.FindObject("cardData");
+                if (prop != null)
                 {
-                    ret = toferCardData.Value.ToObject<CardData>();
+                    ret = prop.Value.ToObject<CardData>();
                 }
                 else
                 {
@@ -136,10 +136,10 @@ namespace CWSWrapper
             PinData ret = null;
             try
             {
-                JProperty toferPinData = jsonwrap.FindObject("pinData");
-                if (toferPinData != null)
+                JProperty prop = jsonwrap.FindObject("pinData");
+                if (prop != null)
                 {
-                    ret = toferPinData.Value.ToObject<PinData>();
+                    ret = prop.Value.ToObject<PinData>();
                 }
                 else
                 {
@@ -158,10 +158,10 @@ namespace CWSWrapper
             AmountConfirmationData ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("amountConfirmationData");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("amountConfirmationData");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<AmountConfirmationData>();
+                    ret = prop.Value.ToObject<AmountConfirmationData>();
                 }
                 else
                 {
@@ -180,10 +180,10 @@ namespace CWSWrapper
             DeviceStatusData ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("deviceStatusData");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("deviceStatusData");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<DeviceStatusData>();
+                    ret = prop.Value.ToObject<DeviceStatusData>();
                 }
                 else
                 {
@@ -205,10 +205,10 @@ namespace CWSWrapper
             CWSInfo ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("cwsInfo");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("cwsInfo");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<CWSInfo>();
+                    ret = prop.Value.ToObject<CWSInfo>();
                 }
                 else
                 {
@@ -227,10 +227,10 @@ namespace CWSWrapper
             PrinterInfo ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("printerInfo");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("printerInfo");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<PrinterInfo>();
+                    ret = prop.Value.ToObject<PrinterInfo>();
                 }
                 else
                 {
@@ -252,10 +252,10 @@ namespace CWSWrapper
             VersionInfo ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("cwsInfo");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("cwsInfo");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<VersionInfo>();
+                    ret = prop.Value.ToObject<VersionInfo>();
                 }
                 else
                 {
@@ -277,10 +277,10 @@ namespace CWSWrapper
             VersionInfo ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("conconInfo");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("conconInfo");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<VersionInfo>();
+                    ret = prop.Value.ToObject<VersionInfo>();
                 }
                 else
                 {
@@ -300,10 +300,10 @@ namespace CWSWrapper
             ConConInfo ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("conconInfo");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("conconInfo");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<ConConInfo>();
+                    ret = prop.Value.ToObject<ConConInfo>();
                 }
                 else
                 {
@@ -323,10 +323,10 @@ namespace CWSWrapper
             ComSdkInfo ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("comsdkInfo");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("comsdkInfo");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<ComSdkInfo>();
+                    ret = prop.Value.ToObject<ComSdkInfo>();
                 }
                 else
                 {
@@ -345,10 +345,10 @@ namespace CWSWrapper
             ClosePaymentData ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("closePaymentGatewayData");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("closePaymentGatewayData");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<ClosePaymentData>();
+                    ret = prop.Value.ToObject<ClosePaymentData>();
                 }
                 else
                 {
@@ -367,10 +367,10 @@ namespace CWSWrapper
             OpenPaymentData ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("openPaymentGatewayData");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("openPaymentGatewayData");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<OpenPaymentData>();
+                    ret = prop.Value.ToObject<OpenPaymentData>();
                 }
                 else
                 {
@@ -389,10 +389,10 @@ namespace CWSWrapper
             PaymentTransactionData ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("paymentTransactionData");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("paymentTransactionData");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<PaymentTransactionData>();
+                    ret = prop.Value.ToObject<PaymentTransactionData>();
                 }
                 else
                 {
@@ -414,10 +414,10 @@ namespace CWSWrapper
             TransactionSearchData ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("transactionSearchResults");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("transactionSearchResults");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<TransactionSearchData>();
+                    ret = prop.Value.ToObject<TransactionSearchData>();
                 }
                 else
                 {
@@ -436,10 +436,10 @@ namespace CWSWrapper
             AccountInfo ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("accountInfo");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("accountInfo");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<AccountInfo>();
+                    ret = prop.Value.ToObject<AccountInfo>();
                 }
                 else
                 {
@@ -462,10 +462,10 @@ namespace CWSWrapper
             string[] ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("requiredInformation");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("requiredInformation");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<string[]>();
+                    ret = prop.Value.ToObject<string[]>();
                 }
                 else
                 {
@@ -484,10 +484,10 @@ namespace CWSWrapper
             EmvApplication[] ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("emvApplicationSelectionList");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("emvApplicationSelectionList");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<EmvApplication[]>();
+                    ret = prop.Value.ToObject<EmvApplication[]>();
                 }
                 else
                 {
@@ -506,10 +506,10 @@ namespace CWSWrapper
             string[] ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("cardReaders");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("cardReaders");
+                if (prop != null)
                 {
-                    ret =  tofer.Value.ToObject<string[]>();
+                    ret =  prop.Value.ToObject<string[]>();
                 }
                 else
                 {
@@ -528,10 +528,10 @@ namespace CWSWrapper
             PrinterData[] ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("printers");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("printers");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<PrinterData[]>();
+                    ret = prop.Value.ToObject<PrinterData[]>();
                 }
                 else
                 {
@@ -550,10 +550,10 @@ namespace CWSWrapper
             CardReaderInfo ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("cardReaderInfo");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("cardReaderInfo");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<CardReaderInfo>();
+                    ret = prop.Value.ToObject<CardReaderInfo>();
                 }
                 else
                 {
@@ -572,10 +572,10 @@ namespace CWSWrapper
             TransactionData ret = null;
             try
             {
-                JProperty tofer = jsonwrap.FindObject("transaction");
-                if (tofer != null)
+                JProperty prop = jsonwrap.FindObject("transaction");
+                if (prop != null)
                 {
-                    ret = tofer.Value.ToObject<TransactionData>();
+                    ret = prop.Value.ToObject<TransactionData>();
                 }
                 else
                 {
