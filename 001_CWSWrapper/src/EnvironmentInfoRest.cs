@@ -28,22 +28,22 @@ namespace CWSWrapper
         private event EnvironmentInfoComplete OnStatusComplete 
         {
 	        add {
-		        EnvironmentInfoComplete onStatusComplete = this.m_StatusComplete;
-		        EnvironmentInfoComplete l_StatusComplete;
+		        EnvironmentInfoComplete current = this.m_StatusComplete;
+		        EnvironmentInfoComplete previous;
 		        do {
-			        l_StatusComplete = onStatusComplete;
-			        EnvironmentInfoComplete onStatusComplete2 = (EnvironmentInfoComplete)Delegate.Combine(l_StatusComplete, value);
-			        onStatusComplete = System.Threading.Interlocked.CompareExchange<EnvironmentInfoComplete>(ref this.m_StatusComplete, onStatusComplete2, l_StatusComplete);
-		        } while (onStatusComplete != l_StatusComplete);
+			        previous = current;
+			        EnvironmentInfoComplete combined = (EnvironmentInfoComplete)Delegate.Combine(previous, value);
+			        current = System.Threading.Interlocked.CompareExchange<EnvironmentInfoComplete>(ref this.m_StatusComplete, combined, previous);
+		        } while (current != previous);
 	        } 
 	        remove {
-		        EnvironmentInfoComplete onStatusComplete = this.m_StatusComplete;
-		        EnvironmentInfoComplete l_StatusComplete;
+		        EnvironmentInfoComplete current = this.m_StatusComplete;
+		        EnvironmentInfoComplete previous;
 		        do {
-			        l_StatusComplete = onStatusComplete;
-			        EnvironmentInfoComplete onStatusComplete2 = (EnvironmentInfoComplete)Delegate.Remove(l_StatusComplete, value);
-			        onStatusComplete = System.Threading.Interlocked.CompareExchange<EnvironmentInfoComplete>(ref this.m_StatusComplete, onStatusComplete2, l_StatusComplete);
-		        } while (onStatusComplete != l_StatusComplete);
+			        previous = current;
+			        EnvironmentInfoComplete reduced = (EnvironmentInfoComplete)Delegate.Remove(previous, value);
+			        current = System.Threading.Interlocked.CompareExchange<EnvironmentInfoComplete>(ref this.m_StatusComplete, reduced, previous);
+		        } while (current != previous);
 	        }
         }
         
