@@ -146,11 +146,11 @@ namespace CWSWrapper
         /// <summary>
         /// Sets continue and clears cancel, so only the latest of the two requests is sent.
         /// </summary>
-        public void SetContinue(bool cancel)
+        public void SetContinue(bool proceed)
         {
             lock (this)
             {
-                m_Continue = cancel;
+                m_Continue = proceed;
                 m_Cancel = false;
             }
         }
