@@ -59,9 +59,9 @@ namespace CWSWrapper
             m_Wrapper.QueueRest(this);	// put a request on the Queue
 
             // Blocks until the worker thread posts the result. There is no timeout.
-            CardReadResults qs = m_CardReadQueue.Take(); // wait for PostCardReadComplete()
+            CardReadResults results = m_CardReadQueue.Take(); // wait for PostCardReadComplete()
             m_CardReadQueue = null;
-            return qs;
+            return results;
         }
         public bool ProcessAsync(CardReadComplete sc)
         {
@@ -71,15 +71,15 @@ namespace CWSWrapper
             // request was not queued and no callback will come.
             return m_Wrapper.QueueRestCond(this);
         }
-        private void PostCardReadComplete(CardReadResults qs)
+        private void PostCardReadComplete(CardReadResults results)
         {
             if (m_CardReadQueue != null)
             {
-                m_CardReadQueue.Add(qs);       // for the synchronous call
+                m_CardReadQueue.Add(results);       // for the synchronous call
             }
             else
             {
-                OnCardReadComplete(qs);
+                OnCardReadComplete(results);
                 // The callback is cleared after one use, so a later result needs a new
                 // ProcessAsync call.
                 OnCardReadComplete = null;
