@@ -38,8 +38,7 @@ namespace CWSWrapper
             // The serialized property names of OverrideDefaultTerminalLanguage become the wire
             // fields.
             String parameters = Newtonsoft.Json.JsonConvert.SerializeObject(this.m_OverrideDefaultTerminalLanguage);
-            String jsonreq = String.Format(OVERRIDELANGUAGE_JSON, requestId, parameters);
-            return jsonreq;
+            return String.Format(OVERRIDELANGUAGE_JSON, requestId, parameters);
         }
         
         //                              OverrideLanguageRest::BuildResultsAndFinish

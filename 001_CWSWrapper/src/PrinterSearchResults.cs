@@ -15,8 +15,7 @@ namespace CWSWrapper
         protected override void Init(JSONWrap jsonwrap)
         {
             //  fill in the printer data
-            PrinterData[] printers = FindPrinterData(jsonwrap);
-            printerData = printers;
+            printerData = FindPrinterData(jsonwrap);
         }
     }
 }

@@ -44,8 +44,7 @@ namespace CWSWrapper
             String parameters = Newtonsoft.Json.JsonConvert.SerializeObject(this.m_TransArgs);
             // requestId goes in as a quoted string; the serialized TransArgs go in unquoted as a
             // JSON object.
-            String jsonreq = String.Format(START_TRANS_JSON, requestId, parameters);
-            return jsonreq;
+            return String.Format(START_TRANS_JSON, requestId, parameters);
         }
 
         /// <summary>
@@ -173,8 +172,7 @@ namespace CWSWrapper
 
         public override String BuildJSONRequest(int requestId)
         {
-            String jsonreq = String.Format(CONT_TRANS_JSON, requestId, this.m_txnId);
-            return jsonreq;
+            return String.Format(CONT_TRANS_JSON, requestId, this.m_txnId);
         }
 
         public override String BuildJSONStatus(int requestId, int origRequestId)
@@ -243,8 +241,7 @@ namespace CWSWrapper
         private String CreateJSONFromEmvResponseData()
         {
             // A null m_EmvResponseData becomes the JSON literal null.
-            String jsonStr = JsonConvert.SerializeObject(this.m_EmvResponseData);
-            return jsonStr;
+            return JsonConvert.SerializeObject(this.m_EmvResponseData);
         }
     }
 }

@@ -51,8 +51,7 @@ namespace CWSWrapper
             // The whole TransactionSearchArgs object becomes the "parameters" value, so its
             // serialized property names are the wire field names.
             String parameters = Newtonsoft.Json.JsonConvert.SerializeObject(this.m_TransactionSearchArgs);
-            String jsonreq = String.Format(BACKEND_JSON, requestId, parameters);
-            return jsonreq;
+            return String.Format(BACKEND_JSON, requestId, parameters);
         }
 
         //                                  TransactionSearchRest::BuildResultsAndFinish

@@ -48,8 +48,7 @@ namespace CWSWrapper
         public override String BuildJSONRequest(int requestId)
         {
             String parameters = BuildJSONKeys();
-            String jsonreq = String.Format(START_JSON, requestId, this.m_KeyDate, parameters);
-            return jsonreq;
+            return String.Format(START_JSON, requestId, this.m_KeyDate, parameters);
         }
 
         //

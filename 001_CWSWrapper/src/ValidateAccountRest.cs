@@ -30,8 +30,7 @@ namespace CWSWrapper
         public override String BuildJSONRequest(int requestId)
         {
             // The gateway id is placed inside quotes with no escaping.
-            string jsonreq = String.Format(BACKEND_JSON, requestId, this.m_PaymentGatewayId);
-            return jsonreq;
+            return String.Format(BACKEND_JSON, requestId, this.m_PaymentGatewayId);
         }
     }
 }
