@@ -91,7 +91,7 @@ namespace ZendaTec.CloverService.Service
                 {
 
                     var saleRequest = new SaleRequest();
-                    saleRequest.Amount = Convert.ToInt64(Convert.ToDecimal(TotAmount) * 100);
+                    saleRequest.Amount = Convert.ToInt64(TotAmount * 100);
                     saleRequest.CardNotPresent = false;
                     saleRequest.DisablePrinting = false;
                     saleRequest.ExternalId = ExternalIDUtil.GenerateRandomString(13);
@@ -196,7 +196,7 @@ namespace ZendaTec.CloverService.Service
                 {
 
                     var saleRequest = new SaleRequest();
-                    saleRequest.Amount = Convert.ToInt64(Convert.ToDecimal(TotAmount) * 100);
+                    saleRequest.Amount = Convert.ToInt64(TotAmount * 100);
                     saleRequest.CardNotPresent = false;
                     saleRequest.DisablePrinting = false;
                     saleRequest.ExternalId = ExternalIDUtil.GenerateRandomString(13);
@@ -366,8 +366,7 @@ namespace ZendaTec.CloverService.Service
 
             if (lstPayment.Count == lstPaymentId.Count)
             {
-                string Result = JsonConvert.SerializeObject(lstPayment);
-                return Result;
+                return JsonConvert.SerializeObject(lstPayment);
             }
 
             return "";
@@ -462,8 +461,7 @@ namespace ZendaTec.CloverService.Service
 
             if (lstPayment.Count == lstOrderID.Count)
             {
-                string Result = JsonConvert.SerializeObject(lstPayment);
-                return Result;
+                return JsonConvert.SerializeObject(lstPayment);
             }
 
             return "";
