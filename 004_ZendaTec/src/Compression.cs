@@ -290,8 +290,7 @@ namespace ZendaTec
 		{
 			MemoryStream mem = new MemoryStream(b);
 			BinaryFormatter serializer = new BinaryFormatter();
-			object o = serializer.Deserialize(mem);
-			return o;
+			return serializer.Deserialize(mem);
 		}
  
 		//UTILITY FUNCTIONS -- Serialization
