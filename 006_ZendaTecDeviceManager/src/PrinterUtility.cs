@@ -243,7 +243,7 @@ namespace ZendaTec.DeviceManager
         {
             try
             {
-                bool bypassRegularC = false;
+                bool bypassRegularCashDrawer = false;
                 PosExplorer posExplorer = new PosExplorer();
                 DeviceCollection deviceCollection = posExplorer.GetDevices(DeviceCompatibilities.Opos);
                 foreach (DeviceInfo item in deviceCollection)
@@ -297,7 +297,7 @@ namespace ZendaTec.DeviceManager
                                             {
                                                 byte[] _OpenCode = _CashDrawer.DefaultUsbEpsonOpenCodeDrawer;
                                                 CashDrawerOpenOnly(printer, _OpenCode);
-                                                bypassRegularC = true;
+                                                bypassRegularCashDrawer = true;
                                             }
                                         }
 
@@ -330,7 +330,7 @@ namespace ZendaTec.DeviceManager
                         }
                     }
                 }
-                if (!bypassRegularC)
+                if (!bypassRegularCashDrawer)
                 {
                     if (!skipCashDrawer)
                     {
@@ -482,13 +482,13 @@ namespace ZendaTec.DeviceManager
 
                     foreach (KeyValuePair<string, int> line in onePrintList)
                     {
-                        bool _1D39 = line.Value == 1;
-                        bool _1D3734 = line.Value == 2;
+                        bool isCode39Barcode = line.Value == 1;
+                        bool isQRCode = line.Value == 2;
                         string printText = line.Key;
 
-                        if (_1D39)
+                        if (isCode39Barcode)
                         {
-                            //_1D39 BarCode!
+                            //Code 39 BarCode!
                             try
                             {
                                 if (printer.CapRecBarCode)
@@ -506,7 +506,7 @@ namespace ZendaTec.DeviceManager
 #endif
                             }
                         }
-                        else if (_1D3734)
+                        else if (isQRCode)
                         {
                             try
                             {
@@ -603,8 +603,8 @@ namespace ZendaTec.DeviceManager
                     }
 
                     stream = client.OpenRead(url);
-                    var bl = new Bitmap(stream);
-                    bl.Save(filePath, ImageFormat.Bmp);
+                    var bitmap = new Bitmap(stream);
+                    bitmap.Save(filePath, ImageFormat.Bmp);
 
                     if (File.Exists(filePath))
                     {
