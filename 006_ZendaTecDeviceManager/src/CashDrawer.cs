@@ -116,9 +116,6 @@ namespace ZendaTec.DeviceManager
                     return loadSuccess;
                 } else if (printer == ReceiptPrinters.BIXOLON_SRP350plusIII)
                 {
-                    // This stopwatch is never read; timing for the whole method is taken by the
-                    // outer stopwatch in the finally block.
-                    Stopwatch swD = Stopwatch.StartNew();
                     int retState = BIXOLON_SDK.BXLAPI.GetPrinterCurrentStatus();
                     int? retPrinterOpen = null;
                     // Opening is attempted only when the first status call returns nonzero. If it

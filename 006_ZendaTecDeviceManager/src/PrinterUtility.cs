@@ -386,63 +386,49 @@ namespace ZendaTec.DeviceManager
 #if DEBUG
                     DMCommon.WriteDebugMessage($@"Detected HP A794 (Printer Mode).");
 #endif
-                    byte[] retVal = _CashDrawer.DefaultHPOpenCodeDrawer1;
-
-                    return retVal;
+                    return _CashDrawer.DefaultHPOpenCodeDrawer1;
                 }
                 else if (_CashDrawer.HasPrinter(ReceiptPrinters.HP_A794Native))
                 {
 #if DEBUG
                     DMCommon.WriteDebugMessage($@"Detected HP A794 (Native Mode).");
 #endif
-                    byte[] retVal = _CashDrawer.DefaultHPOpenCodeDrawer1;
-
-                    return retVal;
+                    return _CashDrawer.DefaultHPOpenCodeDrawer1;
                 }
                 else if (_CashDrawer.HasPrinter(ReceiptPrinters.Epson_TMT88V_Usb))
                 {
 #if DEBUG
                     DMCommon.WriteDebugMessage($@"Detected Epson TM-T88V USB.");
 #endif
-                    byte[] retVal = _CashDrawer.DefaultUsbEpsonOpenCodeDrawer;
-
-                    return retVal;
+                    return _CashDrawer.DefaultUsbEpsonOpenCodeDrawer;
                 }
                 else if (_CashDrawer.HasPrinter(ReceiptPrinters.Epson_TM88IIIUsb))
                 {
 #if DEBUG
                     DMCommon.WriteDebugMessage($@"Detected Epson TM88-III USB.");
 #endif
-                    byte[] retVal = _CashDrawer.DefaultEpsonOpenCodeDrawer1;
-
-                    return retVal;
+                    return _CashDrawer.DefaultEpsonOpenCodeDrawer1;
                 }
                 else if (_CashDrawer.HasPrinter(ReceiptPrinters.Epson_TMT20Usb))
                 {
 #if DEBUG
                     DMCommon.WriteDebugMessage($@"Detected Epson TM-T20 USB.");
 #endif
-                    byte[] retVal = _CashDrawer.DefaultUsbEpsonOpenCodeDrawer;
-
-                    return retVal;
+                    return _CashDrawer.DefaultUsbEpsonOpenCodeDrawer;
                 }
                 else if (_CashDrawer.HasPrinter(ReceiptPrinters.Epson_TMT20IIUsb))
                 {
 #if DEBUG
                     DMCommon.WriteDebugMessage($@"Detected Epson TM-T20II USB.");
 #endif
-                    byte[] retVal = _CashDrawer.DefaultUsbEpsonTMT20IIOpenCodeDrawer;
-
-                    return retVal;
+                    return _CashDrawer.DefaultUsbEpsonTMT20IIOpenCodeDrawer;
                 }
                 else if (_CashDrawer.HasPrinter(ReceiptPrinters.Citizen_CBMCDS500))
                 {
 #if DEBUG
                     DMCommon.WriteDebugMessage($@"Detected Citizen CBMCD-S500 USB.");
 #endif
-                    byte[] retVal = _CashDrawer.DefaultUsbCitizenOpenCodeDrawer;
-
-                    return retVal;
+                    return _CashDrawer.DefaultUsbCitizenOpenCodeDrawer;
                 }
                 else
                 {
@@ -450,9 +436,7 @@ namespace ZendaTec.DeviceManager
 #if DEBUG
                     DMCommon.WriteDebugMessage($@"Defaulting to Epson TM88-III parallel.");
 #endif
-                    byte[] retVal = _CashDrawer.DefaultEpsonOpenCodeDrawer1;
-
-                    return retVal;
+                    return _CashDrawer.DefaultEpsonOpenCodeDrawer1;
                 }
             }
             catch (Exception ex)
@@ -476,11 +460,9 @@ namespace ZendaTec.DeviceManager
             {
                 foreach (List<KeyValuePair<string, int>> lineList in receiptsListByTextAndBarcodes)
                 {
-                    var onePrintList = lineList;
-
                     PrintLogo(printer, PrinterStation.Receipt, imageUrl);
 
-                    foreach (KeyValuePair<string, int> line in onePrintList)
+                    foreach (KeyValuePair<string, int> line in lineList)
                     {
                         bool isCode39Barcode = line.Value == 1;
                         bool isQRCode = line.Value == 2;
