@@ -396,7 +396,7 @@ namespace ZendaTec.DeviceManager
                                 DMCommon.WriteDebugMessage("PRINTER ENABLED");
                                 if (posCommon is Microsoft.PointOfService.PosPrinter)
                                 {
-                                    Microsoft.PointOfService.PosPrinter pp = (Microsoft.PointOfService.PosPrinter)posCommon;
+                                    Microsoft.PointOfService.PosPrinter printer = (Microsoft.PointOfService.PosPrinter)posCommon;
 
                                     try
                                     {
@@ -412,7 +412,7 @@ namespace ZendaTec.DeviceManager
                                         // after the drawer command.
                                         string textToPrint = usbPrinterOpenCashDrawerCode.Replace("ESC", ((char) 27).ToString()) + "\u001b|1lF";
 
-                                        pp.PrintNormal(station, textToPrint);
+                                        printer.PrintNormal(station, textToPrint);
 
                                         DMCommon.WriteDebugMessage("PRINTER FOUND AND CASH DRAWER POP UP FINISHED");
                                     }
