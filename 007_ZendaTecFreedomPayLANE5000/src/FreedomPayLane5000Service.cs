@@ -105,14 +105,12 @@ namespace ZendaTec.FreedomPayLANE5000
                     else return new EMVResponce() { ResultTxt = "Transaction Time Out." };
                 }
 
-                EMVResponce response = GetResponce(returnMessage);
-                return response;
+                return GetResponce(returnMessage);
             }
             catch (Exception ex)
             {
                 Log.Write("MakePayment for Payment id : " + paymentId + " Error: " + ex.Message);
-                EMVResponce emv = new EMVResponce { Approved = false, ResultTxt = "Some error occured" };
-                return emv;
+                return new EMVResponce { Approved = false, ResultTxt = "Some error occured" };
             }
         }
 
@@ -273,7 +271,6 @@ namespace ZendaTec.FreedomPayLANE5000
         /// <returns>shows the responce</returns>
         private EMVResponce CancelPayment(string totAmount, string paymentID, string Merchantcode, string clientenvirment, string port, string ipaddress)
         {
-            XNamespace soapenv = "http://freeway.freedompay.com/";
             string returnMessage = string.Empty;
             XDocument xmlMsg = new XDocument(
                 new XElement("POSRequest",
@@ -330,8 +327,7 @@ namespace ZendaTec.FreedomPayLANE5000
                 else return new EMVResponce() { ResultTxt = "Transaction Didn't cancel. Please cancel it." };
             }
 
-            EMVResponce response = GetResponce(returnMessage);
-            return response;
+            return GetResponce(returnMessage);
         }
         public List<EMVResponce> TestRefundPayment(string param, string ipaddress, string httpPort, string configparam)
         {
@@ -437,10 +433,9 @@ namespace ZendaTec.FreedomPayLANE5000
                 request.Method = "POST";
                 if (Istimout)
                     request.Timeout = 180000;
-                string postData = message;
                 // Create POST data and convert it to a byte array.
 
-                byte[] byteArray = Encoding.UTF8.GetBytes(postData);
+                byte[] byteArray = Encoding.UTF8.GetBytes(message);
 
                 // Set the ContentLength property of the WebRequest.
                 request.ContentLength = byteArray.Length;
@@ -492,7 +487,7 @@ namespace ZendaTec.FreedomPayLANE5000
 
         private static string TestConnect(string amount)
         {
-            string responceMessage = string.Format(@"<POSResponse>
+            return string.Format(@"<POSResponse>
   <RequestGuid>68c01a58-515f-421a-9602-3c77c5faf5bc</RequestGuid>
   <TransactionId>00000000000000000113</TransactionId>
   <RequestId>01Z6IS14D701U690T6VF89N77211P57X</RequestId>
@@ -538,12 +533,10 @@ CVM: 5E0000
   <Message>APPROVED</Message>
   <Brand>VS</Brand>
 </POSResponse>", amount);
-
-            return responceMessage;
         }
         private static string TestVoidConnect(string amount)
         {
-            string responceMessage = string.Format(@"<POSResponse>
+            return string.Format(@"<POSResponse>
   <RequestGuid>11227d19-f44e-474b-8274-7f5abd6d72f8</RequestGuid>
   <TransactionId>00000000000000000020</TransactionId>
   <RequestId>01Z6IMTBLD01U68Q1V3PM5HADF4C2072</RequestId>
@@ -553,8 +546,6 @@ CVM: 5E0000
   <Decision>A</Decision>
   <ErrorCode>100</ErrorCode>
 </POSResponse>",amount);
-
-            return responceMessage;
         }
 
         /// <summary>
@@ -589,8 +580,7 @@ CVM: 5E0000
                     // handles it.
                     string lastFourDigits = pos.MaskedCardNumber.Substring(pos.MaskedCardNumber.Length - 4, 4);
                     string xString = new string('X', pos.MaskedCardNumber.Length - lastFourDigits.Length);
-                    string output = xString + lastFourDigits;
-                    emvresponce.BogusAccountNum = output;
+                    emvresponce.BogusAccountNum = xString + lastFourDigits;
                 }
                 else
                 {
