@@ -26,13 +26,13 @@ namespace ZendaTec.FreedomPayLANE5000
     public class FreedomPayLane5000Service : IFreedomPayLane5000Service
     {
         public static string IpAddress = "http://127.0.0.1";
-        public static string XMLFilePath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Logs" + "\\Lane5000" + "\\freedompay.log");
+        public static string LogFilePath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Logs" + "\\Lane5000" + "\\freedompay.log");
 
         public FreedomPayLane5000Service()
         {
             // These settings are written before the first Log.Write so that the startup entry and
             // every later entry go to the Lane5000 log file under the assembly folder.
-            ConfigurationManager.AppSettings["LogFilePath"] = XMLFilePath;
+            ConfigurationManager.AppSettings["LogFilePath"] = LogFilePath;
             ConfigurationManager.AppSettings["UseLogFile"] = "True";
             Log.Write("FreedomPay Lane 5000 Services Started");
         }
@@ -424,7 +424,7 @@ namespace ZendaTec.FreedomPayLANE5000
                 httpPort = GetDevicePort();
             }
 
-            String str = string.Empty;
+            String responseText = string.Empty;
             
             try
             {
@@ -460,7 +460,7 @@ namespace ZendaTec.FreedomPayLANE5000
                 // Open the stream using a StreamReader for easy access.
                 using (StreamReader reader = new StreamReader(responseXmlmsg.GetResponseStream()))
                 {
-                    str = reader.ReadToEnd();
+                    responseText = reader.ReadToEnd();
                 }
 
             }
@@ -471,18 +471,18 @@ namespace ZendaTec.FreedomPayLANE5000
                 // by a Cancel.
                 if (wex.Status == WebExceptionStatus.Timeout && isSale)
                 {
-                    str = "timeout";
+                    responseText = "timeout";
                 }
                 else
-                    str = string.Empty;
+                    responseText = string.Empty;
                     
             }
             catch (Exception ex)
             {
                 Log.Write(ex);
-                str = string.Empty;
+                responseText = string.Empty;
             }
-            return str;
+            return responseText;
         }
 
         private static string TestConnect(string amount)
