@@ -60,7 +60,6 @@ namespace ZendaTec.LANE5000
         public EMVResponce MakePayment(decimal TotAmount, int paymentid, string configparam, string comPort)
         {
             EMVResponce output = new EMVResponce();
-            int Id = paymentid;
 
             try
             {
@@ -123,7 +122,7 @@ namespace ZendaTec.LANE5000
             }
             catch (Exception ex)
             {
-                Log.Write("MakePayment for Payment id : " + Id.ToString() + " Error: " + ex.Message);
+                Log.Write("MakePayment for Payment id : " + paymentid.ToString() + " Error: " + ex.Message);
                 output = new EMVResponce()
                 {
                     Approved = false,
@@ -249,8 +248,8 @@ namespace ZendaTec.LANE5000
                     message += "0011,060" + newLine;
                     message += "0013," + DateTime.Now.ToString("MMddyy") + newLine;
                     message += "0014," + DateTime.Now.ToString("HHmmss") + newLine;
-                    message += "0060," + refnum.ToString() + newLine;
-                    message += "0070," + refnum.ToString() + newLine;
+                    message += "0060," + refnum + newLine;
+                    message += "0070," + refnum + newLine;
                     message += "0071,0" + newLine;
                     message += "0072,0.00" + newLine;
 
@@ -590,8 +589,7 @@ namespace ZendaTec.LANE5000
 
         public static string RequestMessage(string message)
         {
-            string data = message;
-            string output = data.ToString() + ETX.ToString();
+            string output = message + ETX.ToString();
             string lrc = LRC(output);
             return STX.ToString() + output + Hex2Ascii(lrc) + string.Empty;
         }
@@ -601,8 +599,7 @@ namespace ZendaTec.LANE5000
             int lrcB = 0x00;
             string result;
 
-            string EN_code = Data;
-            foreach (char code in EN_code)
+            foreach (char code in Data)
             {
                 lrcB = lrcB ^ (Convert.ToByte(code));
             }
@@ -619,7 +616,6 @@ namespace ZendaTec.LANE5000
             StringBuilder sb = new StringBuilder();
             for (int i = 0; i < hexString.Length; i += 2)
             {
-                string hexChar = hexString.Substring(i, 2);
                 sb.Append(Convert.ToString(Convert.ToChar(int.Parse(hexString.Substring(i, 2), System.Globalization.NumberStyles.HexNumber))));
             }
             return sb.ToString();
