@@ -25,7 +25,7 @@ namespace ZendaTec.LANE5000
 
         public static string ResponseMsg = string.Empty;
         public static string isLog = "True";
-        public static string XMLFilePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Logs\\Lane5000\\lorberio.log");
+        public static string LogFilePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Logs\\Lane5000\\lorberio.log");
 
         #endregion
 
@@ -33,7 +33,7 @@ namespace ZendaTec.LANE5000
 
         public Lane5000Service()
         {
-            ConfigurationManager.AppSettings["LogFilePath"] = XMLFilePath;
+            ConfigurationManager.AppSettings["LogFilePath"] = LogFilePath;
             ConfigurationManager.AppSettings["UseLogFile"] = isLog;
             Log.Write("Lorberio Lane5000 Services Started");
         }
@@ -69,7 +69,7 @@ namespace ZendaTec.LANE5000
                 ResponseMsg = string.Empty;
                 string responseMessage = string.Empty;
                 EnsureNoControlCharacters(configparam);
-                string[] param = configparam.Split(',');
+                string[] configFields = configparam.Split(',');
 
                 string date = DateTime.Now.ToString("MMddyy");
                 string time = DateTime.Now.ToString("HHmmss");
@@ -88,7 +88,7 @@ namespace ZendaTec.LANE5000
                 message += "0071,0" + newLine;
                 message += "0072,0.00" + newLine;
 
-                message += "0109," + param[0] + newLine;
+                message += "0109," + configFields[0] + newLine;
                 message += "0110,205" + newLine;
                 message += "0115,010" + newLine;
 
@@ -97,8 +97,8 @@ namespace ZendaTec.LANE5000
                 message += "0412,0001" + newLine;
                 message += "0647,0" + newLine;
                 message += "1008,ID:" + newLine;
-                message += "8002," + param[1] + newLine;
-                message += "8006," + param[2] + newLine;
+                message += "8002," + configFields[1] + newLine;
+                message += "8006," + configFields[2] + newLine;
 
                 message += Convert.ToChar(Convert.ToUInt32("0x04", 16)).ToString();
 
@@ -144,7 +144,7 @@ namespace ZendaTec.LANE5000
             string referenceid = string.Empty;
             ResponseMsg = string.Empty;
             string[] data = param.Split(',');
-            string[] param1 = configparam.Split(',');
+            string[] configFields = configparam.Split(',');
             List<EMVResponce> output = new List<EMVResponce>();
 
             string newLine = string.Empty;
@@ -178,12 +178,12 @@ namespace ZendaTec.LANE5000
                     message += "0054,01" + newLine;
                     message += "0060," + reference + newLine;
 
-                    message += "0109," + param1[0] + newLine;
+                    message += "0109," + configFields[0] + newLine;
                     message += "0110,205" + newLine;
                     message += "0115,010" + newLine;
 
-                    message += "8002," + param1[1] + newLine;
-                    message += "8006," + param1[2] + newLine;
+                    message += "8002," + configFields[1] + newLine;
+                    message += "8006," + configFields[2] + newLine;
 
                     message += Convert.ToChar(Convert.ToUInt32("0x04", 16)).ToString();
 
@@ -220,7 +220,7 @@ namespace ZendaTec.LANE5000
         {
             ResponseMsg = string.Empty;
             string[] data = param.Split(',');
-            string[] param1 = configparam.Split(',');
+            string[] configFields = configparam.Split(',');
             List<EMVResponce> output = new List<EMVResponce>();
 
             string newLine = string.Empty;
@@ -253,7 +253,7 @@ namespace ZendaTec.LANE5000
                     message += "0071,0" + newLine;
                     message += "0072,0.00" + newLine;
 
-                    message += "0109," + param1[0] + newLine;
+                    message += "0109," + configFields[0] + newLine;
                     message += "0110,205" + newLine;
                     message += "0115,010" + newLine;
 
@@ -262,8 +262,8 @@ namespace ZendaTec.LANE5000
                     message += "0412,0001" + newLine;
                     message += "0647,0" + newLine;
                     message += "1008,ID:" + newLine;
-                    message += "8002," + param1[1] + newLine;
-                    message += "8006," + param1[2] + newLine;
+                    message += "8002," + configFields[1] + newLine;
+                    message += "8006," + configFields[2] + newLine;
 
                     message += Convert.ToChar(Convert.ToUInt32("0x04", 16)).ToString();
 
@@ -304,7 +304,7 @@ namespace ZendaTec.LANE5000
             ResponseMsg = string.Empty;
             EMVResponce output = new EMVResponce();
             EnsureNoControlCharacters(configparam);
-            string[] param = configparam.Split(',');
+            string[] configFields = configparam.Split(',');
             string responseMessage = string.Empty;
             string newLine = Convert.ToChar(Convert.ToUInt32("0x0D", 16))
                                     + Convert.ToChar(Convert.ToUInt32("0x0A", 16)).ToString();
@@ -320,7 +320,7 @@ namespace ZendaTec.LANE5000
             message += "0071,0" + newLine;
             message += "0072,0.00" + newLine;
 
-            message += "0109," + param[0] + newLine;
+            message += "0109," + configFields[0] + newLine;
             message += "0110,205" + newLine;
             message += "0115,010" + newLine;
 
@@ -329,8 +329,8 @@ namespace ZendaTec.LANE5000
             message += "0412,0001" + newLine;
             message += "0647,0" + newLine;
             message += "1008,ID:" + newLine;
-            message += "8002," + param[1] + newLine;
-            message += "8006," + param[2] + newLine;
+            message += "8002," + configFields[1] + newLine;
+            message += "8006," + configFields[2] + newLine;
 
             message += Convert.ToChar(Convert.ToUInt32("0x04", 16)).ToString();
 
@@ -374,7 +374,7 @@ namespace ZendaTec.LANE5000
             string responseMessage = string.Empty;
             EMVResponce output = new EMVResponce();
             EnsureNoControlCharacters(configparam);
-            string[] param = configparam.Split(',');
+            string[] configFields = configparam.Split(',');
 
             string newLine = Convert.ToChar(Convert.ToUInt32("0x0D", 16))
                                       + Convert.ToChar(Convert.ToUInt32("0x0A", 16)).ToString();
@@ -389,7 +389,7 @@ namespace ZendaTec.LANE5000
             message += "0071,0" + newLine;
             message += "0072,0.00" + newLine;
 
-            message += "0109," + param[0] + newLine;
+            message += "0109," + configFields[0] + newLine;
             message += "0110,205" + newLine;
             message += "0115,010" + newLine;
 
@@ -398,8 +398,8 @@ namespace ZendaTec.LANE5000
             message += "0412,0001" + newLine;
             message += "0647,0" + newLine;
             message += "1008,ID:" + newLine;
-            message += "8002," + param[1] + newLine;
-            message += "8006," + param[2] + newLine;
+            message += "8002," + configFields[1] + newLine;
+            message += "8006," + configFields[2] + newLine;
 
             message += Convert.ToChar(Convert.ToUInt32("0x04", 16)).ToString();
 
@@ -448,9 +448,9 @@ namespace ZendaTec.LANE5000
                     bool isNullResponce = false;
                     if (process == Process.Sale || process == Process.Refund)
                     {
-                        int count1 = 0;
+                        int okWaitCount = 0;
                         while (!ResponseMsg.Contains("001?") && !ResponseMsg.Contains("0001,02")
-                            && !ResponseMsg.Contains("0001,09") && (count1 < 24))
+                            && !ResponseMsg.Contains("0001,09") && (okWaitCount < 24))
                         {
                             Log.Write(method + " : waiting for Response of ok button click...");
                             Thread.Sleep(5000);
@@ -461,8 +461,8 @@ namespace ZendaTec.LANE5000
                                 isNullResponce = true;
                                 break;
                             }
-                            count1 = count1 + 1;
-                            if (count1 == 24)
+                            okWaitCount = okWaitCount + 1;
+                            if (okWaitCount == 24)
                             {
                                 Log.Write(method + " : timeout, ok button not press, will sent Inquery request.");
                                 process = Process.Inquery;
