@@ -69,7 +69,6 @@ namespace ZendaTec.TerminalHubService
 
         public List<string> GetCategories()
         {
-            String strResult = string.Empty;
             try
             {
             }
@@ -589,7 +588,7 @@ namespace ZendaTec.TerminalHubService
                         fromDate = nextday.ToString("yyyy-MM-dd");
                         // The new window is saved before the download runs, so a failed request
                         // still moves the window forward.
-                        string strmessage = SetInventoryDownloadDates(startDate, endDate);
+                        SetInventoryDownloadDates(startDate, endDate);
                     }
 
                 }
@@ -602,7 +601,7 @@ namespace ZendaTec.TerminalHubService
 
                     fromDate = startDate.ToString("yyyy-MM-dd");
                     nights = 21;
-                    string strmessage = SetInventoryDownloadDates(startDate, endDate);
+                    SetInventoryDownloadDates(startDate, endDate);
                 }
 
                 if (IsCalled)
