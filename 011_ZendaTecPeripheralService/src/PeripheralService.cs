@@ -1249,7 +1249,7 @@ namespace ZendaTec.PeripheralService
             }
             catch (Exception e)
             {
-                return e.Message.ToString();
+                return e.Message;
             }
         }
         #endregion
@@ -1521,10 +1521,8 @@ namespace ZendaTec.PeripheralService
 
         public string BackeupList()
         {
-            string status = "";
             ManageTerminalIdentity objTermIdentity = new ManageTerminalIdentity();
-            status = objTermIdentity.BackupList();
-            return status;
+            return objTermIdentity.BackupList();
         }
 
         public string RestoreBakeup(string browserType, string instanceUrl, string filename)
