@@ -1335,7 +1335,7 @@ namespace ZendaTec.PeripheralService
                     Margins margins = new Margins(0, 0, 0, 0);
                     pd.DefaultPageSettings.Margins = margins;
                     pd.DefaultPageSettings.Landscape = isLaserPrinter;
-                    pd.PrintPage += new PrintPageEventHandler(PrintPage1);
+                    pd.PrintPage += new PrintPageEventHandler(PrintHtmlReceiptPage);
                     pd.Print();
                 }
             }
@@ -1351,7 +1351,7 @@ namespace ZendaTec.PeripheralService
         Image mImage;
         bool IsGeneralPass = false;
 
-        private void PrintPage1(object o, PrintPageEventArgs e)
+        private void PrintHtmlReceiptPage(object o, PrintPageEventArgs e)
         {
             if (IsGeneralPass)
             {
