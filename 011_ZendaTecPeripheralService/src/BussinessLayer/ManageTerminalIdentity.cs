@@ -237,13 +237,13 @@ namespace ZendaTec.PeripheralService.BussinessLayer
             try
             {
                 Console.WriteLine("In TimerCallback: " + DateTime.Now);
-                long fileSize = Convert.ToInt64(fileNameAndSize.Split('_')[2]);
-                long fileCount = DirectorySize(new DirectoryInfo(sourcepath), true);
-                if (fileSize != fileCount)
+                long storedSize = Convert.ToInt64(fileNameAndSize.Split('_')[2]);
+                long currentSize = DirectorySize(new DirectoryInfo(sourcepath), true);
+                if (storedSize != currentSize)
                 {
                     if (fileNameAndSize.IndexOf(browserName) >= 0)
                     {
-                        fileNameAndSize = browserName + fileCount;
+                        fileNameAndSize = browserName + currentSize;
                         DirectoryCopy(sourcepath, destinpath + "\\localdb_" + browserName + DateTime.Now.Ticks.ToString(), true);
                     }
                 }
