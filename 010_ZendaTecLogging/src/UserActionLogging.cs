@@ -221,7 +221,7 @@ namespace ZendaTec.Logging
 						return "/Neptune/UserActivity";
 					}
 
-					return ConfigurationManager.AppSettings["LogUserGroupName"].ToString();
+					return ConfigurationManager.AppSettings["LogUserGroupName"];
 
 				}
 				catch
