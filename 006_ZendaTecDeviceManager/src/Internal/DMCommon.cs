@@ -56,10 +56,10 @@ namespace ZendaTec.DeviceManager.Internal
                             }
                             else
                             {
-                                RegistryKey key1 = localKey.CreateSubKey("SOFTWARE\\ZendaTec\\Common", RegistryKeyPermissionCheck.ReadWriteSubTree);
-                                if (key1 != null)
+                                RegistryKey createdKey = localKey.CreateSubKey("SOFTWARE\\ZendaTec\\Common", RegistryKeyPermissionCheck.ReadWriteSubTree);
+                                if (createdKey != null)
                                 {
-                                    key1.SetValue("DebugToTempLog", "1");
+                                    createdKey.SetValue("DebugToTempLog", "1");
                                     retVal = true;
                                 }
                                 else
