@@ -120,7 +120,7 @@ namespace ZendaTec.RDClasses
         public string EventSignUpCutoffTime { get; set; }
 
         /// <summary>
-        /// Controls the REC-417 feature by reserving tickets for a specific time when they are on hold. This will remove 
+        /// Reserves tickets for a specific time when they are on hold. This will remove 
         /// conflicts between events sharing seats.
         /// </summary>
         public int TicketBufferMinutes { get; set; }

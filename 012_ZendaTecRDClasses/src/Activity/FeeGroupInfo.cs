@@ -62,7 +62,7 @@ namespace ZendaTec.RDClasses.Activity
 					fees.Add(enrfee);
 				}
 			}
-			if (fees.Count > 1)// because of bug #28 page 4 - the Adult per Week have been introduced after the Adult per day - that is an improvising solution other
+			if (fees.Count > 1)// the Adult per Week have been introduced after the Adult per day - that is an improvising solution other
 			// from this place are not expected so code is left here and no calls to this method changed
 			{
 				fees.Sort(delegate(EnrollmentFeeInfo one, EnrollmentFeeInfo two) { return one.EffectiveDate.Date.CompareTo(two.EffectiveDate.Date); });
