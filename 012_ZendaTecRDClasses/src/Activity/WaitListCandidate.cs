@@ -91,7 +91,7 @@ namespace ZendaTec.RDClasses.Activity
                 return false;
 
             // Equals is virtual, so for two WaitListEntry objects this compares WaitListID.
-            return ((WaitListCandidate)c1).Equals((object)c2);
+            return c1.Equals(c2);
         }
 
         public static bool operator !=(WaitListCandidate c1, WaitListCandidate c2)

@@ -802,7 +802,7 @@ namespace ZendaTec.RDClasses.Humans
 
             // Returns null, not empty, when no rules are set. Callers test the result with
             // IsNullOrEmpty.
-            if (rulesMask == (int)0)
+            if (rulesMask == 0)
             {
                 return null;
             }
