@@ -117,8 +117,7 @@ namespace ZendaTec.RDClasses.Roster
 		{
 			if (places == null)
 			{
-				int nter = 0;
-				return nter.GetHashCode();
+				return 0;
 			}
 			else
 			{

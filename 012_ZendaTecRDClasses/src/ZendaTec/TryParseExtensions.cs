@@ -12,10 +12,10 @@ namespace ZendaTec
         /// </summary>
         public static bool TryParsebool(this DateTime value)
         {
-            var result1 = DateTime.UtcNow;
+            DateTime parsed;
             CultureInfo MyCultureInfo = CultureInfo.GetCultureInfo("en-US");
 
-            if (DateTime.TryParse(value.ToString(), MyCultureInfo, DateTimeStyles.None, out result1))
+            if (DateTime.TryParse(value.ToString(), MyCultureInfo, DateTimeStyles.None, out parsed))
             {
                 return true;
 
