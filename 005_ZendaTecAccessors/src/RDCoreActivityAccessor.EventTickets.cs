@@ -486,7 +486,7 @@ namespace ZendaTec.Accessors
                 if (modelView == null)
                     throw new ArgumentException("Invalid Checked tickets.");
 
-                CompressionResult compressed = Compression.Compress((object)modelView, true);
+                CompressionResult compressed = Compression.Compress(modelView, true);
                 RDAccess.ServerResponse response = AccessorUtility.RD.GetWillCallList(InstallIdentity, compressed.Result);
                 if (response.Response == RDAccess.ServerResponses.Unsuccessful)
                 {
@@ -550,7 +550,7 @@ namespace ZendaTec.Accessors
             message = string.Empty;
             try
             {
-                CompressionResult result = Compression.Compress((object)dictionary, true);
+                CompressionResult result = Compression.Compress(dictionary, true);
 
                 RDAccess.ServerResponse response = AccessorUtility.RD.SaveSessionQuestionAnswerHistory(CompressedContext, result.Result);
                 if (response.Response == RDAccess.ServerResponses.Exception)
@@ -795,7 +795,7 @@ namespace ZendaTec.Accessors
             message = string.Empty;
             try
             {
-                CompressionResult result = Compression.Compress((object)dictionary, true);
+                CompressionResult result = Compression.Compress(dictionary, true);
 
                 // The compressed payload is sent without checking Successful. A false return can
                 // mean either a server refusal or an exception, and message tells them apart.
@@ -868,7 +868,7 @@ namespace ZendaTec.Accessors
                 {
                     cartEntrySignUp = new List<CartEntry>();
                 }
-                byte[] compArray = Compression.Compress((object)cartEntrySignUp, true).Result;
+                byte[] compArray = Compression.Compress(cartEntrySignUp, true).Result;
                 RDAccess.ServerResponse response = AccessorUtility.RD.PopulateActivityCancellationModificationFeeOnCart(InstallIdentity, CompressedContext, compArray, avoidCartFee, isModification);
                 if (response.Response == RDAccess.ServerResponses.Successful)
                 {
@@ -1082,7 +1082,7 @@ namespace ZendaTec.Accessors
             try
             {
 
-                byte[] compArray = Compression.Compress((object)sessionIdList, true).Result;
+                byte[] compArray = Compression.Compress(sessionIdList, true).Result;
                 RDAccess.ServerResponse response =
                     AccessorUtility.RD.CheckActiveSession(InstallIdentity, compArray);
 

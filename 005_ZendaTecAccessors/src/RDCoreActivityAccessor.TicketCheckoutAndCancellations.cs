@@ -1191,7 +1191,7 @@ namespace  ZendaTec.Accessors
             int questionId = -1;
             try
             {
-                CompressionResult compressedResult = Compression.Compress((object)_questionSetup, true);
+                CompressionResult compressedResult = Compression.Compress(_questionSetup, true);
                 questionId = AccessorUtility.RD.SaveQuestionMaster(InstallIdentity, compressedResult.Result);
             }
             catch (Exception ex)

@@ -80,7 +80,7 @@ namespace ZendaTec.Accessors
                 // The search parameters travel as a compressed byte array. A compression failure
                 // is handled like a server failure and gives null.
                 byte[] _searchParams = null;
-                CompressionResult cr0 = Compression.Compress((object)searchParams, true);
+                CompressionResult cr0 = Compression.Compress(searchParams, true);
                 if (cr0 == null || !cr0.Successful)
                 {
                     if (cr0 != null && cr0.Excep != null)
@@ -763,7 +763,7 @@ namespace ZendaTec.Accessors
                 // here.
                 if (tickets != null)
                 {
-                    CompressionResult cr0 = Compression.Compress((object)tickets, true);
+                    CompressionResult cr0 = Compression.Compress(tickets, true);
                     if (cr0 == null || !cr0.Successful)
                     {
                         if (cr0 != null && cr0.Excep != null)
@@ -832,7 +832,7 @@ namespace ZendaTec.Accessors
                 // sent.
                 if (lstData != null)
                 {
-                    CompressionResult cr0 = Compression.Compress((object)lstData, true);
+                    CompressionResult cr0 = Compression.Compress(lstData, true);
                     if (cr0 == null || !cr0.Successful)
                     {
                         if (cr0 != null && cr0.Excep != null)
@@ -885,7 +885,7 @@ namespace ZendaTec.Accessors
                 byte[] _cartEntryData = new byte[0];
                 if (cartEntryPriseList != null && cartEntryPriseList.Count > 0)
                 {
-                    CompressionResult cr0 = Compression.Compress((object)cartEntryPriseList, true);
+                    CompressionResult cr0 = Compression.Compress(cartEntryPriseList, true);
                     if (cr0.Successful)
                     {
                         _cartEntryData = cr0.Result;
@@ -898,7 +898,7 @@ namespace ZendaTec.Accessors
                 byte[] _enablePassReceiptData = new byte[0];
                 if(enablePassReceiptList !=null && enablePassReceiptList.Count > 0)
                 {
-                    CompressionResult cr1 = Compression.Compress((object)enablePassReceiptList, true);
+                    CompressionResult cr1 = Compression.Compress(enablePassReceiptList, true);
                     if(cr1.Successful)
                     {
                         _enablePassReceiptData = cr1.Result;

@@ -480,7 +480,7 @@ namespace ZendaTec.Accessors
                         // The server returns the fee as a boxed decimal, so it is turned into text
                         // and parsed back; if parsing fails, TryParse sets resultFees to zero, the
                         // same value returned for an unsuccessful response.
-                        decimal.TryParse(((object)compressionresult.ResultAsObject).ToString(), out resultFees);
+                        decimal.TryParse(compressionresult.ResultAsObject.ToString(), out resultFees);
                     }
 
                 }
