@@ -84,7 +84,6 @@ namespace ZendaTec.Accessors
 
 
 
-                        compressionResultShoppingCart = null;
                         compressionResultShoppingCart = AccessorUtility.RD.MergeCartsWithExtraVehicles(CompressedContext, confirmationId, compressedExistingCart, compressedMergeShoppingCart);
                     
 
@@ -718,7 +717,6 @@ namespace ZendaTec.Accessors
                 Guid confirmationId = Guid.NewGuid();
 
 
-                ret = null;
                 ret = AccessorUtility.RD.SellShoppingCart(dcr.Result, sccr.Result, confirmationId);
 
 
@@ -806,7 +804,6 @@ namespace ZendaTec.Accessors
                 Guid confirmationId = Guid.NewGuid();
 
 
-                ret = null;
                 ret = AccessorUtility.RD.SellShoppingCart_GlobalRD(dcr.Result, sccr.Result, pr.Result, change, rounding, additionalFees, confirmationId);
 
 

@@ -771,7 +771,6 @@ namespace ZendaTec.Accessors
                     else
                     {
                         Loading.StartRequest(true, String.Concat("Saving confirmation hold '", hold.Name, "'.\nThis will just take a minute."));
-                        serverResponse = null;
                         // This branch makes the same blocking call as the synchronous path. The
                         // polling loop below runs only if that call returns null.
                         serverResponse = AccessorUtility.RD.ConvertReservationsToHold(cr.Result, operationID, cr2.Result);
@@ -887,7 +886,6 @@ namespace ZendaTec.Accessors
                     {
                         Loading.StartRequest(true, String.Concat("Saving confirmation hold '", hold.Name, "'.\nThis will just take a minute."));
 
-                        serverResponse = null;
                         // As in ConvertReservationsToHold, the blocking call is made here too, so
                         // the loop below runs only when it returns null.
                         serverResponse = AccessorUtility.RD.AddReservationToHold(cr.Result, operationID, cr2.Result);
