@@ -34,9 +34,8 @@ namespace ZendaTec.Accessors
 					}
 				}
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 				// A fresh empty list replaces whatever was assigned before the exception, so
 				// callers never get a partial result from this path.
@@ -64,9 +63,8 @@ namespace ZendaTec.Accessors
 				}
 				return refundProcessImportFile;
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 			}
 			return refundProcessImportFile;
@@ -91,9 +89,8 @@ namespace ZendaTec.Accessors
 					flag = (bool)compressionResult1.ResultAsObject;
 				}
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 				flag = false;
 			}
@@ -128,9 +125,8 @@ namespace ZendaTec.Accessors
 					throw new Exception(nssInfoUnitIdByUnitType.ExceptionString);
 				}
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 				// Errors are reported through ProcessException only when a shell UI is attached.
 				// Without one, the only trace is the debug output.
@@ -166,9 +162,8 @@ namespace ZendaTec.Accessors
 					throw new Exception(serverResponse.ExceptionString);
 				}
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 				if (ShellUI != null)
 				{
@@ -195,9 +190,8 @@ namespace ZendaTec.Accessors
 					throw new Exception(reservationItemsNotes.ExceptionString);
 				}
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 				if (ShellUI != null)
 				{
@@ -252,8 +246,7 @@ namespace ZendaTec.Accessors
 			}
 			catch (Exception exception)
 			{
-				Exception exception1 = exception;
-				Debug.WriteLine(exception1);
+				Debug.WriteLine(exception);
 				// The catch swallows the exceptions thrown above, so callers only ever see null
 				// and never an exception.
 				return null;
@@ -334,8 +327,7 @@ namespace ZendaTec.Accessors
 			}
 			catch (Exception exception)
 			{
-				Exception exception1 = exception;
-				Debug.WriteLine(exception1);
+				Debug.WriteLine(exception);
 				return null;
 			}
 			return null;
@@ -489,8 +481,7 @@ namespace ZendaTec.Accessors
 			}
 			catch (Exception exception)
 			{
-				Exception exception1 = exception;
-				Debug.WriteLine(exception1);
+				Debug.WriteLine(exception);
 				return null;
 			}
 			return null;
@@ -598,9 +589,8 @@ namespace ZendaTec.Accessors
 					}
 				}
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 				enhancedRefundProcessBatchs = new List<EnhancedRefundProcessBatch>();
 			}
@@ -621,9 +611,8 @@ namespace ZendaTec.Accessors
 					}
 				}
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 				enhancedRefundProcessBatchDetails = new List<EnhancedRefundProcessBatchDetails>();
 			}
@@ -649,9 +638,8 @@ namespace ZendaTec.Accessors
 					}
 				}
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 				enhancedRefundProcessBatch = new EnhancedRefundProcessBatch();
 			}
@@ -675,9 +663,8 @@ namespace ZendaTec.Accessors
 				}
 				return refundProcessImportFile;
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 			}
 			return refundProcessImportFile;
@@ -702,9 +689,8 @@ namespace ZendaTec.Accessors
 					enhancedRefundProcessBatchDetails = (compressionResult.ResultAsObject ) as List<EnhancedRefundProcessBatchDetails> ;
 				}
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 				enhancedRefundProcessBatchDetails = null;
 			}
@@ -730,9 +716,8 @@ namespace ZendaTec.Accessors
 					flag = true;
 				}				
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 				flag = false;
 			}
@@ -750,9 +735,8 @@ namespace ZendaTec.Accessors
 				CompressionResult compressionResult = Compression.Compress(refundProcessDatas, true);
 				flag = AccessorUtility.RD.SaveEnhanceRefundbatch(InstallIdentity, compressionResult.Result, out message);
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 				flag = false;
 			}
@@ -772,9 +756,8 @@ namespace ZendaTec.Accessors
 					flag = true;
 				}
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 				flag = false;
 			}
@@ -794,9 +777,8 @@ namespace ZendaTec.Accessors
 				}
 				return refundProcessImportFile;
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 			}
 			return refundProcessImportFile;
@@ -819,9 +801,8 @@ namespace ZendaTec.Accessors
 				}
 				return count;
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 			}
 			return count;
@@ -845,9 +826,8 @@ namespace ZendaTec.Accessors
 					if (compressionResult.Successful) isUnitTypeMapped = (bool)compressionResult.ResultAsObject;
 				}
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 			}
 			return isUnitTypeMapped;
@@ -862,9 +842,8 @@ namespace ZendaTec.Accessors
 				var result = compressionResult.ResultAsObject as List<AlertDynamicNameResponse>;
 				return result;
 			}
-			catch (Exception exception)
+			catch (Exception ex)
 			{
-				Exception ex = exception;
 				Debug.WriteLine(ex.ToString());
 				return null;
 			}
