@@ -352,8 +352,7 @@ namespace ZendaTec.Accessors
 					// underlying cause.
 					throw compressionResult.Excep;
 				}
-				List<UnitImagesSuccessFailed> unitImagesSuccessFaileds1 = compressionResult.ResultAsObject as List<UnitImagesSuccessFailed>;
-				return unitImagesSuccessFaileds1;
+				return compressionResult.ResultAsObject as List<UnitImagesSuccessFailed>;
 			}
 			catch (Exception exception)
 			{
