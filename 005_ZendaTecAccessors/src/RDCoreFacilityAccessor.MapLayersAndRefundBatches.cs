@@ -438,9 +438,9 @@ namespace ZendaTec.Accessors
 				return places;
 
 			}
-			catch (Exception sunExcept)
+			catch (Exception exception)
 			{
-				Debug.WriteLine(sunExcept);
+				Debug.WriteLine(exception);
 				return null;
 			}
 		}
@@ -448,12 +448,12 @@ namespace ZendaTec.Accessors
 		{
 			try
 			{
-				ServerResponse allESRIMapLayers = AccessorUtility.RD.GetAllESRIBaseMap(InstallIdentity);
-				switch (allESRIMapLayers.Response)
+				ServerResponse allESRIBaseMaps = AccessorUtility.RD.GetAllESRIBaseMap(InstallIdentity);
+				switch (allESRIBaseMaps.Response)
 				{
 					case ServerResponses.Successful:
 						{
-							CompressionResult compressionResult = Compression.Decompress(allESRIMapLayers.CompressedResult, typeof(List<EsriBaseMap>), true);
+							CompressionResult compressionResult = Compression.Decompress(allESRIBaseMaps.CompressedResult, typeof(List<EsriBaseMap>), true);
 							if (compressionResult.Successful)
 							{
 								List<EsriBaseMap> resultAsObject = compressionResult.ResultAsObject as List<EsriBaseMap>;
@@ -470,7 +470,7 @@ namespace ZendaTec.Accessors
 						}
 					case ServerResponses.Exception:
 						{
-							throw new Exception(allESRIMapLayers.ExceptionString);
+							throw new Exception(allESRIBaseMaps.ExceptionString);
 						}
 					default:
 						{
@@ -815,10 +815,10 @@ namespace ZendaTec.Accessors
 			bool isUnitTypeMapped = false;
 			try
 			{
-				var data = Compression.Compress(unitTypeId, true).Result;
-				var data1 = Compression.Compress(relatedUnitTypeId, true).Result;
-				var data2 = Compression.Compress(contextType, true).Result;
-				ServerResponse response = AccessorUtility.RD.IsUnitTypeMappedWithRelatedUnitTypeForModification(InstallIdentity, data, data1, data2);
+				var unitTypeIdData = Compression.Compress(unitTypeId, true).Result;
+				var relatedUnitTypeIdData = Compression.Compress(relatedUnitTypeId, true).Result;
+				var contextTypeData = Compression.Compress(contextType, true).Result;
+				ServerResponse response = AccessorUtility.RD.IsUnitTypeMappedWithRelatedUnitTypeForModification(InstallIdentity, unitTypeIdData, relatedUnitTypeIdData, contextTypeData);
 				if (response.Response == ServerResponses.Successful)
 				{
 					CompressionResult compressionResult = Compression.Decompress(response.CompressedResult, typeof(bool), true);
