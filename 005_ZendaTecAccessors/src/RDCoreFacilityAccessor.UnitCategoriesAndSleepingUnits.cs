@@ -752,27 +752,27 @@ namespace ZendaTec.Accessors
 
 
                 {
-                    CompressionResult comp_arg1 = null;
-                    byte[] comp_arg11 = null;
+                    CompressionResult placesResult = null;
+                    byte[] placesData = null;
                     // Both id lists are compressed with the same flag as the other list arguments.
                     // A failure on either list stops the call before the server is contacted.
-                    comp_arg1 = Compression.Compress(placesIds, true);
-                    if (!comp_arg1.Successful)
+                    placesResult = Compression.Compress(placesIds, true);
+                    if (!placesResult.Successful)
                         throw new Exception("Unable to compress desiredUseTypes argument.");
 
-                    comp_arg11 = comp_arg1.Result;
+                    placesData = placesResult.Result;
 
-                    CompressionResult comp_arg2 = null;
-                    byte[] comp_arg22 = null;
-                    comp_arg2 = Compression.Compress(useTypes, true);
-                    if (!comp_arg2.Successful)
+                    CompressionResult useTypesResult = null;
+                    byte[] useTypesData = null;
+                    useTypesResult = Compression.Compress(useTypes, true);
+                    if (!useTypesResult.Successful)
                         throw new Exception("Unable to compress desiredUseTypes argument.");
 
-                    comp_arg22 = comp_arg2.Result;
+                    useTypesData = useTypesResult.Result;
 
                     // The places list goes first, then the use types, then the unit type flag. The
                     // server call expects them in that order.
-                    RDAccess.ServerResponse ret = AccessorUtility.RD.GetUnitCategoriesForMatrixPos(CompressedContext, comp_arg11, comp_arg22, loadUnitTypes);
+                    RDAccess.ServerResponse ret = AccessorUtility.RD.GetUnitCategoriesForMatrixPos(CompressedContext, placesData, useTypesData, loadUnitTypes);
 
                     if (ret == null)
                         throw new Exception("GetUnitCategories(ByUseType) call to RD Core returned null.");
