@@ -196,12 +196,12 @@ namespace ZendaTec.Accessors
             {
                 // The caller's search object is changed in place: its ArrivalDate keeps the same
                 // ticks but has Kind set to Unspecified before it is compressed and sent.
-                DateTime presedted = DateTime.SpecifyKind(searchParams.ArrivalDate, DateTimeKind.Unspecified);
-                searchParams.ArrivalDate = presedted;
+                DateTime unspecifiedArrivalDate = DateTime.SpecifyKind(searchParams.ArrivalDate, DateTimeKind.Unspecified);
+                searchParams.ArrivalDate = unspecifiedArrivalDate;
                 // Compression success is not checked before its Result is sent, so a failed
                 // compression reaches the server as whatever Result holds.
-                CompressionResult pnames = Compression.Compress(searchParams, true);
-                RDAccess.WebCompressionResult response = AccessorUtility.RD.GetGreatWalkFacilityDetails(InstallIdentity, pnames.Result);
+                CompressionResult searchParamsResult = Compression.Compress(searchParams, true);
+                RDAccess.WebCompressionResult response = AccessorUtility.RD.GetGreatWalkFacilityDetails(InstallIdentity, searchParamsResult.Result);
                 if (response.Successful == true)
                 {
                     CompressionResult data = Compression.Decompress(response.Result, typeof(List<GreatWalkFacility>), true);
@@ -225,10 +225,10 @@ namespace ZendaTec.Accessors
             {
                 // The caller's search object is changed in place so the arrival day is sent
                 // without time zone conversion, in the same way as the walk facility query.
-                DateTime presedted = DateTime.SpecifyKind(searchParams.ArrivalDate, DateTimeKind.Unspecified);
-                searchParams.ArrivalDate = presedted;
-                CompressionResult pnames = Compression.Compress(searchParams, true);
-                RDAccess.WebCompressionResult response = AccessorUtility.RD.GetOpenCampingFacilityDetails(InstallIdentity, pnames.Result);
+                DateTime unspecifiedArrivalDate = DateTime.SpecifyKind(searchParams.ArrivalDate, DateTimeKind.Unspecified);
+                searchParams.ArrivalDate = unspecifiedArrivalDate;
+                CompressionResult searchParamsResult = Compression.Compress(searchParams, true);
+                RDAccess.WebCompressionResult response = AccessorUtility.RD.GetOpenCampingFacilityDetails(InstallIdentity, searchParamsResult.Result);
                 if (response.Successful == true)
                 {
                     CompressionResult data = Compression.Decompress(response.Result, typeof(List<OpenCampingFacility>), true);
@@ -252,8 +252,8 @@ namespace ZendaTec.Accessors
             {
                 // Unlike the other search calls, no date in these parameters is marked Unspecified
                 // before sending.
-                CompressionResult pnames = Compression.Compress(searchParams, true);
-                RDAccess.WebCompressionResult response = AccessorUtility.RD.GetEnableCheckOccupancyDetailsByParkId(InstallIdentity, pnames.Result);
+                CompressionResult searchParamsResult = Compression.Compress(searchParams, true);
+                RDAccess.WebCompressionResult response = AccessorUtility.RD.GetEnableCheckOccupancyDetailsByParkId(InstallIdentity, searchParamsResult.Result);
                 if (response.Successful == true)
                 {
                     CompressionResult data = Compression.Decompress(response.Result, typeof(List<PlaceFacilityOccupancyDetails>), true);
@@ -645,8 +645,8 @@ namespace ZendaTec.Accessors
                 // shifted by time zone conversion during serialization.
                 searchParams.StartDate = DateTime.SpecifyKind(searchParams.StartDate, DateTimeKind.Unspecified);
 
-                CompressionResult pnames = Compression.Compress(searchParams, true);
-                RDAccess.WebCompressionResult response = AccessorUtility.RD.GetAvailableSpotsInFacility(InstallIdentity, pnames.Result);
+                CompressionResult searchParamsResult = Compression.Compress(searchParams, true);
+                RDAccess.WebCompressionResult response = AccessorUtility.RD.GetAvailableSpotsInFacility(InstallIdentity, searchParamsResult.Result);
 
                 if (response.Successful == true)
                 {
