@@ -378,8 +378,8 @@ namespace ZendaTec.Accessors
             errorMessage = string.Empty;
             try
             {
-                DateTime boostArrival = DateTime.SpecifyKind(arrivalDate, DateTimeKind.Unspecified);
-                var serverResponse = AccessorUtility.RD.ViolatesModificationRules(CompressedContext, boostArrival, unitId, customerId);
+                DateTime unspecifiedArrivalDate = DateTime.SpecifyKind(arrivalDate, DateTimeKind.Unspecified);
+                var serverResponse = AccessorUtility.RD.ViolatesModificationRules(CompressedContext, unspecifiedArrivalDate, unitId, customerId);
 
                 if (serverResponse.Response == ServerResponses.Successful)
                     return false;
@@ -420,8 +420,8 @@ namespace ZendaTec.Accessors
 	        errorMessage = string.Empty;
 	        try
 	        {
-            DateTime boostArrival = DateTime.SpecifyKind(arrivalDate, DateTimeKind.Unspecified);
-            var serverResponse = AccessorUtility.RD.ViolatesCancellationRules(CompressedContext, boostArrival, unitId, reservationArrivalStatus, customerClassificationId);
+            DateTime unspecifiedArrivalDate = DateTime.SpecifyKind(arrivalDate, DateTimeKind.Unspecified);
+            var serverResponse = AccessorUtility.RD.ViolatesCancellationRules(CompressedContext, unspecifiedArrivalDate, unitId, reservationArrivalStatus, customerClassificationId);
 
             if (serverResponse.Response == ServerResponses.Successful)
                 return false;
