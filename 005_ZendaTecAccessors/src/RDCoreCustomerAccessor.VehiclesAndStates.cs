@@ -62,18 +62,18 @@ namespace ZendaTec.Accessors
                 throw new CompressionException("UploadCustomerBatch compression of batch data failed with:\n" + cr.Excep);
             }
 
-            byte[] uncompressedContext = cr.Result;
-            CompressionResult crust = Compression.Compress(lstBatchData, true);
-            if (!crust.Successful)
+            byte[] compressedContext = cr.Result;
+            CompressionResult batchDataResult = Compression.Compress(lstBatchData, true);
+            if (!batchDataResult.Successful)
             {
-                throw new CompressionException("UploadCustomerBatch compression of compressed Batch Data failed with:\n" + crust.Excep);
+                throw new CompressionException("UploadCustomerBatch compression of compressed Batch Data failed with:\n" + batchDataResult.Excep);
             }
 
-            byte[] updatedTitanBatches = crust.Result;
+            byte[] compressedBatchData = batchDataResult.Result;
             WebCompressionResult result;
             try
             {
-                result = AccessorUtility.RD.UploadCustomerBatch(uncompressedContext, updatedTitanBatches);
+                result = AccessorUtility.RD.UploadCustomerBatch(compressedContext, compressedBatchData);
             }
             finally
             {
@@ -100,7 +100,7 @@ namespace ZendaTec.Accessors
                 throw new CompressionException("SellShoppingCart_GlobalRD compression of shopping cart failed with:\n" + cr.Excep);
             }
 
-            byte[] uncompressedContext = cr.Result;
+            byte[] compressedContext = cr.Result;
             LocalCache localCache = new LocalCache(Context, localCacheFolder);
             // This save must come before the upload so the cart survives on disk whenever the
             // remote call or the result handling throws.
@@ -141,7 +141,7 @@ namespace ZendaTec.Accessors
                 // A new identity is generated on every call, so each retry of this method sends a
                 // different value.
                 var shoppingCartIdentity = Guid.NewGuid();
-                result = AccessorUtility.RD.SellShoppingCart_NoShow(uncompressedContext, compressedCart, compressPayments, change, rounding, additionalFees, shoppingCartIdentity, OverrideNoShowTransaction);
+                result = AccessorUtility.RD.SellShoppingCart_NoShow(compressedContext, compressedCart, compressPayments, change, rounding, additionalFees, shoppingCartIdentity, OverrideNoShowTransaction);
             }
             finally
             {
@@ -181,7 +181,7 @@ namespace ZendaTec.Accessors
             {
                 return false;
             }
-            byte[] uncompressedContext = cr.Result;
+            byte[] compressedContext = cr.Result;
 
             CompressionResult crSessions = Compression.Compress(dicSessions, true);
             if (!crSessions.Successful)
