@@ -728,13 +728,13 @@ namespace ZendaTec.Accessors
 
 			try
 			{
-				CompressionResult cressOption = Compression.Compress(lstPasswordRules, true);
-				if (!cressOption.Successful)
+				CompressionResult compressionResult = Compression.Compress(lstPasswordRules, true);
+				if (!compressionResult.Successful)
 				{
 					throw new Exception("Unable to compress object lstPasswordRules in GetValidateChangePasswordRulesRDCall()");
 				}
 
-				var lstPasswordRulesInBytes = cressOption.Result;
+				var lstPasswordRulesInBytes = compressionResult.Result;
 
 				ServerResponse rdResult = RD.GetValidateChangePasswordRules(userId, newPassword, userType, lstPasswordRulesInBytes);
 				// An Unsuccessful response returns a fresh result object with no server messages.
@@ -896,21 +896,21 @@ namespace ZendaTec.Accessors
 
 				byte[] accountsToPayData = null;
 
-				CompressionResult cressOption = Compression.Compress(accountsToPay, true);
-				if (!cressOption.Successful)
+				CompressionResult compressionResult = Compression.Compress(accountsToPay, true);
+				if (!compressionResult.Successful)
 				{
 					throw new Exception("Unable to compress object accountsToPay in PayAccountReceivable()");
 				}
-				accountsToPayData = cressOption.Result;
+				accountsToPayData = compressionResult.Result;
 
 				byte[] paymentData = null;
 
-				cressOption = Compression.Compress(payment, true);
-				if (!cressOption.Successful)
+				compressionResult = Compression.Compress(payment, true);
+				if (!compressionResult.Successful)
 				{
 					throw new Exception("Unable to compress object accountsToPay in PayAccountReceivable()");
 				}
-				paymentData = cressOption.Result;
+				paymentData = compressionResult.Result;
 
 				var result = RD.PayToAccountReceivable(InstallIdentity, accountsToPayData, paymentData);
 
@@ -937,12 +937,12 @@ namespace ZendaTec.Accessors
 			{
 				byte[] paymentData = null;
 
-				CompressionResult cressOption = Compression.Compress(payment, true);
-				if (!cressOption.Successful)
+				CompressionResult compressionResult = Compression.Compress(payment, true);
+				if (!compressionResult.Successful)
 				{
 					throw new Exception("Unable to compress object accountsToPay in PayAccountReceivable()");
 				}
-				paymentData = cressOption.Result;
+				paymentData = compressionResult.Result;
 
 				var result = RD.PayToCustomer(InstallIdentity, customerId, cashierId, paymentData);
 
@@ -971,30 +971,30 @@ namespace ZendaTec.Accessors
 
 				// All three objects are compressed before the server call, so a compression
 				// failure sends nothing to the server.
-				CompressionResult cressOption = Compression.Compress(selectedAccount, true);
-				if (!cressOption.Successful)
+				CompressionResult compressionResult = Compression.Compress(selectedAccount, true);
+				if (!compressionResult.Successful)
 				{
 					throw new Exception("Unable to compress object selectedAccount in SplitAccountPayments()");
 				}
-				selectedAccountldData = cressOption.Result;
+				selectedAccountldData = compressionResult.Result;
 
 				byte[] accountReceivablesData = null;
 
-				cressOption = Compression.Compress(accountReceivables, true);
-				if (!cressOption.Successful)
+				compressionResult = Compression.Compress(accountReceivables, true);
+				if (!compressionResult.Successful)
 				{
 					throw new Exception("Unable to compress object accountReceivables in SplitAccountPayments()");
 				}
-				accountReceivablesData = cressOption.Result;
+				accountReceivablesData = compressionResult.Result;
 
 				byte[] recurringPaymentData = null;
 
-				cressOption = Compression.Compress(recurringPayment, true);
-				if (!cressOption.Successful)
+				compressionResult = Compression.Compress(recurringPayment, true);
+				if (!compressionResult.Successful)
 				{
 					throw new Exception("Unable to compress object accountReceivables in SplitAccountPayments()");
 				}
-				recurringPaymentData = cressOption.Result;
+				recurringPaymentData = compressionResult.Result;
 
 				var result = RD.SplitAccountPayments(InstallIdentity, selectedAccountldData, accountReceivablesData, recurringPaymentData);
 
@@ -1019,12 +1019,12 @@ namespace ZendaTec.Accessors
 			{
 				byte[] recurringPaymentData = null;
 
-				CompressionResult cressOption = Compression.Compress(recurringPayment, true);
-				if (!cressOption.Successful)
+				CompressionResult compressionResult = Compression.Compress(recurringPayment, true);
+				if (!compressionResult.Successful)
 				{
 					throw new Exception("Unable to compress object accountReceivables in SplitAccountPayments()");
 				}
-				recurringPaymentData = cressOption.Result;
+				recurringPaymentData = compressionResult.Result;
 
 				// The returned string comes only from the server. Failures rethrow, so the empty
 				// initial value is never returned on an error path.
