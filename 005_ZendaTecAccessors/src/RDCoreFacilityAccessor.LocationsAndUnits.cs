@@ -1228,10 +1228,10 @@ namespace ZendaTec.Accessors
 
                     if (cr.Successful)
                     {
-                        List<ExtraDefinition> farr = cr.ResultAsObject as List<ExtraDefinition>;
-                           if (farr != null)
+                        List<ExtraDefinition> facilityExtras = cr.ResultAsObject as List<ExtraDefinition>;
+                           if (facilityExtras != null)
                             {
-                                return farr;
+                                return facilityExtras;
                             }
                     }
                     else
@@ -1278,10 +1278,10 @@ namespace ZendaTec.Accessors
 
                     if (cr.Successful)
                     {
-                        List<ExtraDefinition> farr = cr.ResultAsObject as List<ExtraDefinition>;
-                        if (farr != null)
+                        List<ExtraDefinition> facilityExtras = cr.ResultAsObject as List<ExtraDefinition>;
+                        if (facilityExtras != null)
                         {
-                            return farr;
+                            return facilityExtras;
                         }
                     }
                     else
