@@ -186,15 +186,15 @@ namespace ZendaTec.Accessors
         /// only to debug output.
         /// </summary>
         public int DeleteLabelDefinitionWithDesignItems(int definitionId) {
-            int definitionId1 = 0;
+            int deleteResult = 0;
             try {
-                definitionId1 = AccessorUtility.RD.DeleteLabelDefinitionWithDesignItems(InstallIdentity, definitionId);
+                deleteResult = AccessorUtility.RD.DeleteLabelDefinitionWithDesignItems(InstallIdentity, definitionId);
             }
             catch (Exception ex) {
                 Debug.WriteLine(ex.ToString());
-                definitionId1 = 0;
+                deleteResult = 0;
             }
-            return definitionId1;
+            return deleteResult;
         }
 
         /// <summary>
