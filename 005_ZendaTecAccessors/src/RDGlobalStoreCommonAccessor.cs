@@ -492,10 +492,10 @@ namespace ZendaTec.Accessors
                     result = null;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -523,10 +523,10 @@ namespace ZendaTec.Accessors
                     result = null;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -553,10 +553,10 @@ namespace ZendaTec.Accessors
                     result = null;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -595,10 +595,10 @@ namespace ZendaTec.Accessors
                     result = (List<StoreBatch>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -621,10 +621,10 @@ namespace ZendaTec.Accessors
                     result = (List<StoreTenderTotals>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -644,10 +644,10 @@ namespace ZendaTec.Accessors
                     result = (List<BatchReportLine>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -669,10 +669,10 @@ namespace ZendaTec.Accessors
                     result = (List<BatchReportLine>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -693,10 +693,10 @@ namespace ZendaTec.Accessors
                     result = (List<TenderReportLine>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -716,10 +716,10 @@ namespace ZendaTec.Accessors
                     result = (List<DepartmentReportLine>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -935,10 +935,10 @@ namespace ZendaTec.Accessors
                     result = (List<StoreTenderTotals>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -983,10 +983,10 @@ namespace ZendaTec.Accessors
                     result = (StoreInfo)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1011,10 +1011,10 @@ namespace ZendaTec.Accessors
                     result = (List<RmsBatch>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1036,10 +1036,10 @@ namespace ZendaTec.Accessors
                     result = (List<RmsBatch>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1059,10 +1059,10 @@ namespace ZendaTec.Accessors
                     result = (List<RmsTender>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1211,10 +1211,10 @@ namespace ZendaTec.Accessors
                 }
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1238,10 +1238,10 @@ namespace ZendaTec.Accessors
                 }
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1262,10 +1262,10 @@ namespace ZendaTec.Accessors
                 }
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -1296,10 +1296,10 @@ namespace ZendaTec.Accessors
                     result = null;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -1386,10 +1386,10 @@ namespace ZendaTec.Accessors
                 }
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1416,10 +1416,10 @@ namespace ZendaTec.Accessors
                 }
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1448,9 +1448,9 @@ namespace ZendaTec.Accessors
                     result = new List<RmsCashier>();
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
                 result = new List<RmsCashier>();
             }
 
@@ -1476,10 +1476,10 @@ namespace ZendaTec.Accessors
                 }
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1505,10 +1505,10 @@ namespace ZendaTec.Accessors
                 return itemViewSecurityMemberUserModels;
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
 
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
                 return null;
             }
         }
@@ -1530,9 +1530,9 @@ namespace ZendaTec.Accessors
                 }
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1591,10 +1591,10 @@ namespace ZendaTec.Accessors
                     result = (PagedSearchResults<StoreBatch>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1618,9 +1618,9 @@ namespace ZendaTec.Accessors
                 }
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1641,15 +1641,15 @@ namespace ZendaTec.Accessors
                 else if (response.Response == RDGlobalStoreAccess.ServerResponses.Unsuccessful) return null;
                 else throw new Exception(response.ExceptionString);
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 // Exceptions are passed to the shared handler only when a shell is attached.
                 // Without one they go to debug output only and null is returned.
                 if (ShellUI!=null)
                 {
-                    AccessorUtility.ProcessException("GetUserClassificationsById", io);
+                    AccessorUtility.ProcessException("GetUserClassificationsById", ex);
                 }
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
                 return null;
             }
         }
@@ -1687,13 +1687,13 @@ namespace ZendaTec.Accessors
                 // False on any failure. The handler is called only when a shell is set.
                 return RDGlobalStore.DeleteUserClassifications(InstallIdentity, classificationId);
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 if (ShellUI != null)
                 {
-                    AccessorUtility.ProcessException("DeleteUserClassifications", io);
+                    AccessorUtility.ProcessException("DeleteUserClassifications", ex);
                 }
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
                 return false;
             }
         }
@@ -1769,10 +1769,10 @@ namespace ZendaTec.Accessors
                     result = (Dictionary<PaymentMethod, FinanceFile>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1808,10 +1808,10 @@ namespace ZendaTec.Accessors
                 }
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -1831,10 +1831,10 @@ namespace ZendaTec.Accessors
                 }
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -1876,10 +1876,10 @@ namespace ZendaTec.Accessors
                 }
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -1899,9 +1899,9 @@ namespace ZendaTec.Accessors
                     result = (List<BatchCheckDetails>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -2090,9 +2090,9 @@ namespace ZendaTec.Accessors
                     result = (CustomBatchReportDetails)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -2115,10 +2115,10 @@ namespace ZendaTec.Accessors
                 }
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -2141,10 +2141,10 @@ namespace ZendaTec.Accessors
                 }
 
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -2256,10 +2256,10 @@ namespace ZendaTec.Accessors
                     result = (List<StoreTender>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -2282,10 +2282,10 @@ namespace ZendaTec.Accessors
                     result = (StoreInfo)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
@@ -2356,10 +2356,10 @@ namespace ZendaTec.Accessors
                     result = (List<KeyValuePair<int, string>>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -2456,9 +2456,9 @@ namespace ZendaTec.Accessors
                     result = (List<BatchCheckDropEntry>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -2476,9 +2476,9 @@ namespace ZendaTec.Accessors
                     result = (List<StoreBatchDropEntry>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
         }
@@ -2550,12 +2550,12 @@ namespace ZendaTec.Accessors
                     result = (List<BatchOpenCloseHistory>)compressedResult.ResultAsObject;
                 }
             }
-            catch (Exception io)
+            catch (Exception ex)
             {
                 // Unlike the other list readers that start with an empty list, an exception here
                 // returns null.
                 result = null;
-                Debug.WriteLine(io.ToString());
+                Debug.WriteLine(ex.ToString());
             }
             return result;
 
