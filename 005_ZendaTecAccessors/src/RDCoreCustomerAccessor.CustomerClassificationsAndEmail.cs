@@ -229,7 +229,7 @@ namespace ZendaTec.Accessors
             }
         }
         /// <summary>
-        /// STT-230: Old previous passwords are not saved.
+        /// Old previous passwords are not saved.
         /// Save the customer password history.
         /// </summary>
         /// <param name="objHouseholdInfo"></param>
@@ -301,7 +301,7 @@ namespace ZendaTec.Accessors
         }
 
         /// <summary>
-        /// NP-174: Double check Combine capacity pass is available or not to avoid duplicating combine pass for same resources.
+        /// Double check Combine capacity pass is available or not to avoid duplicating combine pass for same resources.
         /// </summary>
         /// <param name="membershipId"></param>
         /// <param name="startDate"></param>
@@ -477,7 +477,7 @@ namespace ZendaTec.Accessors
                 return null;
             }
 
-            //MP-2307 Not to applicable for manual update : To extend Qt implementation for manual entries
+            //Not to applicable for manual update : To extend Qt implementation for manual entries
             if (currentClassification != null && currentClassification.Status == CustomerClassificationStatuses.Active && currentClassification.IsManual)
             {
                 return null;

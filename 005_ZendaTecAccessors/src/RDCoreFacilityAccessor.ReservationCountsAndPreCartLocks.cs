@@ -601,7 +601,7 @@ namespace ZendaTec.Accessors
                     simpleReservation.UnitTypeName = originalReservation.Unit.UnitType.Name;
                     // Marks the reservation as coming from the API path. This is the only
                     // difference in the payload from the desk overload.
-                    simpleReservation.FromApi = true; // AABNEXT-2540.
+                    simpleReservation.FromApi = true;
                     compressedReservation = Compression.Compress(simpleReservation, true).Result;
                 }
 

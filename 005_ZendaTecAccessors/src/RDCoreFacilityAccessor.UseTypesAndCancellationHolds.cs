@@ -215,7 +215,7 @@ namespace ZendaTec.Accessors
             return result;
         }
 
-        #region FR-65 - Changes for Quick Facility Screen for Add Facility - FR 7.3 - STARTS
+        #region Changes for Quick Facility Screen for Add Facility - FR 7.3 - STARTS
 
         /// <summary>
         /// This cache is static, so every accessor instance in the process shares it. Entries are
@@ -455,7 +455,7 @@ namespace ZendaTec.Accessors
             return _unitByUseTypeAndPlace;
         }
 
-        #endregion FR-65 - Changes for Quick Facility Screen for Add Facility - FR 7.3 - ENDS
+        #endregion Changes for Quick Facility Screen for Add Facility - FR 7.3 - ENDS
 
 
         /// <summary>

@@ -128,7 +128,7 @@ namespace ZendaTec.Accessors.Internal
             // not reused after the search changes.
             if (init)
                 _initialized = false;
-            //RD-9589 if customer goes back to query/search screen and changes something like start date 
+            //if customer goes back to query/search screen and changes something like start date 
             //and restart search to find some valid dates for him, the previously selected extras become invalid
             //e.g. somebody selected a full hookup extra for power site and then changed into tent site 
             if (!_initialized)
