@@ -607,7 +607,7 @@ namespace ZendaTec.Accessors
                 // in that mode only when CoDecType is 3. Other accessors here always pass true, so
                 // this one must not be copied back to a fixed value without checking the server
                 // side.
-                CompressionResult compRes = Compression.Decompress(response.Result, typeof(List<RDClasses.FacilityPrices.FacilityEntry>), response.CoDecType == 3);
+                CompressionResult compRes = Compression.Decompress(response.Result, typeof(List<RDClasses.FacilityPrices.FacilityEntry>), response.CoDecType == (int)CoDecTypes.ReflectionAndCompressed);
                 if (!compRes.Successful)
                     return null;
 
