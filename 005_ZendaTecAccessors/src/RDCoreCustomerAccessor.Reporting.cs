@@ -474,7 +474,7 @@ namespace ZendaTec.Accessors
                     }
                     else
                     {
-                        fileContents = (byte[])fileContentsCR.Result;
+                        fileContents = fileContentsCR.Result;
                     }
                 }
             }
@@ -540,7 +540,7 @@ namespace ZendaTec.Accessors
                     }
                     else
                     {
-                        return (byte[])fileContentsCR.Result;
+                        return fileContentsCR.Result;
                     }
                 }
             }

@@ -717,7 +717,7 @@ namespace ZendaTec.Accessors
                 {
                     // If the payload is not a string, as yields null, so the caller may receive
                     // null rather than "0".
-                    returnid = ((CompressionResult)Compression.Decompress(serverResponse.CompressedResult, typeof(string), true)).ResultAsObject as string;
+                    returnid = Compression.Decompress(serverResponse.CompressedResult, typeof(string), true).ResultAsObject as string;
                 }
                 else if (serverResponse.Response == RDA.ServerResponses.Exception)
                 {
@@ -757,7 +757,7 @@ namespace ZendaTec.Accessors
                 }
                 if (serverResponse.Response == RDA.ServerResponses.Successful & serverResponse.CompressedResult != null)
                 {
-                    returnid = ((CompressionResult)Compression.Decompress(serverResponse.CompressedResult, typeof(string), true)).ResultAsObject as string;
+                    returnid = Compression.Decompress(serverResponse.CompressedResult, typeof(string), true).ResultAsObject as string;
                 }
                 else if (serverResponse.Response == RDA.ServerResponses.Exception)
                 {
@@ -792,7 +792,7 @@ namespace ZendaTec.Accessors
                 }
                 if (serverResponse.Response == RDA.ServerResponses.Successful & serverResponse.CompressedResult != null)
                 {
-                    returnid = ((CompressionResult)Compression.Decompress(serverResponse.CompressedResult, typeof(string), true)).ResultAsObject as string;
+                    returnid = Compression.Decompress(serverResponse.CompressedResult, typeof(string), true).ResultAsObject as string;
                 }
                 else if (serverResponse.Response == RDA.ServerResponses.Exception)
                 {
@@ -845,10 +845,10 @@ namespace ZendaTec.Accessors
                         // The shopping cart and the order request travel as separately compressed
                         // byte arrays inside the outer payload. Each one is decompressed on its
                         // own after the outer object is read.
-                        orgshoppingCart = ((CompressionResult)Compression.Decompress(trancationTempData.ShoppingCart, typeof(ShoppingCart), true)).ResultAsObject as ShoppingCart;
+                        orgshoppingCart = Compression.Decompress(trancationTempData.ShoppingCart, typeof(ShoppingCart), true).ResultAsObject as ShoppingCart;
                         // The order request is decompressed as object because its concrete type is
                         // not fixed here. Callers must cast OrderRequest themselves.
-                        orgOrderCart = ((CompressionResult)Compression.Decompress(trancationTempData.OrderRequest, typeof(object), true)).ResultAsObject;
+                        orgOrderCart = Compression.Decompress(trancationTempData.OrderRequest, typeof(object), true).ResultAsObject;
 
                         objtrancation.OrderRequest = orgOrderCart;
                         objtrancation.ShoppingCart = orgshoppingCart;
@@ -1005,7 +1005,7 @@ namespace ZendaTec.Accessors
                     }
                     if (serverResponse.Response == RDA.ServerResponses.Successful & serverResponse.CompressedResult != null)
                     {
-                        objtrancation = ((CompressionResult)Compression.Decompress(serverResponse.CompressedResult, typeof(List<TitanTrancationStatus>), true)).ResultAsObject as List<TitanTrancationStatus>;
+                        objtrancation = Compression.Decompress(serverResponse.CompressedResult, typeof(List<TitanTrancationStatus>), true).ResultAsObject as List<TitanTrancationStatus>;
 
                     }
                     else if (serverResponse.Response == RDA.ServerResponses.Exception)
@@ -1048,7 +1048,7 @@ namespace ZendaTec.Accessors
                     }
                     if (serverResponse.Response == RDA.ServerResponses.Successful & serverResponse.CompressedResult != null)
                     {
-                        result = ((CompressionResult)Compression.Decompress(serverResponse.CompressedResult, typeof(string), true)).ResultAsObject as string;
+                        result = Compression.Decompress(serverResponse.CompressedResult, typeof(string), true).ResultAsObject as string;
                         // Only the exact string "1" counts as pending. Any other value, including
                         // null, counts as not pending.
                         if (result == "1")
@@ -1096,7 +1096,7 @@ namespace ZendaTec.Accessors
                 }
                 if (serverResponse.Response == RDA.ServerResponses.Successful & serverResponse.CompressedResult != null)
                 {
-                    returnid = ((CompressionResult)Compression.Decompress(serverResponse.CompressedResult, typeof(string), true)).ResultAsObject as string;
+                    returnid = Compression.Decompress(serverResponse.CompressedResult, typeof(string), true).ResultAsObject as string;
                 }
                 else if (serverResponse.Response == RDA.ServerResponses.Exception)
                 {

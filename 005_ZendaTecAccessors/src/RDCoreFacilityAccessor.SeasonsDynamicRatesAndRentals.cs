@@ -208,10 +208,10 @@ namespace ZendaTec.Accessors
 
                 if (compressedContext != null)
                 {
-                    // Decompressed without a target type, so Result is cast straight to the
+                    // Decompressed without a target type, so Result is taken straight as the
                     // picture bytes.
                     CompressionResult compressionResult = Compression.Decompress(compressedContext);
-                    result = (byte[])compressionResult.Result;
+                    result = compressionResult.Result;
                 }
 
                 return result;
