@@ -206,17 +206,17 @@ namespace ZendaTec.Accessors
         public string[] GetActivitiesUsingExtra(int extra_id)
         {
 
-            string[] empty = new string[0];
+            string[] activityNames = new string[0];
 
             try
             {
-                empty = AccessorUtility.RD.GetActivitiesUsingExtra(InstallIdentity, extra_id);
+                activityNames = AccessorUtility.RD.GetActivitiesUsingExtra(InstallIdentity, extra_id);
             }
             catch (Exception ex)
             {
             }
 
-            return empty;
+            return activityNames;
 
         }
 
