@@ -446,10 +446,10 @@ namespace ZendaTec.Accessors
 		{
 			try
 			{
-				CompressionResult uncompressedResult = Compression.Compress(trafficDetail, true);
-				if (uncompressedResult.Successful)
+				CompressionResult compressedResult = Compression.Compress(trafficDetail, true);
+				if (compressedResult.Successful)
 				{
-					return AccessorUtility.RD.SaveTrafficForcastingData(this.InstallIdentity, uncompressedResult.Result);
+					return AccessorUtility.RD.SaveTrafficForcastingData(this.InstallIdentity, compressedResult.Result);
 				}
 			}
 			catch (Exception ex)
@@ -598,9 +598,9 @@ namespace ZendaTec.Accessors
 			bool isAdded = false;
 			try
 			{
-				CompressionResult uncompressedResult = Compression.Compress(OccupancyDetais, true);
+				CompressionResult compressedResult = Compression.Compress(OccupancyDetais, true);
 				RDAccess.WebCompressionResult sr = AccessorUtility.RD.SaveParkOccupancy(
-					this.InstallIdentity, uncompressedResult.Result);
+					this.InstallIdentity, compressedResult.Result);
 				if (sr.Successful)
 				{
 					isAdded = true;
@@ -859,9 +859,9 @@ namespace ZendaTec.Accessors
 			bool isSaved = false;
 			try
 			{
-				CompressionResult uncompressedResult = Compression.Compress(ReservationDetail, true);
+				CompressionResult compressedResult = Compression.Compress(ReservationDetail, true);
 				Guid inst = Installation;
-				RDAccess.WebCompressionResult sr = AccessorUtility.RD.UpdateCancleReservationData(inst, uncompressedResult.Result);
+				RDAccess.WebCompressionResult sr = AccessorUtility.RD.UpdateCancleReservationData(inst, compressedResult.Result);
 
 				if (sr.Successful)
 				{
