@@ -271,12 +271,12 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationDocumentSection>), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationDocumentSection>), true);
+                    if (!decompressedData.Successful)
                     {
                         return null;
                     }
-                    return (List<ApplicationDocumentSection>)compressedData.ResultAsObject;
+                    return (List<ApplicationDocumentSection>)decompressedData.ResultAsObject;
                 }
                 else
                 {
@@ -723,12 +723,12 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationDetail>), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationDetail>), true);
+                    if (!decompressedData.Successful)
                     {
                         return null;
                     }
-                    var result = (List<ApplicationDetail>)compressedData.ResultAsObject;
+                    var result = (List<ApplicationDetail>)decompressedData.ResultAsObject;
                     return result;
                 }
                 else
@@ -812,12 +812,12 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(CustomerApplicationFinalizeDetail), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(CustomerApplicationFinalizeDetail), true);
+                    if (!decompressedData.Successful)
                     {
                         return null;
                     }
-                    var result = (CustomerApplicationFinalizeDetail)compressedData.ResultAsObject;
+                    var result = (CustomerApplicationFinalizeDetail)decompressedData.ResultAsObject;
                     return result;
                 }
                 else
@@ -1104,12 +1104,12 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationInputFieldDetail>), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationInputFieldDetail>), true);
+                    if (!decompressedData.Successful)
                     {
                         return null;
                     }
-                    var result = (List<ApplicationInputFieldDetail>)compressedData.ResultAsObject;
+                    var result = (List<ApplicationInputFieldDetail>)decompressedData.ResultAsObject;
                     return result;
                 }
                 else
@@ -1161,12 +1161,12 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationPassDetails>), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationPassDetails>), true);
+                    if (!decompressedData.Successful)
                     {
                         return null;
                     }
-                    var result = (List<ApplicationPassDetails>)compressedData.ResultAsObject;
+                    var result = (List<ApplicationPassDetails>)decompressedData.ResultAsObject;
                     return result;
                 }
                 else
@@ -1482,12 +1482,12 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(ApplicationDocument), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(ApplicationDocument), true);
+                    if (!decompressedData.Successful)
                     {
                         return null;
                     }
-                    return (ApplicationDocument)compressedData.ResultAsObject;
+                    return (ApplicationDocument)decompressedData.ResultAsObject;
                 }
                 else
                 {
@@ -1521,12 +1521,12 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<SSOConfigurationSetting>), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<SSOConfigurationSetting>), true);
+                    if (!decompressedData.Successful)
                     {
                         return null;
                     }
-                    return (List<SSOConfigurationSetting>)compressedData.ResultAsObject;
+                    return (List<SSOConfigurationSetting>)decompressedData.ResultAsObject;
                 }
                 else
                 {
@@ -1559,12 +1559,12 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(SSOConfigurationSetting), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(SSOConfigurationSetting), true);
+                    if (!decompressedData.Successful)
                     {
                         return null;
                     }
-                    return (SSOConfigurationSetting)compressedData.ResultAsObject;
+                    return (SSOConfigurationSetting)decompressedData.ResultAsObject;
                 }
                 else
                 {
@@ -1598,12 +1598,12 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(SSOCashierMapping), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(SSOCashierMapping), true);
+                    if (!decompressedData.Successful)
                     {
                         return null;
                     }
-                    return (SSOCashierMapping)compressedData.ResultAsObject;
+                    return (SSOCashierMapping)decompressedData.ResultAsObject;
                 }
                 else
                 {
@@ -1690,12 +1690,12 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<SSOCashierMapping>), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<SSOCashierMapping>), true);
+                    if (!decompressedData.Successful)
                     {
                         return null;
                     }
-                    return (List<SSOCashierMapping>)compressedData.ResultAsObject;
+                    return (List<SSOCashierMapping>)decompressedData.ResultAsObject;
                 }
                 else
                 {
@@ -1728,12 +1728,12 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(SSOCashierMapping), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(SSOCashierMapping), true);
+                    if (!decompressedData.Successful)
                     {
                         return null;
                     }
-                    return (SSOCashierMapping)compressedData.ResultAsObject;
+                    return (SSOCashierMapping)decompressedData.ResultAsObject;
                 }
                 else
                 {
@@ -2026,12 +2026,12 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationFeeDetails>), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationFeeDetails>), true);
+                    if (!decompressedData.Successful)
                     {
                         return null;
                     }
-                    return (List<ApplicationFeeDetails>)compressedData.ResultAsObject;
+                    return (List<ApplicationFeeDetails>)decompressedData.ResultAsObject;
                 }
                 else
                 {
@@ -2088,14 +2088,14 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(KeyValuePair<bool, string>), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(KeyValuePair<bool, string>), true);
+                    if (!decompressedData.Successful)
                     {
                         throw new System.Exception("Decompression of the ServerResponse failed.");
                     }
                     // The nullable unbox leaves HasValue false for a null payload or one of
                     // another type.
-                    KeyValuePair<bool, string>? result = compressedData.ResultAsObject as KeyValuePair<bool, string>?;
+                    KeyValuePair<bool, string>? result = decompressedData.ResultAsObject as KeyValuePair<bool, string>?;
                     if (result.HasValue)
                     {
                         return result.Value;
@@ -2129,12 +2129,12 @@ namespace ZendaTec.Accessors
 
                 if (serverResponse.Response == RDAccess.ServerResponses.Successful)
                 {
-                    var compressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationPermitFeeDetails>), true);
-                    if (!compressedData.Successful)
+                    var decompressedData = Compression.Decompress(serverResponse.CompressedResult, typeof(List<ApplicationPermitFeeDetails>), true);
+                    if (!decompressedData.Successful)
                     {
                         return null;
                     }
-                    return (List<ApplicationPermitFeeDetails>)compressedData.ResultAsObject;
+                    return (List<ApplicationPermitFeeDetails>)decompressedData.ResultAsObject;
                 }
                 else
                 {
