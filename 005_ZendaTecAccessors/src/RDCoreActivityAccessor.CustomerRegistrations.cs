@@ -255,12 +255,12 @@ namespace ZendaTec.Accessors
             {
                 // The cart is overwritten only when decompression succeeds. The "as" cast can
                 // still leave it null if the payload holds some other type.
-                CompressionResult compress = Compression.Decompress(sr.CompressedResult,
+                CompressionResult decompressed = Compression.Decompress(sr.CompressedResult,
                     typeof(ZendaTec.RDClasses.ShoppingCart.ShoppingCart), true);
 
-                if (compress.Successful)
+                if (decompressed.Successful)
                 {
-                    settlementCart = compress.ResultAsObject as ZendaTec.RDClasses.ShoppingCart.ShoppingCart;
+                    settlementCart = decompressed.ResultAsObject as ZendaTec.RDClasses.ShoppingCart.ShoppingCart;
                 }
                 else
                 {
@@ -1080,14 +1080,14 @@ namespace ZendaTec.Accessors
                 if (sr.Response == RDAccess.ServerResponses.Successful)
                 {
                     //The following code illustrates how to extract the object from a ServerResponse response
-                    CompressionResult compress = Compression.Decompress(sr.CompressedResult,
+                    CompressionResult decompressed = Compression.Decompress(sr.CompressedResult,
                         typeof(ZendaTec.RDClasses.Humans.CustomerMembership), true);
 
-                    if (compress.Successful)
+                    if (decompressed.Successful)
                     {
                         // The "as" cast can still return null if the payload is of another type,
                         // so callers must allow for a null membership.
-                        result = compress.ResultAsObject as ZendaTec.RDClasses.Humans.CustomerMembership;
+                        result = decompressed.ResultAsObject as ZendaTec.RDClasses.Humans.CustomerMembership;
                     }
                     else
                     {
