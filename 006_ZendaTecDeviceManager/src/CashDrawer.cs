@@ -18,9 +18,6 @@ namespace ZendaTec.DeviceManager
     /// </summary>
     public class CashDrawer
     {
-        [DllImport("kernel32.dll", SetLastError = true)]
-        private static extern bool CloseHandle(IntPtr handle);
-
         #region Auto Detect Cash Drawer
         /// <summary>
         /// Each open-code property builds a new array on every read, so a caller that changes the
@@ -428,18 +425,7 @@ namespace ZendaTec.DeviceManager
                         }
                         finally
                         {
-                            // The claim is released and the device closed whether or not it was enabled.
-                            if (posCommon != null)
-                            {
-                                if (posCommon.Claimed)
-                                {
-                                    posCommon.Release();
-                                }
-                                if (posCommon.State != Microsoft.PointOfService.ControlState.Closed)
-                                {
-                                    posCommon.Close();
-                                }
-                            }
+                            DMCommon.ReleaseAndClose(posCommon);
                         }
                     }
                 }
@@ -491,7 +477,7 @@ namespace ZendaTec.DeviceManager
             {
                 if (handle != IntPtr.Zero && handle != UsbWin32.InvalidHandleValue)
                 {
-                    CloseHandle(handle);
+                    UsbWin32.CloseHandle(handle);
                 }
                 DMCommon.Benchmark("OpenDrawerEpsonTM88III", sw);
             }
@@ -809,18 +795,7 @@ namespace ZendaTec.DeviceManager
                         }
                         finally
                         {
-                            // The claim is released and the device closed whether or not it was enabled.
-                            if (posCommon != null)
-                            {
-                                if (posCommon.Claimed)
-                                {
-                                    posCommon.Release();
-                                }
-                                if (posCommon.State != Microsoft.PointOfService.ControlState.Closed)
-                                {
-                                    posCommon.Close();
-                                }
-                            }
+                            DMCommon.ReleaseAndClose(posCommon);
                         }
 
                         

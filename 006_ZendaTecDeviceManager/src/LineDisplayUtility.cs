@@ -55,19 +55,7 @@ namespace ZendaTec.DeviceManager
                         }
                         finally
                         {
-                            // A held claim is released and an open device is closed, whether or
-                            // not enabling succeeded.
-                            if (posCommon != null)
-                            {
-                                if (posCommon.Claimed)
-                                {
-                                    posCommon.Release();
-                                }
-                                if (posCommon.State != Microsoft.PointOfService.ControlState.Closed)
-                                {
-                                    posCommon.Close();
-                                }
-                            }
+                            DMCommon.ReleaseAndClose(posCommon);
                         }
                     }
                 }
@@ -124,17 +112,7 @@ namespace ZendaTec.DeviceManager
                         }
                         finally
                         {
-                            if (posCommon != null)
-                            {
-                                if (posCommon.Claimed)
-                                {
-                                    posCommon.Release();
-                                }
-                                if (posCommon.State != Microsoft.PointOfService.ControlState.Closed)
-                                {
-                                    posCommon.Close();
-                                }
-                            }
+                            DMCommon.ReleaseAndClose(posCommon);
                         }
                     }
                 }
@@ -191,17 +169,7 @@ namespace ZendaTec.DeviceManager
                         }
                         finally
                         {
-                            if (posCommon != null)
-                            {
-                                if (posCommon.Claimed)
-                                {
-                                    posCommon.Release();
-                                }
-                                if (posCommon.State != Microsoft.PointOfService.ControlState.Closed)
-                                {
-                                    posCommon.Close();
-                                }
-                            }
+                            DMCommon.ReleaseAndClose(posCommon);
                         }
                     }
                 }

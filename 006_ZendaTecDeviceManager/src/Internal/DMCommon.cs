@@ -86,6 +86,24 @@ namespace ZendaTec.DeviceManager.Internal
         }
 
         /// <summary>
+        /// Releases a held claim and closes an open device, whether or not enabling succeeded.
+        /// </summary>
+        internal static void ReleaseAndClose(Microsoft.PointOfService.PosCommon posCommon)
+        {
+            if (posCommon != null)
+            {
+                if (posCommon.Claimed)
+                {
+                    posCommon.Release();
+                }
+                if (posCommon.State != Microsoft.PointOfService.ControlState.Closed)
+                {
+                    posCommon.Close();
+                }
+            }
+        }
+
+        /// <summary>
         /// To log all the unHandled exceptions.
         /// </summary>
         /// <param name="exception">Exception occured during processing</param>
