@@ -250,7 +250,7 @@ namespace ZendaTec.DeviceManager
                 {
                     if (item.Type == DeviceType.PosPrinter)
                     {
-                        while (true)
+                        for (int claimAttempt = 0; claimAttempt < 10; claimAttempt++)
                         {
                             PosCommon device = null;
                             try
