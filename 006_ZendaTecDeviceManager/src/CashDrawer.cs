@@ -173,10 +173,9 @@ namespace ZendaTec.DeviceManager
                 }
                 else if (printer == ReceiptPrinters.Epson_TMT88V_Usb)
                 {
-                    // TryOpenUsingOPOS reports no result, so for these models true means only that
-                    // no exception escaped, not that the drawer opened.
-                    TryOpenUsingOPOS(openCode);
-                    opened = true;
+                    // For these models true means that the open code was printed on an OPOS
+                    // receipt printer.
+                    opened = TryOpenUsingOPOS(openCode);
                 }
                 else if (printer == ReceiptPrinters.Epson_TM88IIIUsb)
                 {
@@ -196,13 +195,11 @@ namespace ZendaTec.DeviceManager
                 }
                 else if (printer == ReceiptPrinters.Epson_TMT20Usb)
                 {
-                    TryOpenUsingOPOS(openCode);
-                    opened = true;
+                    opened = TryOpenUsingOPOS(openCode);
                 }
                 else if (printer == ReceiptPrinters.Epson_TMT20IIUsb)
                 {
-                    TryOpenUsingOPOS(openCode);
-                    opened = true;
+                    opened = TryOpenUsingOPOS(openCode);
                 }
                 else if (printer == ReceiptPrinters.BIXOLON_SRP350plusIII)
                 {
@@ -359,11 +356,12 @@ namespace ZendaTec.DeviceManager
 
 
         /// <summary>
-        /// Sends code as text to every OPOS PosPrinter found, not just the first one. No result
-        /// comes back, and errors for each device are logged and then skipped.
+        /// Sends code as text to every OPOS PosPrinter found, not just the first one. Returns true
+        /// when at least one printer printed it; errors for each device are logged and then skipped.
         /// </summary>
-        private void TryOpenUsingOPOS(byte[] code)
+        private bool TryOpenUsingOPOS(byte[] code)
         {
+            bool printed = false;
             try
             {
                 var category = "Opos";
@@ -410,6 +408,7 @@ namespace ZendaTec.DeviceManager
                                         string textToPrint = usbPrinterOpenCashDrawerCode.Replace("ESC", ((char) 27).ToString()) + "\u001b|1lF";
 
                                         printer.PrintNormal(station, textToPrint);
+                                        printed = true;
 
                                         DMCommon.WriteDebugMessage("PRINTER FOUND AND CASH DRAWER POP UP FINISHED");
                                     }
@@ -434,6 +433,7 @@ namespace ZendaTec.DeviceManager
             {
                 DMCommon.ProcessException(ex);
             }
+            return printed;
         }
 
         private bool OpenDrawerEpsonTM88III(byte[] openCode)
@@ -561,6 +561,7 @@ namespace ZendaTec.DeviceManager
                     {
                         cd.DeviceEnabled = true;
                         resultCode = cd.OpenDrawer();
+                        opened = resultCode == 0;
 
                         if (resultCode != 0)
                         {
@@ -568,8 +569,6 @@ namespace ZendaTec.DeviceManager
 
                         }
 
-                        // On this path opened stays false even when OpenDrawer returns 0, so the
-                        // caller sees failure.
                         cd.Release();
                         cd.Close();
                     }
@@ -578,10 +577,9 @@ namespace ZendaTec.DeviceManager
             }
             catch (Exception ex)
             {
-                // Only an exception sends the call to the generic OPOS path, and that path is
-                // reported as success no matter what happens.
-                TryOpenUsingOPOS(openCode);
-                opened = true;
+                // Only an exception sends the call to the generic OPOS path, which reports whether
+                // a printer printed the open code.
+                opened = TryOpenUsingOPOS(openCode);
                 DMCommon.ProcessException(ex);
             }
             finally

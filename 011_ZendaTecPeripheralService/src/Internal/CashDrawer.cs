@@ -289,9 +289,10 @@ namespace ZendaTec.PeripheralService.Internal
         /// <summary>
         /// Fallback through POS for .NET: sends the code as print data to every OPOS receipt
         /// printer it finds, logging errors per device so one failure does not skip the rest.
+        /// Returns true when at least one printer printed it.
         /// </summary>
-        private void TryOpenUsingOPOS(byte [] code){
-            
+        private bool TryOpenUsingOPOS(byte [] code){
+            bool printed = false;
             try
             {
                 string classType = "Opos";
@@ -339,6 +340,7 @@ namespace ZendaTec.PeripheralService.Internal
                                     var openCashDrawerString = os + "\x1b" + "|" + "1" + "l" + "F";
 
                                     printer.PrintNormal(station, openCashDrawerString);
+                                    printed = true;
                                     // 95 is the cut percentage passed to CutPaper.
                                     printer.CutPaper(95);
                                     DMCommon.WriteDebugMessage("PRINTER FOUND AND CASH DRAWER POP UP FINISHED");
@@ -375,6 +377,7 @@ namespace ZendaTec.PeripheralService.Internal
             }catch(Exception ex){
                 DMCommon.ProcessException(ex);
             }
+            return printed;
         }
 
         private bool OpenDrawerEpsonTM88III(byte[] openCode)
@@ -512,9 +515,9 @@ namespace ZendaTec.PeripheralService.Internal
                 }
             }catch(Exception ex){
                 // Any exception from the OPOS control, such as the component not being registered,
-                // switches to the POS for .NET path, and that path always counts as opened.
-                TryOpenUsingOPOS(openCode);
-                opened=true;
+                // switches to the POS for .NET path, which counts as opened once a printer has
+                // printed the code.
+                opened = TryOpenUsingOPOS(openCode);
                 DMCommon.ProcessException(ex);
             }
             finally

@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading;
 using Xunit;
 using ZendaTec.DeviceManager;
+using ZendaTec.DeviceManager.Internal;
 
 namespace ZendaTec.Tests.P006
 {
@@ -48,6 +49,26 @@ namespace ZendaTec.Tests.P006
             Attach("");
             Assert.False(new CashDrawer().OpenDrawer());
             Assert.Equal("", Record());
+        }
+
+        [Fact]
+        public void OpenDrawerByPrintingTheOpenCodeFailsWithNoPrinterAttached()
+        {
+            var drawer = new CashDrawer();
+            Attach("CashDrawer:Front");
+            Assert.False(drawer.OpenDrawer(ReceiptPrinters.Epson_TMT20Usb, drawer.DefaultUsbEpsonOpenCodeDrawer));
+            Attach("PosPrinter:Receipt");
+            Assert.True(drawer.OpenDrawer(ReceiptPrinters.Epson_TMT20Usb, drawer.DefaultUsbEpsonOpenCodeDrawer));
+            Assert.Contains("PosPrinter\tReceipt\tPrintNormal", Record());
+        }
+
+        [Fact]
+        public void OpenDrawerThroughTheOposDrawerControlReportsTheDrawerOpened()
+        {
+            Attach("CashDrawer:POP");
+            var drawer = new CashDrawer();
+            Assert.True(drawer.OpenDrawer(ReceiptPrinters.Epson_TM88IIIUsb, drawer.DefaultEpsonOpenCodeDrawer1));
+            Assert.Contains("OPOSCashDrawer\tPOP\tOpenDrawer", Record());
         }
 
         [Fact]
