@@ -204,10 +204,10 @@ namespace ZendaTec.DeviceManager
                 else if (printer == ReceiptPrinters.BIXOLON_SRP350plusIII)
                 {
                     // The openCode argument is ignored for BIXOLON: the SDK opens the drawer
-                    // itself and its return value is not checked. This relies on HasPrinter having
-                    // left the printer open, and the printer is closed again afterwards.
+                    // itself and returns 0 when it did. This relies on HasPrinter having left the
+                    // printer open, and the printer is closed again afterwards.
                     int openPort = BIXOLON_SDK.BXLAPI.OpenDrawer(0);
-                    opened = true;
+                    opened = openPort == 0;
                     int iRet = BIXOLON_SDK.BXLAPI.PrinterClose();
                 }
             }

@@ -44,6 +44,15 @@ namespace ZendaTec.Tests.P006
         }
 
         [Fact]
+        public void OpenDrawerOnABixolonPrinterThatWasNotProbedFails()
+        {
+            Attach("Bixolon:SRP-350plusIII");
+            var drawer = new CashDrawer();
+            Assert.False(drawer.OpenDrawer(ReceiptPrinters.BIXOLON_SRP350plusIII, drawer.DefaultUsbCitizenOpenCodeDrawer));
+            Assert.Equal("", Record());
+        }
+
+        [Fact]
         public void OpenDrawerWithNoPrinterFoundFallsBackToTheParallelPortAndFails()
         {
             Attach("");
