@@ -141,10 +141,7 @@ namespace ZendaTec.RDClasses
             weekdays.AddDayOfWeek(DayOfWeek.Wednesday);
             weekdays.AddDayOfWeek(DayOfWeek.Thursday);
             weekdays.AddDayOfWeek(DayOfWeek.Friday);
-            // This set also adds Saturday and Sunday, so "Weekdays" is returned only when all
-            // seven days are set; Monday to Friday alone falls through to the list.
-            weekdays.AddDayOfWeek(DayOfWeek.Saturday);
-            weekdays.AddDayOfWeek(DayOfWeek.Sunday);
+            // Matches only the exact set Monday to Friday; a full week falls through to the list.
             if (WeekDays == weekdays.WeekDays)
                 return "Weekdays";
 

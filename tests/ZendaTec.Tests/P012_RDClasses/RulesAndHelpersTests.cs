@@ -78,6 +78,20 @@ namespace ZendaTec.Tests.P012
         }
 
         [Fact]
+        public void MondayToFridayIsNamedWeekdaysAndTheWholeWeekIsListed()
+        {
+            var workWeek = new DayOfWeekHelper();
+            var wholeWeek = new DayOfWeekHelper();
+            for (var day = DayOfWeek.Sunday; day <= DayOfWeek.Saturday; day++)
+            {
+                if (day != DayOfWeek.Sunday && day != DayOfWeek.Saturday) workWeek.AddDayOfWeek(day);
+                wholeWeek.AddDayOfWeek(day);
+            }
+            Assert.Equal("Weekdays", workWeek.ToString(true));
+            Assert.Equal("Sun,Mon,Tue,Wed,Thu,Fri,Sat", wholeWeek.ToString(true));
+        }
+
+        [Fact]
         public void RosterFindsItsCustomersById()
         {
             var session = new RosterSession(5, "Swim 101", ActivitySessionStatuses.Approved);
