@@ -88,7 +88,8 @@ namespace ZendaTec.RDClasses.FacilityPrices
           {
             if (!AppliesToDayOfWeek(datetime)) return false;
 
-            // The window starts at midnight of the start day in the given date's year.
+            // The window starts on the start day in the given date's year, at midnight unless
+            // StartTime and EndTime are both set.
             DateTime start = new DateTime(datetime.Year, StartMonth, StartDayOfMonth);
             DateTime end = new DateTime(datetime.Year, EndMonth, EndDayOfMonth);
             // The end day is pushed forward by the given time plus one second, so the given moment
@@ -109,8 +110,8 @@ namespace ZendaTec.RDClasses.FacilityPrices
             DateTime startTime, endTime;
             if (DateTime.TryParse(StartTime, out startTime) && DateTime.TryParse(EndTime, out endTime))
             {
-              start.Add(startTime.TimeOfDay);
-              end.Add(endTime.TimeOfDay);
+              start = start.Add(startTime.TimeOfDay);
+              end = end.Add(endTime.TimeOfDay);
             }
 
             // Both bounds are inclusive, and the daily time-of-day range must also hold.

@@ -105,6 +105,14 @@ namespace ZendaTec.Tests.P012
         }
 
         [Fact]
+        public void RecurrentRateTimedFromItsStartTimeBeginsThenOnItsFirstDay()
+        {
+            var summer = new FdRateRecurrentData { StartMonth = 6, StartDayOfMonth = 1, EndMonth = 8, EndDayOfMonth = 31, StartTime = "14:00", EndTime = "11:00", DaysOfWeek = WeekDaysFlags.All, DailyStartTime = "00:00", DailyEndTime = "23:59" };
+            Assert.False(summer.AppliesToDateTimeRecurrent(new DateTime(2024, 6, 1, 10, 0, 0)));
+            Assert.True(summer.AppliesToDateTimeRecurrent(new DateTime(2024, 6, 1, 15, 0, 0)));
+        }
+
+        [Fact]
         public void FeeScheduleOverlapsAPeriodThatSpansIt()
         {
             var summer = new FeeSchedule(1, "Summer", new DateTime(2024, 6, 1), new DateTime(2024, 8, 31), "", "S");
