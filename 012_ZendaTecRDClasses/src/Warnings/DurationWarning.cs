@@ -72,11 +72,11 @@ namespace ZendaTec.RDClasses.Warnings
                 for (var i = 0; i < expression.Length; i++)
                 {
                     var letter = expression[i];
-                    // The last character closes the final token, so a trailing comma, as in "10,",
-                    // leaves an empty token and is rejected.
+                    // The last character closes the final token and is part of it, so "5" alone is
+                    // read, and a trailing comma, as in "10,", is kept in the token and is rejected.
                     if ((letter == ',') || (i == expression.Length - 1))
                     {
-                        if (stringBuilder.ToString() == string.Empty)
+                        if ((letter == ',') && (stringBuilder.ToString() == string.Empty))
                         {
                             throw new Exception("");
                         }

@@ -75,5 +75,14 @@ namespace ZendaTec.Tests.P012
             Assert.True(warning.HasWarning(TimeSpan.FromMinutes(40)));
             Assert.Throws<ArgumentException>(() => warning.HasWarning(40));
         }
+
+        [Fact]
+        public void DurationExpressionMayEndInASingleDigit()
+        {
+            var warning = new DurationWarning(WarningTypes.Duration, ContextFlags.POS) { DurationsExpression = "10,5", DurationsAreDesirable = true };
+            Assert.False(warning.HasWarning(TimeSpan.FromMinutes(5)));
+            Assert.True(warning.HasWarning(TimeSpan.FromMinutes(6)));
+            Assert.Throws<Exception>(() => warning.DurationsExpression = "10,");
+        }
     }
 }
