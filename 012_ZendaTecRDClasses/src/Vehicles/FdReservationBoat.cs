@@ -38,5 +38,10 @@ namespace ZendaTec.RDClasses.Vehicles
         public string BoatTypeName { get; set; }
         public string VehicleType { get; set; }
         public int BoatId { get; set; }
+
+        public FdReservationBoat Clone()
+        {
+            return (FdReservationBoat)this.MemberwiseClone();
+        }
     }
 }

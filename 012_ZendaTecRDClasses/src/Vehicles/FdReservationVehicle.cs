@@ -74,5 +74,10 @@ namespace ZendaTec.RDClasses.Vehicles
         public bool IsReservationStartDateChanged { get; set; }
         public string RowUniqueId { get; set; }
 
+        public FdReservationVehicle Clone()
+        {
+            return (FdReservationVehicle)this.MemberwiseClone();
+        }
+
     }
 }

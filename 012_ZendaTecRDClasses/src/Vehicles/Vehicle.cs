@@ -54,5 +54,10 @@ namespace ZendaTec.RDClasses.Vehicles
         /// Set when required vehicle field details are absent.
         /// </summary>
         public bool IsMissingVehicleFieldInformation { get; set; }
+
+        public Vehicle Clone()
+        {
+            return (Vehicle)this.MemberwiseClone();
+        }
     }
 }

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using Xunit;
 using ZendaTec.RDClasses;
 using ZendaTec.RDClasses.ShoppingCart;
+using ZendaTec.RDClasses.ShoppingCart.FD;
+using ZendaTec.RDClasses.Vehicles;
 using Cart = ZendaTec.RDClasses.ShoppingCart.ShoppingCart;
 
 namespace ZendaTec.Tests.P012
@@ -58,6 +61,30 @@ namespace ZendaTec.Tests.P012
             Assert.Equal(5m, cart.SubTotal);
             Assert.Single(cart[0]);
             Assert.Equal(8m, copy.SubTotal);
+        }
+
+        [Fact]
+        public void ClonedNightlyReservationKeepsItsOwnVehiclesBoatAndTrailUnits()
+        {
+            var stay = new CartEntryReservationNightly
+            {
+                Vehicles = new List<Vehicle> { new Vehicle { License = "ABC123" } },
+                CustomerReservationTrailUnits = new List<CustomerReservationTrailUnits> { new CustomerReservationTrailUnits { Units = "T1" } }
+            };
+            stay.ReservationVehicles.Add(new FdReservationVehicle { LicensePlate = "ABC123" });
+            stay.ReservationBoat.BoatName = "Dory";
+            var copy = (CartEntryReservationNightly)stay.Clone();
+
+            copy.Vehicles[0].License = "XYZ789";
+            copy.ReservationVehicles[0].LicensePlate = "XYZ789";
+            copy.ReservationVehicles.Add(new FdReservationVehicle());
+            copy.ReservationBoat.BoatName = "Skiff";
+            copy.CustomerReservationTrailUnits[0].IsRemove = true;
+
+            Assert.Equal("ABC123", stay.Vehicles[0].License);
+            Assert.Equal("ABC123", Assert.Single(stay.ReservationVehicles).LicensePlate);
+            Assert.Equal("Dory", stay.ReservationBoat.BoatName);
+            Assert.False(stay.CustomerReservationTrailUnits[0].IsRemove);
         }
     }
 }

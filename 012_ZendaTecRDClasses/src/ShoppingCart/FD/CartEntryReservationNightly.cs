@@ -133,6 +133,35 @@ namespace ZendaTec.RDClasses.ShoppingCart.FD
                     }
                 }
 
+                if (this.Vehicles != null)
+                {
+                    entry.Vehicles = new List<ZendaTec.RDClasses.Vehicles.Vehicle>();
+                    foreach (ZendaTec.RDClasses.Vehicles.Vehicle vehicle in this.Vehicles)
+                    {
+                        entry.Vehicles.Add(vehicle.Clone());
+                    }
+                }
+                if (this.ReservationVehicles != null)
+                {
+                    entry.ReservationVehicles = new List<FdReservationVehicle>();
+                    foreach (FdReservationVehicle vehicle in this.ReservationVehicles)
+                    {
+                        entry.ReservationVehicles.Add(vehicle.Clone());
+                    }
+                }
+                if (this.ReservationBoat != null)
+                {
+                    entry.ReservationBoat = this.ReservationBoat.Clone();
+                }
+                if (this.CustomerReservationTrailUnits != null)
+                {
+                    entry.CustomerReservationTrailUnits = new List<CustomerReservationTrailUnits>();
+                    foreach (CustomerReservationTrailUnits trailUnits in this.CustomerReservationTrailUnits)
+                    {
+                        entry.CustomerReservationTrailUnits.Add(trailUnits.Clone());
+                    }
+                }
+
                 if (this.Unit != null)
                 {
                     entry.Unit = Unit.Clone() as Unit;
@@ -253,6 +282,10 @@ namespace ZendaTec.RDClasses.ShoppingCart.FD
         public bool IsModify { get; set; }
         public bool IsRemove { get; set; }
 
+        public CustomerReservationTrailUnits Clone()
+        {
+            return (CustomerReservationTrailUnits)this.MemberwiseClone();
+        }
     }
 
     [Serializable]
