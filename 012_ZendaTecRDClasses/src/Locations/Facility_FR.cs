@@ -90,7 +90,7 @@ namespace ZendaTec.RDClasses.Locations
     /// A list of an MIMS_FR Basic Units
     /// </summary>
     [Serializable]
-    public class Facility_FR : List<ZendaTec.RDClasses.Units.Unit_FR>, IMappableParent, ILocation
+    public class Facility_FR : List<ZendaTec.RDClasses.Units.Unit_FR>, IMappableParent, ILocation, IMappableChild, IComparable
     {
 
         #region Constructor

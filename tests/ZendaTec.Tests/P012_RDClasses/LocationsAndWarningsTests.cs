@@ -44,6 +44,16 @@ namespace ZendaTec.Tests.P012
             Assert.Null(enterprise.GetUnitById(303));
         }
 
+        [Fact]
+        public void PlaceOfTheOlderTreeFindsItsFacilityByName()
+        {
+            var place = new Place_FR(new Region_FR(), 3, "Lakeside", "LS");
+            var loop = new Facility_FR(place, 30, "Loop A", "A");
+            place.Add(loop);
+            Assert.Same(loop, place.GetFacilityByName("Loop A"));
+            Assert.Null(place.GetFacilityByName("Loop B"));
+        }
+
         private static DurationWarning FortyFiveMinutesOnly(int placeId)
         {
             return new DurationWarning(WarningTypes.Duration, ContextFlags.POS)
