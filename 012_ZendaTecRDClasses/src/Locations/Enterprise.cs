@@ -248,8 +248,8 @@ namespace ZendaTec.RDClasses.Locations
         /// </value>
         public Hashtable Units
         {
-            // Unit lookup is filled by callers, not by Add or Insert, which index only regions and
-            // places; Remove takes units out of it.
+            // Unit lookup is filled by Place.Add and by Add and Insert, which index the units of
+            // the region's places; Remove takes units out of it.
             get { return _units; }
             set { _units = value; }
         }
@@ -522,8 +522,8 @@ namespace ZendaTec.RDClasses.Locations
         }
 
         /// <summary>
-        /// Adds the region, replacing one with the same identifier, and stores it and its
-        /// places in the hashtables
+        /// Adds the region, replacing one with the same identifier, and stores it, its
+        /// places and their units in the hashtables
         /// </summary>
         /// <param name="value">The value to add to this object</param>
         public void Add(Region value)
@@ -589,8 +589,8 @@ namespace ZendaTec.RDClasses.Locations
                                 _units.Remove(u.UnitId);
 
                             // Row keys are cleared by value, so a unit in another region sharing
-                            // the same row text also loses its entry.
-                            if (_unitsByRow.ContainsKey(u.Row))
+                            // the same row text also loses its entry. A unit with no row has none.
+                            if (u.Row != null && _unitsByRow.ContainsKey(u.Row))
                                 _unitsByRow.Remove(u.Row);
                         }
                     }
@@ -658,6 +658,15 @@ namespace ZendaTec.RDClasses.Locations
                 else
                 {
                     _htPlacesById.Add(p.PlaceId, p);
+                }
+
+                // The place's units go back in the unit table that Remove clears.
+                foreach (Facility fac in p)
+                {
+                    foreach (Unit u in fac)
+                    {
+                        _units[u.UnitId] = u;
+                    }
                 }
             }
             // Parent is set last, after the region is indexed.

@@ -299,8 +299,8 @@ namespace ZendaTec.RDClasses.Locations
                             }
 
                             // Row entries are keyed by u.Row. If two units share a row, removing
-                            // either one drops the shared entry.
-                            if (_unitsByRow.ContainsKey(u.Row))
+                            // either one drops the shared entry. A unit with no row has none.
+                            if (u.Row != null && _unitsByRow.ContainsKey(u.Row))
                             {
                                 _unitsByRow.Remove(u.Row);
                             }
@@ -331,8 +331,8 @@ namespace ZendaTec.RDClasses.Locations
 
 
         /// <summary>
-        /// Upserts the loaded flag, the region entry and every place entry, so a later region with
-        /// the same id or place id wins. Units are not added here.
+        /// Upserts the loaded flag, the region entry, every place entry and the units of those
+        /// places, so a later region with the same id or place id wins.
         /// </summary>
         private void AdditiveUpdateOfHashtables(Region_FR region)
         {
@@ -365,6 +365,14 @@ namespace ZendaTec.RDClasses.Locations
                     _htPlacesById.Add(p.PlaceId, p);
                 }
 
+                // The Place's units go back in the unit table that Remove clears.
+                foreach (Facility_FR f in p)
+                {
+                    foreach (Unit_FR u in f)
+                    {
+                        _units[u.UnitId] = u;
+                    }
+                }
             }
 
             // Parent is set last, after the region is reachable through the lookups.

@@ -169,19 +169,18 @@ namespace ZendaTec.RDClasses.Locations
 
             value.Parent = this;
 
+            // Appended before the re-registration below, so the organisation indexes the new place.
+            base.Add(value);
+
             Enterprise enterprise = this.Parent;
 
             // Removing and re-adding this region makes the organisation rebuild its lookups.
-            // Enterprise.Remove also drops units of places it knew, and Add puts no units back.
-            // This re-add runs before base.Add, so the organisation's place table never gets the
-            // new place.
+            // Enterprise.Remove drops the units of the region's places, and Add puts them back.
             if (enterprise != null)
             {
                 enterprise.Remove(this);
                 enterprise.Add(this);
             }
-
-            base.Add(value);
         }
 
         public int IndexOf(Place value)

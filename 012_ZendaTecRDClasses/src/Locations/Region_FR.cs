@@ -244,17 +244,18 @@ namespace ZendaTec.RDClasses.Locations
 
             value.Parent = this;
 
-            // Removes and re-adds this Region in the Enterprise each time a Place is added; that
-            // behavior depends on Enterprise_FR.
+            // Appended before the re-registration below, so the Enterprise indexes the new Place.
+            base.Add(value);
+
+            // Removes and re-adds this Region in the Enterprise each time a Place is added, so the
+            // Enterprise rebuilds its lookups; Remove drops the units of the Region's Places and
+            // Add puts them back.
             Enterprise_FR parent = Parent;
             if(parent != null)
             {
                 parent.Remove(this);
                 parent.Add(this);
             }
-
-            // Appended after the re-registration, so the Place is the last item.
-            base.Add(value);
         }
 
         public new int IndexOf(Place_FR value)

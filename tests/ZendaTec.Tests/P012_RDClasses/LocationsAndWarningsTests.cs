@@ -45,6 +45,46 @@ namespace ZendaTec.Tests.P012
         }
 
         [Fact]
+        public void PlaceAddedToARegionOfAnEnterpriseKeepsTheEnterprisesUnitsInStep()
+        {
+            var enterprise = new Enterprise(1, "State Parks", "SP");
+            var region = new Region(enterprise, 10, "North", "N");
+            var lakeside = new Place(region, 3, "Lakeside", "LS");
+            var loop = new Facility(lakeside, 30, "Loop A", "A");
+            var site = new Unit { UnitId = 301, ShortName = "A01", Parent = loop };
+            loop.Add(site);
+            lakeside.Add(loop);
+            region.Add(lakeside);
+            enterprise.Add(region);
+            var dock = new Place(region, 5, "Dock", "DK");
+            var pier = new Facility(dock, 50, "Pier", "P");
+            pier.Add(new Unit { UnitId = 501, ShortName = "P01", Parent = pier });
+            dock.Add(pier);
+            region.Add(dock);
+            Assert.Same(site, enterprise.GetUnitById(301));
+            enterprise.Remove(region);
+            Assert.Null(enterprise.GetUnitById(501));
+
+            var enterpriseFR = new Enterprise_FR(1, "State Parks", "SP");
+            var regionFR = new Region_FR(enterpriseFR, 10, "North", "N");
+            var lakesideFR = new Place_FR(regionFR, 3, "Lakeside", "LS");
+            var loopFR = new Facility_FR(lakesideFR, 30, "Loop A", "A");
+            var siteFR = new Unit_FR { UnitId = 301, ShortName = "A01", Parent = loopFR };
+            loopFR.Add(siteFR);
+            lakesideFR.Add(loopFR);
+            regionFR.Add(lakesideFR);
+            enterpriseFR.Add(regionFR);
+            var dockFR = new Place_FR(regionFR, 5, "Dock", "DK");
+            var pierFR = new Facility_FR(dockFR, 50, "Pier", "P");
+            pierFR.Add(new Unit_FR { UnitId = 501, ShortName = "P01", Parent = pierFR });
+            dockFR.Add(pierFR);
+            regionFR.Add(dockFR);
+            Assert.Same(siteFR, enterpriseFR.GetUnitById(301));
+            enterpriseFR.Remove(regionFR);
+            Assert.Null(enterpriseFR.GetUnitById(501));
+        }
+
+        [Fact]
         public void PlaceOfTheOlderTreeFindsItsFacilityByName()
         {
             var place = new Place_FR(new Region_FR(), 3, "Lakeside", "LS");
