@@ -329,8 +329,12 @@ namespace ZendaTec.CloverService.Service
 
                         
                     }
+                    else
+                    {
+                        flag = true;
+                    }
 
-                    while (true)
+                    while (flag == false)
                     {
                         if (objVoidPaymentStatus.PaymentStatus == 4)
                         {
@@ -343,6 +347,11 @@ namespace ZendaTec.CloverService.Service
                            
                             lstPayment.Add(objPaymentVoid);
 
+                            flag = true;
+                        }
+
+                        if (objVoidPaymentStatus.PaymentStatus == 3 || objVoidPaymentStatus.PaymentStatus == 7)
+                        {
                             flag = true;
                         }
 
@@ -426,8 +435,12 @@ namespace ZendaTec.CloverService.Service
                         refundPaymentRequest.FullRefund = false;
                         cloverConnector.RefundPayment(refundPaymentRequest);
                     }
+                    else
+                    {
+                        flag = true;
+                    }
 
-                    while (true)
+                    while (flag == false)
                     {
                         if (objRefundPaymentStatus.PaymentStatus == 4)
                         {
@@ -438,6 +451,11 @@ namespace ZendaTec.CloverService.Service
                             objPaymentRefund.Amount = Convert.ToDecimal(lstAmount[i]);
                             lstPayment.Add(objPaymentRefund);
 
+                            flag = true;
+                        }
+
+                        if (objRefundPaymentStatus.PaymentStatus == 3 || objRefundPaymentStatus.PaymentStatus == 7)
+                        {
                             flag = true;
                         }
 

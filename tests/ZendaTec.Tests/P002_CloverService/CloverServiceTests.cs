@@ -109,6 +109,13 @@ namespace ZendaTec.Tests.P002
         }
 
         [Fact]
+        public void AListWithAnEmptyEntryIsNotWhollyVoidedOrRefunded()
+        {
+            Assert.Equal("\"\"", service.Post("VoidPaymentNew", "{\"PaymentId\":\",P2\",\"EmployeeId\":\",E2\",\"OrderID\":\",O2\"}"));
+            Assert.Equal("\"\"", service.Post("RefundPayment", "{\"PaymentId\":\",P2\",\"EmployeeId\":\",E2\",\"OrderID\":\",O2\",\"Amount\":\",5\"}"));
+        }
+
+        [Fact]
         public void ManualRefund()
         {
             var refund = JObject.Parse(service.Post("ManualRefundPayment", "{\"RefundAmount\":\"3.50\",\"IsSignatureVerify\":\"false\",\"SignatureMaxAmount\":\"25\"}"));
