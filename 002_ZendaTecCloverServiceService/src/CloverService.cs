@@ -568,7 +568,7 @@ namespace ZendaTec.CloverService.Service
 
                 while (true)
                 {
-                    if (objManualRefundPaymentStatus.PaymentStatus == 4)
+                    if (objManualRefundPaymentStatus.PaymentStatus == 4 || objManualRefundPaymentStatus.PaymentStatus == 3 || objManualRefundPaymentStatus.PaymentStatus == 7)
                     {
                         flag = true;
                     }
