@@ -242,11 +242,9 @@ namespace ZendaTec.Accessors.Internal
             SoapHttpClientProtocol result = ws;
             try
             {
-                // The URL is only set when a default proxy exists; otherwise the proxy keeps its
-                // generated URL.
+                result.Url = RDAccessUrl + asmxName;
                 if (System.Net.WebRequest.DefaultWebProxy != null)
                 {
-                    result.Url = RDAccessUrl + asmxName;
                     result.Proxy = WebRequest.DefaultWebProxy;
                     result.Proxy.Credentials = CredentialCache.DefaultCredentials;
                 }
@@ -273,9 +271,9 @@ namespace ZendaTec.Accessors.Internal
             SoapHttpClientProtocol result = ws;
             try
             {
+                result.Url = StoreAccessUrl + asmxName;
                 if (System.Net.WebRequest.DefaultWebProxy != null)
                 {
-                    result.Url = StoreAccessUrl + asmxName;
                     result.Proxy = WebRequest.DefaultWebProxy;
                     result.Proxy.Credentials = CredentialCache.DefaultCredentials;
                 }

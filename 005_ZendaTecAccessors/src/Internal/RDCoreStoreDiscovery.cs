@@ -139,10 +139,10 @@ namespace ZendaTec.Accessors.Internal
             SoapHttpClientProtocol result = ws;
             try
             {
+                result.Url = StoreAccessUrl + asmxName;
+                Debug.WriteLine(result.Url);
                 if (System.Net.WebRequest.DefaultWebProxy != null)
                 {
-                    result.Url = StoreAccessUrl + asmxName;
-                    Debug.WriteLine(result.Url);
                     result.Proxy = WebRequest.DefaultWebProxy;
                     result.Proxy.Credentials = CredentialCache.DefaultCredentials;
                 }

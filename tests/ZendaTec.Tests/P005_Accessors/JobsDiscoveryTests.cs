@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using Xunit;
 using ZendaTec.Accessors;
 using ZendaTec.RDClasses.Context;
@@ -24,6 +25,13 @@ namespace ZendaTec.Tests.P005
             till.SaveRmsCashier(new RmsCashier { Id = 3, Number = "C3", Name = "Ivo" });
             return found.Concat(new[] { accessor.CustomerSearch("marchetti").CustomerHits[0].FirstName, till.GetCashierName(3) }).ToArray();
         }
+
+        /// <summary>The addresses, and the proxies found from them, when the application has no default proxy (this domain's alone).</summary>
+        public string[] DiscoverWithoutProxy()
+        {
+            WebRequest.DefaultWebProxy = null;
+            return new[] { AccessorUtility.RDAccessUrl, AccessorUtility.RDStoreAccessUrl, AccessorUtility.RD.Url, AccessorUtility.RDStore.Url };
+        }
     }
 
     [Collection("RD Core stand-in")]
@@ -33,6 +41,21 @@ namespace ZendaTec.Tests.P005
         public void AddressesComeFromAppSettingsAndGetTheirTrailingSlash()
         {
             string site = RDCoreStandIn.BaseUrl.TrimEnd('/');
+            Assert.Equal(new[] { site + "/", site + "/", site + "/RDAccess.asmx", site + "/StoreAccess.asmx", "Ivo", "Ivo" },
+                InDomain(site, probe => probe.Discover()));
+        }
+
+        [Fact]
+        public void WithoutADefaultProxyTheProxiesStillTakeTheAddressesOfAppSettings()
+        {
+            // not the built-in 127.0.0.1:18005 the proxies start from; no server answers there, so discovery keeps it
+            string site = "http://127.0.0.1:1";
+            Assert.Equal(new[] { site + "/", site + "/", site + "/RDAccess.asmx", site + "/StoreAccess.asmx" },
+                InDomain(site, probe => probe.DiscoverWithoutProxy()));
+        }
+
+        private static string[] InDomain(string site, Func<DiscoveryProbe, string[]> run)
+        {
             string config = Path.Combine(Path.GetTempPath(), "p005-discovery-" + Guid.NewGuid() + ".config");
             File.WriteAllText(config, "<configuration><appSettings><add key=\"WebMode\" value=\"True\" />" +
                 "<add key=\"RdAccessUrl\" value=\"" + site + "\" /><add key=\"StoreAccessUrl\" value=\"" + site + "\" />" +
@@ -41,9 +64,7 @@ namespace ZendaTec.Tests.P005
                 new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
             try
             {
-                var probe = (DiscoveryProbe)domain.CreateInstanceAndUnwrap(typeof(DiscoveryProbe).Assembly.FullName, typeof(DiscoveryProbe).FullName);
-                Assert.Equal(new[] { site + "/", site + "/", site + "/RDAccess.asmx", site + "/StoreAccess.asmx", "Ivo", "Ivo" },
-                    probe.Discover());
+                return run((DiscoveryProbe)domain.CreateInstanceAndUnwrap(typeof(DiscoveryProbe).Assembly.FullName, typeof(DiscoveryProbe).FullName));
             }
             finally
             {
