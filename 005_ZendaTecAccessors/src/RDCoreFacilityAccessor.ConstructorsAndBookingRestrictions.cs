@@ -932,7 +932,7 @@ namespace ZendaTec.Accessors
                 {
                     // decompress the bytes
                     Warnings w = (ZendaTec.RDClasses.Warnings.Warnings)
-                        Compression.Decompress(response.CompressedResult, typeof(ZendaTec.RDClasses.Restrictions.Restrictions), true).ResultAsObject;
+                        Compression.Decompress(response.CompressedResult, typeof(ZendaTec.RDClasses.Warnings.Warnings), true).ResultAsObject;
 
                     if (w != null)
                     {
