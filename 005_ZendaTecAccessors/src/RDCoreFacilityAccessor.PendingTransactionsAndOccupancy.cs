@@ -740,7 +740,7 @@ namespace ZendaTec.Accessors
 
 				if (sr.Successful)
 				{
-					CompressionResult uncompressedResult = Compression.Decompress(sr.Result, typeof(List<Tuple<DateTime, int, int, int, bool>>), true);
+					CompressionResult uncompressedResult = Compression.Decompress(sr.Result, typeof(List<EnableCheckOccupancyDetails>), true);
 					lstEnableCheckOccupancyDetails = uncompressedResult.ResultAsObject as List<EnableCheckOccupancyDetails>;
 
 				}
