@@ -890,8 +890,8 @@ namespace ZendaTec.Accessors
 			return oldTransactionDetail;
 		}
 		/// <summary>
-		/// Starts as true, so only an explicit Unsuccessful response or an exception gives false.
-		/// Any other response value, including Exception, leaves it true.
+		/// Starts as true, so only an Unsuccessful or Exception response, or a thrown exception,
+		/// gives false. Any other response value leaves it true.
 		/// </summary>
 		public bool UpdateOldTrancationDetails( int storeId, string transactionNumber)
 		{
@@ -899,7 +899,7 @@ namespace ZendaTec.Accessors
 			try
 			{
 				ServerResponse serverResponse = AccessorUtility.RD.UpdateOldTrancationDetails(InstallIdentity, storeId, transactionNumber);
-				if (serverResponse.Response == ServerResponses.Unsuccessful)
+				if (serverResponse.Response == ServerResponses.Unsuccessful || serverResponse.Response == ServerResponses.Exception)
 				{
 					isUpdated = false;
 				}			
