@@ -384,8 +384,8 @@ namespace ZendaTec.CloverService.Service
         public void SetVoidPaymentStatus(int VoidPaymentStatus, string PaymentId = "")
         {
 
-            objVoidPaymentStatus.PaymentStatus = VoidPaymentStatus;
             objVoidPaymentStatus.PaymentId = PaymentId;
+            objVoidPaymentStatus.PaymentStatus = VoidPaymentStatus;
         }
 
 
