@@ -355,11 +355,6 @@ namespace ZendaTec.CloverService.Service
                             flag = true;
                         }
 
-                        if (flag == true)
-                        {
-                            break;
-                        }
-
                         
                     }
 
@@ -457,11 +452,6 @@ namespace ZendaTec.CloverService.Service
                         if (objRefundPaymentStatus.PaymentStatus == 3 || objRefundPaymentStatus.PaymentStatus == 7)
                         {
                             flag = true;
-                        }
-
-                        if (flag == true)
-                        {
-                            break;
                         }
 
                         
